@@ -1,0 +1,99 @@
+using System;
+using System.Windows.Forms;
+using System.Diagnostics.CodeAnalysis;
+using System.IO;
+
+namespace SystemCommon
+{
+    public static class FileCommon
+    {
+        /// <summary>
+        /// Doubles single quotes for use inside a SQL string literal; null input throws.
+        /// </summary>
+        public static string EscapeSql(string strデータ)
+        {
+            string strEscape = strデータ.Replace("'", "''");
+
+            return strEscape;
+
+        }
+
+        /// <summary>
+        /// Retries forever until the append succeeds, so a failure that never clears blocks the
+        /// caller indefinitely.
+        /// </summary>
+        public static void ファイル書き込み(string strファイルパス, string strデータ)
+        {
+            bool blnEndSub;
+            do
+            {
+                try
+                {
+                    System.IO.File.AppendAllText(strファイルパス, strデータ);
+                    blnEndSub = true;
+                }
+                catch
+                {
+                    blnEndSub = false;
+                }
+            } while (blnEndSub == false);
+
+        }
+
+        public static bool OpenFile_TSV(out string strファイルパス)
+        {
+            strファイルパス = "";
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "TSVファイル(*.tsv)|*.tsv";
+            if (openFileDialog.ShowDialog() == DialogResult.Cancel)
+            {
+                return false;
+            }
+            strファイルパス = openFileDialog.FileName;
+            return true;
+        }
+
+        /// <summary>
+        /// Reads the chosen file whole as Shift_JIS; returns false with "" on cancel.
+        /// </summary>
+        public static bool ReadFile_TSV(out string strデータ)
+        {
+            strデータ = "";
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "TSVファイル(*.tsv)|*.tsv";
+
+            if (openFileDialog.ShowDialog() == DialogResult.Cancel)
+            {
+                return false;
+            }
+            //CSV保存先ファイルパスが指定された場合
+
+            System.IO.StreamReader reader = new System.IO.StreamReader(openFileDialog.FileName, System.Text.Encoding.GetEncoding("Shift_JIS"));
+            strデータ = reader.ReadToEnd();
+
+            reader.Close();
+
+            return true;
+        }
+
+        /// <summary>
+        /// Reads the whole file as Shift_JIS; the reader is not closed if ReadToEnd throws.
+        /// </summary>
+        public static string AllReadFile(string strファイルパス)
+        {
+            string strデータ;
+
+
+            System.IO.StreamReader reader = new System.IO.StreamReader(strファイルパス, System.Text.Encoding.GetEncoding("Shift_JIS"));
+            strデータ = reader.ReadToEnd();
+
+
+            reader.Close();
+
+            return strデータ;
+
+        }
+
+
+    }
+}
