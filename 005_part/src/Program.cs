@@ -16,7 +16,7 @@ namespace 顧客分析君
     /// </summary>
     static class Program
     {
-        static public SystemCommon.C02業務共通処理 業務共通処理 = null;
+        static public C02業務共通処理 業務共通処理 = null;
         static public SystemCommon.C04システム共通処理 システム共通処理 = null;
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace 顧客分析君
         {
             try
             {
-                業務共通処理 = new SystemCommon.C02業務共通処理();
+                業務共通処理 = new C02業務共通処理();
                 システム共通処理 = new SystemCommon.C04システム共通処理();
                 
                 //多重起動は受付しない

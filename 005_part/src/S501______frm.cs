@@ -7,8 +7,8 @@ using System.Windows.Forms;
 using SMSC;
 using SMCC;
 
-using 顧客分析君.SystemCommon;
-using 顧客分析君.ClientCommon;
+using SystemCommon;
+using ClientCommon;
 
 namespace 顧客分析君
 {

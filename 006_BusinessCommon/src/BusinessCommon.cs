@@ -8,12 +8,12 @@ using System.Text;
 using FixedValue;
 using Microsoft.Win32;
 
-namespace BusinessCommon
+namespace ClientCommon
 {
     /// <summary>
     /// 業務共通の静的クラス
     /// </summary>
-    public static class C02業務共通処理
+    public static class C01FormCommon
     {
         #region 変数
 
@@ -127,7 +127,7 @@ namespace BusinessCommon
             {
                 // Blank lines, including the one left by a trailing line break, are skipped rather
                 // than rejected.
-                if (Regex.IsMatch(strArray[i], BusinessCommon.C02業務共通処理.m正規表現配列[(int)FixedValue.enm正規表現.メールアドレス]) == false && strArray[i] != "")
+                if (Regex.IsMatch(strArray[i], C01FormCommon.m正規表現配列[(int)FixedValue.enm正規表現.メールアドレス]) == false && strArray[i] != "")
                 {
                     System.Windows.Forms.MessageBox.Show("「To」欄に入力された以下の文字列は、メールアドレスとして認識できません。" + "\r\n" + "\r\n" + strArray[i], TextResources.Properties.Resources.A156入力エラー, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
@@ -135,7 +135,7 @@ namespace BusinessCommon
             }
 
             //From
-            if (Regex.IsMatch(strFrom, BusinessCommon.C02業務共通処理.m正規表現配列[(int)FixedValue.enm正規表現.メールアドレス]) == false && strFrom != "")
+            if (Regex.IsMatch(strFrom, C01FormCommon.m正規表現配列[(int)FixedValue.enm正規表現.メールアドレス]) == false && strFrom != "")
             {
                 System.Windows.Forms.MessageBox.Show("「From」欄に入力された以下の文字列は、メールアドレスとして認識できません。" + "\r\n" + "\r\n" + strFrom, TextResources.Properties.Resources.A156入力エラー, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
@@ -148,7 +148,7 @@ namespace BusinessCommon
 
             for (i = 0; i < strArray.Length; i++)
             {
-                if (Regex.IsMatch(strArray[i], BusinessCommon.C02業務共通処理.m正規表現配列[(int)FixedValue.enm正規表現.メールアドレス]) == false && strArray[i] != "")
+                if (Regex.IsMatch(strArray[i], C01FormCommon.m正規表現配列[(int)FixedValue.enm正規表現.メールアドレス]) == false && strArray[i] != "")
                 {
                     System.Windows.Forms.MessageBox.Show("「控えメール送付先」欄に入力された以下の文字列は、メールアドレスとして認識できません。" + "\r\n" + "\r\n" + strArray[i], TextResources.Properties.Resources.A156入力エラー, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
@@ -204,7 +204,7 @@ namespace BusinessCommon
 
             for (i = 0; i < strArray.Length; i++)
             {
-                if (Regex.IsMatch(strArray[i], BusinessCommon.C02業務共通処理.m正規表現配列[(int)FixedValue.enm正規表現.メールアドレス]) == false && strArray[i] != "")
+                if (Regex.IsMatch(strArray[i], C01FormCommon.m正規表現配列[(int)FixedValue.enm正規表現.メールアドレス]) == false && strArray[i] != "")
                 {
                     System.Windows.Forms.MessageBox.Show("「To」欄に入力された以下の文字列は、メールアドレスとして認識できません。" + "\r\n" + "\r\n" + strArray[i], TextResources.Properties.Resources.A156入力エラー, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
@@ -212,7 +212,7 @@ namespace BusinessCommon
             }
 
             //From
-            if (Regex.IsMatch(strFrom, BusinessCommon.C02業務共通処理.m正規表現配列[(int)FixedValue.enm正規表現.メールアドレス]) == false)
+            if (Regex.IsMatch(strFrom, C01FormCommon.m正規表現配列[(int)FixedValue.enm正規表現.メールアドレス]) == false)
             {
                 System.Windows.Forms.MessageBox.Show("「From」欄に入力された以下の文字列は、メールアドレスとして認識できません。" + "\r\n" + "\r\n" + strFrom, TextResources.Properties.Resources.A156入力エラー, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
@@ -227,7 +227,7 @@ namespace BusinessCommon
             {
                 // Each line of the copy address is checked the same way as To, and blank lines are
                 // skipped.
-                if (Regex.IsMatch(strArray[i], BusinessCommon.C02業務共通処理.m正規表現配列[(int)FixedValue.enm正規表現.メールアドレス]) == false && strArray[i] != "")
+                if (Regex.IsMatch(strArray[i], C01FormCommon.m正規表現配列[(int)FixedValue.enm正規表現.メールアドレス]) == false && strArray[i] != "")
                 {
                     System.Windows.Forms.MessageBox.Show("「控えメール送付先」欄に入力された以下の文字列は、メールアドレスとして認識できません。" + "\r\n" + "\r\n" + strArray[i], TextResources.Properties.Resources.A156入力エラー, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
@@ -452,7 +452,7 @@ namespace BusinessCommon
         {
             // Printable ASCII and half-width kana pass; an empty string also passes because the
             // pattern uses *.
-            if (!C02業務共通処理.IsMatch(stValue, enm正規表現.半角英数))
+            if (!C01FormCommon.IsMatch(stValue, enm正規表現.半角英数))
             {
                 string msg = string.Format(TextResources.Properties.Resources.MSG_WAR_034, strName);
                 System.Windows.Forms.MessageBox.Show(msg, TextResources.Properties.Resources.A156入力エラー, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -472,7 +472,7 @@ namespace BusinessCommon
         {
             // Full-width katakana, full-width digits and the full-width space pass. An empty
             // string fails because the pattern uses +.
-            if (!C02業務共通処理.IsMatch(stValue, enm正規表現.全角カナ))
+            if (!C01FormCommon.IsMatch(stValue, enm正規表現.全角カナ))
             {
                 string msg = string.Format(TextResources.Properties.Resources.MSG_WAR_045, strName);
                 System.Windows.Forms.MessageBox.Show(msg, TextResources.Properties.Resources.A156入力エラー, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -746,7 +746,7 @@ namespace BusinessCommon
         {
             grid.Rows[rowIndex].Cells[colIndex].ErrorText = String.Empty;
 
-            if (!C02業務共通処理.IsMatch(value, enm正規表現.全角カナ))
+            if (!C01FormCommon.IsMatch(value, enm正規表現.全角カナ))
             {
                 grid.Rows[rowIndex].Cells[colIndex].ErrorText = string.Format(TextResources.Properties.Resources.MSG_WAR_045, grid.Columns[colIndex].HeaderText);
                 return false;
@@ -767,7 +767,7 @@ namespace BusinessCommon
         {
             grid.Rows[rowIndex].Cells[colIndex].ErrorText = String.Empty;
 
-            if (!C02業務共通処理.IsMatch(value, enm正規表現.メールアドレス))
+            if (!C01FormCommon.IsMatch(value, enm正規表現.メールアドレス))
             {
                 grid.Rows[rowIndex].Cells[colIndex].ErrorText = string.Format(TextResources.Properties.Resources.MSG_WAR_058, grid.Columns[colIndex].HeaderText, FixedValue.enm正規表現.メールアドレス);
                 return false;
@@ -1130,7 +1130,7 @@ namespace BusinessCommon
                 return true;
             }
 
-            if (!C02業務共通処理.IsMatch(value, 正規表現idx))
+            if (!C01FormCommon.IsMatch(value, 正規表現idx))
             {
                 //クレンジング管理のkeywordフィールドで全角入力があるので、半角数値チェックは行わない
                 if (正規表現idx == enm正規表現.数値 || 正規表現idx == enm正規表現.メールアドレス) if (value == string.Empty) return true;

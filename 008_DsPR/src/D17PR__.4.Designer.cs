@@ -1,4 +1,4 @@
-namespace DsPR {
+namespace 顧客分析君 {
     /// <summary>
     ///D17PR履歴 に対する型付きデータセットが表されます。
     ///</summary>

@@ -1,4 +1,4 @@
-namespace DsPR {
+namespace 顧客分析君 {
     using System;
     
     

@@ -140,6 +140,17 @@ namespace SystemCommon
         }
 
         /// <summary>
+        /// IsValidate共通の正規表現idx(C01固定値.m正規表現配列のインデックス)
+        /// </summary>
+        public static class isValidate4Mode
+        {
+            public const int すべて = 0;
+            public const int 半角英数記号 = 1;
+            public const int 全角カナ = 4;
+            public const int メアド = 5;
+        }
+
+        /// <summary>
         /// Forwards to the shared check and lets it write its detail text straight into
         /// mErrorDetail, which the ErrorDetail property then exposes.
         /// </summary>

@@ -12,7 +12,7 @@ using TextResources.Properties;
 
 namespace SystemCommon
 {
-    public static class C04システム共通処理
+    public partial class C04システム共通処理
     {
         /// <summary>
         /// Exception戦の編集
