@@ -63,7 +63,7 @@ namespace 顧客分析君
         /// <param name="dtFrom"></param>
         /// <param name="dtTo"></param>
         /// <returns></returns>
-        public static int Get計算対象月数(DateTime? dtFrom, DateTime? dtTo)
+        public static int Get計算対象月数(DateTime? dtFrom = null, DateTime? dtTo = null)
         {
             D05計算.D05販売期間DataTable dataTable = new D05計算.D05販売期間DataTable();
             顧客分析君.D05計算TableAdapters.D05販売期間ta ta = new 顧客分析君.D05計算TableAdapters.D05販売期間ta();
@@ -97,7 +97,7 @@ namespace 顧客分析君
         /// <param name="dtFrom"></param>
         /// <param name="dtTo"></param>
         /// <returns></returns>
-        public static DateTime Get最大販売日時(DateTime? dtFrom, DateTime? dtTo)
+        public static DateTime Get最大販売日時(DateTime? dtFrom = null, DateTime? dtTo = null)
         {
             D05計算.D05販売期間DataTable dataTable = new D05計算.D05販売期間DataTable();
             顧客分析君.D05計算TableAdapters.D05販売期間ta ta = new 顧客分析君.D05計算TableAdapters.D05販売期間ta();
@@ -112,7 +112,7 @@ namespace 顧客分析君
         /// <param name="dtFrom"></param>
         /// <param name="dtTo"></param>
         /// <returns></returns>
-        public static DateTime Get最小販売日時(DateTime? dtFrom, DateTime? dtTo)
+        public static DateTime Get最小販売日時(DateTime? dtFrom = null, DateTime? dtTo = null)
         {
             D05計算.D05販売期間DataTable dataTable = new D05計算.D05販売期間DataTable();
             顧客分析君.D05計算TableAdapters.D05販売期間ta ta = new 顧客分析君.D05計算TableAdapters.D05販売期間ta();
