@@ -758,6 +758,8 @@ namespace 顧客分析君
                         return;
                     }
                 }
+                // 登録またはログインできた後で試用期間を確認する(過ぎていればメニューを閉じる)
+                this.試用期限チェック();
                 // Runs only after registration or login succeeds, because the visible buttons
                 // depend on the configured analysis method.
                 this.文言変更();
