@@ -1722,6 +1722,9 @@ namespace 顧客分析君 {
                 base.Columns.Add(this.column更新スタッフNo);
                 this.column更新日時 = new global::System.Data.DataColumn("更新日時", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column更新日時);
+                this.column家族構成No.AutoIncrement = true;
+                this.column家族構成No.AutoIncrementSeed = -1;
+                this.column家族構成No.AutoIncrementStep = -1;
                 this.column新規.DefaultValue = ((object)(false));
                 this.column変更.DefaultValue = ((object)(false));
                 this.column削除.DefaultValue = ((object)(false));
@@ -1763,6 +1766,8 @@ namespace 顧客分析君 {
             private global::System.Data.DataColumn column補足名No;
 
             private global::System.Data.DataColumn column補足内容;
+
+            private global::System.Data.DataColumn column補足名;
 
             private global::System.Data.DataColumn column備考;
 
@@ -1832,6 +1837,13 @@ namespace 顧客分析君 {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 補足名Column {
+                get {
+                    return this.column補足名;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn 備考Column {
                 get {
                     return this.column備考;
@@ -1875,6 +1887,7 @@ namespace 顧客分析君 {
                 this.column顧客No = base.Columns["顧客No"];
                 this.column補足名No = base.Columns["補足名No"];
                 this.column補足内容 = base.Columns["補足内容"];
+                this.column補足名 = base.Columns["補足名"];
                 this.column備考 = base.Columns["備考"];
                 this.column登録スタッフNo = base.Columns["登録スタッフNo"];
                 this.column登録日時 = base.Columns["登録日時"];
@@ -1898,6 +1911,8 @@ namespace 顧客分析君 {
                 base.Columns.Add(this.column補足名No);
                 this.column補足内容 = new global::System.Data.DataColumn("補足内容", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column補足内容);
+                this.column補足名 = new global::System.Data.DataColumn("補足名", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column補足名);
                 this.column備考 = new global::System.Data.DataColumn("備考", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column備考);
                 this.column登録スタッフNo = new global::System.Data.DataColumn("登録スタッフNo", typeof(int), null, global::System.Data.MappingType.Element);
@@ -1908,6 +1923,9 @@ namespace 顧客分析君 {
                 base.Columns.Add(this.column更新スタッフNo);
                 this.column更新日時 = new global::System.Data.DataColumn("更新日時", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column更新日時);
+                this.column顧客補足No.AutoIncrement = true;
+                this.column顧客補足No.AutoIncrementSeed = -1;
+                this.column顧客補足No.AutoIncrementStep = -1;
                 this.column新規.DefaultValue = ((object)(false));
                 this.column変更.DefaultValue = ((object)(false));
                 this.column削除.DefaultValue = ((object)(false));
@@ -1926,6 +1944,25 @@ namespace 顧客分析君 {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(D10顧客補足Row);
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class D10顧客補足Row : global::System.Data.DataRow {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string 補足名 {
+                get {
+                    if (this.IsNull(this.tableD10顧客補足.補足名Column)) {
+                        return null;
+                    }
+                    return ((string)(this[this.tableD10顧客補足.補足名Column]));
+                }
+                set {
+                    this[this.tableD10顧客補足.補足名Column] = value;
+                }
             }
         }
     }
@@ -2599,6 +2636,356 @@ namespace 顧客分析君.D10顧客TableAdapters {
             }
             int returnValue = this.Adapter.Fill(dataTable);
             return returnValue;
+        }
+    }
+
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class D10家族構成ta : global::System.ComponentModel.Component {
+
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+
+        private global::System.Data.SqlClient.SqlConnection _connection;
+
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
+
+        private bool _clearBeforeFill;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public D10家族構成ta() {
+            this.ClearBeforeFill = true;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Data.SqlClient.SqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.SqlClient.SqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this._connection = new global::System.Data.SqlClient.SqlConnection();
+                    this._connection.ConnectionString = global::顧客分析君.Properties.Settings.Default.KB;
+                }
+                return this._connection;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Data.SqlClient.SqlCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[4];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT H04家族構成.家族構成No, H04家族構成.顧客No, H04家族構成.家族区分 AS 続柄, M04続柄.値 AS 続柄名, H04家族構成.氏名, H04家族構成.氏名カナ, H04家族構成.性別, M04性別.値 AS 性別名, H04家族構成.生年月日, H04家族構成.郵便番号, H04家族構成.住所, H04家族構成.TEL, H04家族構成.メールアドレス, H04家族構成.顧客ID, H04家族構成.備考, H04家族構成.登録スタッフNo, H04家族構成.登録日時, H04家族構成.更新スタッフNo, H04家族構成.更新日時 FROM H04家族構成 LEFT OUTER JOIN M04属性 AS M04続柄 ON M04続柄.属性No = H04家族構成.家族区分 LEFT OUTER JOIN M04属性 AS M04性別 ON M04性別.属性No = H04家族構成.性別 WHERE (H04家族構成.顧客No = @顧客No) ORDER BY H04家族構成.家族構成No";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@顧客No", global::System.Data.SqlDbType.Int));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "INSERT INTO H04家族構成 (家族構成No, 顧客No, 家族区分, 氏名, 氏名カナ, 性別, 生年月日, 郵便番号, 住所, TEL, メールアドレス, 顧客ID, 備考, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時) SELECT COALESCE(MAX(家族構成No), 0) + 1, @顧客No, @続柄, @氏名, @氏名カナ, @性別, @生年月日, @郵便番号, @住所, @TEL, @メールアドレス, @顧客ID, @備考, @スタッフNo, @日時, @スタッフNo, @日時 FROM H04家族構成";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@顧客No", global::System.Data.SqlDbType.Int));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@続柄", global::System.Data.SqlDbType.Int));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@氏名", global::System.Data.SqlDbType.NVarChar));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@氏名カナ", global::System.Data.SqlDbType.NVarChar));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@性別", global::System.Data.SqlDbType.Int));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@生年月日", global::System.Data.SqlDbType.DateTime));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@郵便番号", global::System.Data.SqlDbType.NVarChar));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@住所", global::System.Data.SqlDbType.NVarChar));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TEL", global::System.Data.SqlDbType.NVarChar));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@メールアドレス", global::System.Data.SqlDbType.NVarChar));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@顧客ID", global::System.Data.SqlDbType.NVarChar));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@備考", global::System.Data.SqlDbType.NVarChar));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@スタッフNo", global::System.Data.SqlDbType.Int));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@日時", global::System.Data.SqlDbType.DateTime));
+            this._commandCollection[2] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[2].Connection = this.Connection;
+            this._commandCollection[2].CommandText = "UPDATE H04家族構成 SET 家族区分 = @続柄, 氏名 = @氏名, 氏名カナ = @氏名カナ, 性別 = @性別, 生年月日 = @生年月日, 郵便番号 = @郵便番号, 住所 = @住所, TEL = @TEL, メールアドレス = @メールアドレス, 顧客ID = @顧客ID, 備考 = @備考, 更新スタッフNo = @スタッフNo, 更新日時 = @日時 WHERE (家族構成No = @家族構成No)";
+            this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@続柄", global::System.Data.SqlDbType.Int));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@氏名", global::System.Data.SqlDbType.NVarChar));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@氏名カナ", global::System.Data.SqlDbType.NVarChar));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@性別", global::System.Data.SqlDbType.Int));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@生年月日", global::System.Data.SqlDbType.DateTime));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@郵便番号", global::System.Data.SqlDbType.NVarChar));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@住所", global::System.Data.SqlDbType.NVarChar));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@TEL", global::System.Data.SqlDbType.NVarChar));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@メールアドレス", global::System.Data.SqlDbType.NVarChar));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@顧客ID", global::System.Data.SqlDbType.NVarChar));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@備考", global::System.Data.SqlDbType.NVarChar));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@スタッフNo", global::System.Data.SqlDbType.Int));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@日時", global::System.Data.SqlDbType.DateTime));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@家族構成No", global::System.Data.SqlDbType.Int));
+            this._commandCollection[3] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[3].Connection = this.Connection;
+            this._commandCollection[3].CommandText = "DELETE FROM H04家族構成 WHERE (家族構成No = @家族構成No)";
+            this._commandCollection[3].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@家族構成No", global::System.Data.SqlDbType.Int));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int FillBy顧客No(D10顧客.D10家族構成DataTable dataTable, int 顧客No) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = 顧客No;
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Insert(int 顧客No, global::System.Nullable<int> 続柄, string 氏名, string 氏名カナ, global::System.Nullable<int> 性別, global::System.Nullable<global::System.DateTime> 生年月日, string 郵便番号, string 住所, string TEL, string メールアドレス, string 顧客ID, string 備考, int 登録スタッフNo) {
+            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[1];
+            command.Parameters[0].Value = 顧客No;
+            command.Parameters[1].Value = ((object)(続柄) ?? global::System.DBNull.Value);
+            command.Parameters[2].Value = ((object)(氏名) ?? global::System.DBNull.Value);
+            command.Parameters[3].Value = ((object)(氏名カナ) ?? global::System.DBNull.Value);
+            command.Parameters[4].Value = ((object)(性別) ?? global::System.DBNull.Value);
+            command.Parameters[5].Value = ((object)(生年月日) ?? global::System.DBNull.Value);
+            command.Parameters[6].Value = ((object)(郵便番号) ?? global::System.DBNull.Value);
+            command.Parameters[7].Value = ((object)(住所) ?? global::System.DBNull.Value);
+            command.Parameters[8].Value = ((object)(TEL) ?? global::System.DBNull.Value);
+            command.Parameters[9].Value = ((object)(メールアドレス) ?? global::System.DBNull.Value);
+            command.Parameters[10].Value = ((object)(顧客ID) ?? global::System.DBNull.Value);
+            command.Parameters[11].Value = ((object)(備考) ?? global::System.DBNull.Value);
+            command.Parameters[12].Value = 登録スタッフNo;
+            command.Parameters[13].Value = global::System.DateTime.Now;
+            return ((int)(this.Execute(command, false)));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(global::System.Nullable<int> 続柄, string 氏名, string 氏名カナ, global::System.Nullable<int> 性別, global::System.Nullable<global::System.DateTime> 生年月日, string 郵便番号, string 住所, string TEL, string メールアドレス, string 顧客ID, string 備考, int 更新スタッフNo, int 家族構成No) {
+            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[2];
+            command.Parameters[0].Value = ((object)(続柄) ?? global::System.DBNull.Value);
+            command.Parameters[1].Value = ((object)(氏名) ?? global::System.DBNull.Value);
+            command.Parameters[2].Value = ((object)(氏名カナ) ?? global::System.DBNull.Value);
+            command.Parameters[3].Value = ((object)(性別) ?? global::System.DBNull.Value);
+            command.Parameters[4].Value = ((object)(生年月日) ?? global::System.DBNull.Value);
+            command.Parameters[5].Value = ((object)(郵便番号) ?? global::System.DBNull.Value);
+            command.Parameters[6].Value = ((object)(住所) ?? global::System.DBNull.Value);
+            command.Parameters[7].Value = ((object)(TEL) ?? global::System.DBNull.Value);
+            command.Parameters[8].Value = ((object)(メールアドレス) ?? global::System.DBNull.Value);
+            command.Parameters[9].Value = ((object)(顧客ID) ?? global::System.DBNull.Value);
+            command.Parameters[10].Value = ((object)(備考) ?? global::System.DBNull.Value);
+            command.Parameters[11].Value = 更新スタッフNo;
+            command.Parameters[12].Value = global::System.DateTime.Now;
+            command.Parameters[13].Value = 家族構成No;
+            return ((int)(this.Execute(command, false)));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Delete(int 家族構成No) {
+            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[3];
+            command.Parameters[0].Value = 家族構成No;
+            return ((int)(this.Execute(command, false)));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private object Execute(global::System.Data.SqlClient.SqlCommand command, bool scalar) {
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            try {
+                if (scalar) {
+                    return command.ExecuteScalar();
+                }
+                return command.ExecuteNonQuery();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class D10顧客補足ta : global::System.ComponentModel.Component {
+
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+
+        private global::System.Data.SqlClient.SqlConnection _connection;
+
+        private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
+
+        private bool _clearBeforeFill;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public D10顧客補足ta() {
+            this.ClearBeforeFill = true;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Data.SqlClient.SqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.SqlClient.SqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this._connection = new global::System.Data.SqlClient.SqlConnection();
+                    this._connection.ConnectionString = global::顧客分析君.Properties.Settings.Default.KB;
+                }
+                return this._connection;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Data.SqlClient.SqlCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[4];
+            this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT H05顧客補足.顧客補足No, H05顧客補足.顧客No, H05顧客補足.補足名No, M04補足名.値 AS 補足名, H05顧客補足.補足内容, H05顧客補足.備考, H05顧客補足.登録スタッフNo, H05顧客補足.登録日時, H05顧客補足.更新スタッフNo, H05顧客補足.更新日時 FROM H05顧客補足 LEFT OUTER JOIN M04属性 AS M04補足名 ON M04補足名.属性No = H05顧客補足.補足名No WHERE (H05顧客補足.顧客No = @顧客No) ORDER BY H05顧客補足.顧客補足No";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@顧客No", global::System.Data.SqlDbType.Int));
+            this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "INSERT INTO H05顧客補足 (顧客補足No, 顧客No, 補足名No, 補足内容, 備考, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時) SELECT COALESCE(MAX(顧客補足No), 0) + 1, @顧客No, @補足名No, @補足内容, @備考, @スタッフNo, @日時, @スタッフNo, @日時 FROM H05顧客補足";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@顧客No", global::System.Data.SqlDbType.Int));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@補足名No", global::System.Data.SqlDbType.Int));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@補足内容", global::System.Data.SqlDbType.NVarChar));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@備考", global::System.Data.SqlDbType.NVarChar));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@スタッフNo", global::System.Data.SqlDbType.Int));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@日時", global::System.Data.SqlDbType.DateTime));
+            this._commandCollection[2] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[2].Connection = this.Connection;
+            this._commandCollection[2].CommandText = "UPDATE H05顧客補足 SET 補足名No = @補足名No, 補足内容 = @補足内容, 備考 = @備考, 更新スタッフNo = @スタッフNo, 更新日時 = @日時 WHERE (顧客補足No = @顧客補足No)";
+            this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@補足名No", global::System.Data.SqlDbType.Int));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@補足内容", global::System.Data.SqlDbType.NVarChar));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@備考", global::System.Data.SqlDbType.NVarChar));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@スタッフNo", global::System.Data.SqlDbType.Int));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@日時", global::System.Data.SqlDbType.DateTime));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@顧客補足No", global::System.Data.SqlDbType.Int));
+            this._commandCollection[3] = new global::System.Data.SqlClient.SqlCommand();
+            this._commandCollection[3].Connection = this.Connection;
+            this._commandCollection[3].CommandText = "DELETE FROM H05顧客補足 WHERE (顧客補足No = @顧客補足No)";
+            this._commandCollection[3].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[3].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@顧客補足No", global::System.Data.SqlDbType.Int));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int FillBy顧客No(D10顧客.D10顧客補足DataTable dataTable, int 顧客No) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = 顧客No;
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Insert(int 顧客No, int 補足名No, string 補足内容, string 備考, int 登録スタッフNo) {
+            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[1];
+            command.Parameters[0].Value = 顧客No;
+            command.Parameters[1].Value = 補足名No;
+            command.Parameters[2].Value = ((object)(補足内容) ?? global::System.DBNull.Value);
+            command.Parameters[3].Value = ((object)(備考) ?? global::System.DBNull.Value);
+            command.Parameters[4].Value = 登録スタッフNo;
+            command.Parameters[5].Value = global::System.DateTime.Now;
+            return ((int)(this.Execute(command, false)));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Update(int 補足名No, string 補足内容, string 備考, int 更新スタッフNo, int 顧客補足No) {
+            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[2];
+            command.Parameters[0].Value = 補足名No;
+            command.Parameters[1].Value = ((object)(補足内容) ?? global::System.DBNull.Value);
+            command.Parameters[2].Value = ((object)(備考) ?? global::System.DBNull.Value);
+            command.Parameters[3].Value = 更新スタッフNo;
+            command.Parameters[4].Value = global::System.DateTime.Now;
+            command.Parameters[5].Value = 顧客補足No;
+            return ((int)(this.Execute(command, false)));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Delete(int 顧客補足No) {
+            global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[3];
+            command.Parameters[0].Value = 顧客補足No;
+            return ((int)(this.Execute(command, false)));
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private object Execute(global::System.Data.SqlClient.SqlCommand command, bool scalar) {
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            try {
+                if (scalar) {
+                    return command.ExecuteScalar();
+                }
+                return command.ExecuteNonQuery();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
         }
     }
 }
