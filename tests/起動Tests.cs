@@ -19,6 +19,12 @@ namespace Tests
         public 起動Tests(SqlServerStandInFixture fx)
         {
             this.fx = fx;
+            KB2010準備(fx);
+        }
+
+        /// <summary>Program.Main と同じ手順で KB2010 を用意する(未作成なら DB初期化)</summary>
+        public static void KB2010準備(SqlServerStandInFixture fx)
+        {
             // Program.Main と同じ設定の準備
             Settings.Default.KB = Settings.Default.R_KB;
             Settings.Default.MASTER = Settings.Default.R_MASTER;
