@@ -1,9 +1,12 @@
+// the tool is referenced under an alias: it compiles its own internal System.Data.SqlClient (the stand-in),
+// which must not clash with System.Data's types in other tests
+extern alias csvtool;
 using System;
 using System.Data.Common;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Text;
-using CSV変換ツール;
+using csvtool::CSV変換ツール;
 using Xunit;
 
 namespace Tests
@@ -51,7 +54,7 @@ namespace Tests
 		[Fact]
 		public void 正しいCSVを取り込むとKB2010に販売履歴_商品_顧客が登録される()
 		{
-			string kb = CSV変換ツール.Properties.Settings.Default.KB, master = CSV変換ツール.Properties.Settings.Default.MASTER;
+			string kb = csvtool::CSV変換ツール.Properties.Settings.Default.KB, master = csvtool::CSV変換ツール.Properties.Settings.Default.MASTER;
 			string 元 = Environment.GetEnvironmentVariable( "SQLSERVER_STANDIN_DIR" );
 			Environment.SetEnvironmentVariable( "SQLSERVER_STANDIN_DIR", Path.Combine( fx.Folder, "CSV変換ツール" ) );
 			try

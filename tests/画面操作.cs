@@ -30,6 +30,26 @@ namespace Tests
             return 表示;
         }
 
+        /// <summary>処理中に開いたファイル選択画面(Mono の FileDialog)にファイル名を入れて開く/保存を押す。メッセージボックスは 自動応答 と同じ</summary>
+        public static List<string> ファイル指定(string ファイル名, Action 処理, DialogResult 応答 = DialogResult.Yes)
+        {
+            const BindingFlags 非公開 = BindingFlags.NonPublic | BindingFlags.Instance;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (f.GetType().Name != "DialogForm" || !f.Visible) continue;
+                    object 画面 = f.GetType().GetField("owner", 非公開).GetValue(f);
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", 非公開).GetValue(画面)).Text = ファイル名;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", 非公開).GetValue(画面)).PerformClick();
+                }
+            };
+            timer.Start();
+            try { return 自動応答(処理, 応答); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
         public static T 部品<T>(Control 画面, string 名前) where T : Control
         {
             return (T)画面.Controls.Find(名前, true).Single();

@@ -106,6 +106,7 @@ namespace DBCustomAction
 
 		public override void Install(IDictionary stateSaver)
 		{
+			if (mbアンインストール中) { Uninstall(null); return; }
 
 			base.Install(stateSaver);
 		}

@@ -270,7 +270,7 @@ namespace 顧客分析君
                                         + drwFields.登録スタッフNo + ",'"
                                         + drwFields.登録日時 + "',"
                                         + drwFields.更新スタッフNo + ",'"
-                                        + drwFields.登録日時 + "');"
+                                        + drwFields.更新日時 + "');"
                                         + Environment.NewLine;
                 FileCommon.ファイル書き込み(さ対象, 破棄変数0);
 
@@ -309,7 +309,7 @@ namespace 顧客分析君
                                             + drwFields.登録スタッフNo + ",'"
                                             + drwFields.登録日時 + "',"
                                             + drwFields.更新スタッフNo + ",'"
-                                            + drwFields.登録日時 + "');"
+                                            + drwFields.更新日時 + "');"
                                             + Environment.NewLine;
                     FileCommon.ファイル書き込み(さ対象, 破棄変数1);
 
@@ -340,7 +340,7 @@ namespace 顧客分析君
                                             + drwFields.登録スタッフNo + ",'"
                                             + drwFields.登録日時 + "',"
                                             + drwFields.更新スタッフNo + ",'"
-                                            + drwFields.登録日時 + "');"
+                                            + drwFields.更新日時 + "');"
                                             + Environment.NewLine;
                     FileCommon.ファイル書き込み(さ対象, 破棄変数1);
 
@@ -369,7 +369,7 @@ namespace 顧客分析君
                                             + drwFields.登録スタッフNo + ",'"
                                             + drwFields.登録日時 + "',"
                                             + drwFields.更新スタッフNo + ",'"
-                                            + drwFields.登録日時 + "');"
+                                            + drwFields.更新日時 + "');"
                                             + Environment.NewLine;
                     FileCommon.ファイル書き込み(さ対象, 破棄変数1);
 
@@ -404,7 +404,7 @@ namespace 顧客分析君
                                             + drwFields.登録スタッフNo + ",'"
                                             + drwFields.登録日時 + "',"
                                             + drwFields.更新スタッフNo + ",'"
-                                            + drwFields.登録日時 + "');"
+                                            + drwFields.更新日時 + "');"
                                             + Environment.NewLine;
                     FileCommon.ファイル書き込み(さ対象, 破棄変数1);
 
@@ -435,7 +435,7 @@ namespace 顧客分析君
                                             + drwFields.登録スタッフNo + ",'"
                                             + drwFields.登録日時 + "',"
                                             + drwFields.更新スタッフNo + ",'"
-                                            + drwFields.登録日時 + "');"
+                                            + drwFields.更新日時 + "');"
                                             + Environment.NewLine;
                     FileCommon.ファイル書き込み(さ対象, 破棄変数1);
 
@@ -579,7 +579,7 @@ namespace 顧客分析君
                                             + drwFields.登録スタッフNo + ",'"
                                             + drwFields.登録日時 + "',"
                                             + drwFields.更新スタッフNo + ",'"
-                                            + drwFields.登録日時 + "');"
+                                            + drwFields.更新日時 + "');"
                                             + Environment.NewLine;
                     FileCommon.ファイル書き込み(さ対象, 破棄変数1);
 
@@ -612,7 +612,7 @@ namespace 顧客分析君
                                             + drwFields.登録スタッフNo + ",'"
                                             + drwFields.登録日時 + "',"
                                             + drwFields.更新スタッフNo + ",'"
-                                            + drwFields.登録日時 + "');"
+                                            + drwFields.更新日時 + "');"
                                             + Environment.NewLine;
                     FileCommon.ファイル書き込み(さ対象, 破棄変数1);
 
@@ -720,7 +720,7 @@ namespace 顧客分析君
                     {
                         string 破棄変数1 = "INSERT INTO H06PR履歴 ( PR履歴No ,PR区分No ,PR名 ,登録スタッフNo ,登録日時 ,更新スタッフNo ,更新日時 ) VALUES ('"
                                                 + drwFields.PR履歴No + "','"
-                                                + drwFields.PR履歴No + "','"
+                                                + drwFields.PR区分No + "','"
                                                 + FileCommon.EscapeSql (drwFields.PR名) + "','"
                                                 + drwFields.登録スタッフNo + "','"
                                                 + drwFields.登録日時 + "','"
@@ -1368,6 +1368,12 @@ namespace 顧客分析君
             {
                 var strLine = csvTextParser.ReadLine();
 
+                // 改行を含む文字列の値は次の行へ続く(引用符が閉じるまでつなぐ)
+                while (strLine.Split('\'').Length % 2 == 0 && !csvTextParser.EndOfData)
+                {
+                    strLine += "\r\n" + csvTextParser.ReadLine();
+                }
+
                 if (strLine.IndexOf("M02商品") > 0)
                 {
                     if (C05DBCommon.ExecuteNonQuery("SET IDENTITY_INSERT M02商品 ON; " + strLine + " SET IDENTITY_INSERT M02商品 OFF; ", Properties.Settings.Default.KB) == false)
@@ -1406,6 +1412,15 @@ namespace 顧客分析君
                 else if (strLine.IndexOf("H02コンタクト履歴") > 0)
                 {
                     if (C05DBCommon.ExecuteNonQuery("SET IDENTITY_INSERT H02コンタクト履歴 ON; " + strLine + " SET IDENTITY_INSERT H02コンタクト履歴 OFF; ", Properties.Settings.Default.KB) == false)
+                    {
+                        return false;
+                    }
+                }
+                else if (strLine.IndexOf("M10広告") > 0 || strLine.IndexOf("H06PR履歴") > 0 || strLine.IndexOf("H07プロモーション予定") > 0 || strLine.IndexOf("H11プロモーション実績") > 0)
+                {
+                    // 番号を IDENTITY 列が振る表(INSERT INTO 表名 ...)
+                    string st表 = strLine.Split(' ')[2];
+                    if (C05DBCommon.ExecuteNonQuery("SET IDENTITY_INSERT " + st表 + " ON; " + strLine + " SET IDENTITY_INSERT " + st表 + " OFF; ", Properties.Settings.Default.KB) == false)
                     {
                         return false;
                     }

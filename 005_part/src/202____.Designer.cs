@@ -353,6 +353,7 @@ namespace 顧客分析君
             this.dgv顧客リスト.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dgv顧客リスト_RowPostPaint);
             this.dgv顧客リスト.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgv顧客リスト_CellValidating);
             this.dgv顧客リスト.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgv顧客リスト_DataError);
+            this.dgv顧客リスト.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgv顧客リスト_CellBeginEdit);
             // 
             // d10顧客bs
             // 
@@ -555,7 +556,7 @@ namespace 顧客分析君
             this.dataGridViewTextBoxColumn4.Name = "dataGridViewTextBoxColumn4";
             this.dataGridViewTextBoxColumn4.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridViewTextBoxColumn4.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.dataGridViewTextBoxColumn4.ValueMember = "属性No";
+            this.dataGridViewTextBoxColumn4.ValueMember = "性別";
             // 
             // 生年月日
             // 
@@ -596,14 +597,14 @@ namespace 顧客分析君
             // 
             // dataGridViewTextBoxColumn11
             // 
-            this.dataGridViewTextBoxColumn11.DataPropertyName = "メルマガ許諾";
+            this.dataGridViewTextBoxColumn11.DataPropertyName = "メルマガ許諾名";
             this.dataGridViewTextBoxColumn11.DataSource = this.d01メルマガ許諾bs2;
             this.dataGridViewTextBoxColumn11.DisplayMember = "値";
             resources.ApplyResources(this.dataGridViewTextBoxColumn11, "dataGridViewTextBoxColumn11");
             this.dataGridViewTextBoxColumn11.Name = "dataGridViewTextBoxColumn11";
             this.dataGridViewTextBoxColumn11.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridViewTextBoxColumn11.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.dataGridViewTextBoxColumn11.ValueMember = "属性No";
+            this.dataGridViewTextBoxColumn11.ValueMember = "値";
             // 
             // dataGridViewTextBoxColumn10
             // 

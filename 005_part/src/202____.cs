@@ -340,6 +340,8 @@ namespace 顧客分析君
         private void 検索実行(ref int iCnt)
         {
             //バインドを一時切断してからレコードを流し込む
+            // (Mono 6.8: 行のある一覧から切断すると DataGridView 内で例外になる為、先に空にする)
+            this.d10顧客._D10顧客.Clear();
             this.d10顧客bs.DataSource = null;
 
             // 検索条件
@@ -708,7 +710,8 @@ namespace 顧客分析君
                 r[i].メールアドレス = C04システム共通.NULLを空文字に変換(r[i].メールアドレス);
                 r[i].備考 = C04システム共通.NULLを空文字に変換(r[i].備考);
                 int? i性別No = C02業務共通処理.Get性別No(r[i].性別);
-                int? iメルマガ許諾No = C02業務共通処理.Getメルマガ許諾No(r[i].メルマガ許諾, r[i].メルマガ許諾名);
+                // 一覧ではメルマガ許諾を名称で選ぶ為、番号は名称から引く
+                int? iメルマガ許諾No = C02業務共通処理.Getメルマガ許諾No(r[i].メルマガ許諾名);
                 // Rows are matched by 顧客No, so a changed 顧客ID is overwritten in place.
                 d10顧客2ta.Update(r[i].顧客ID, r[i].氏名, r[i].氏名カナ, i性別No, r[i].生年月日, r[i].郵便番号, r[i].住所, r[i].TEL, r[i].メールアドレス, iメルマガ許諾No, r[i].備考, (int?)C02業務共通処理.miログインスタッフNo, r[i].顧客No);
                 log = log + r[i].顧客ID + ", ";
@@ -768,8 +771,6 @@ namespace 顧客分析君
         {
             try
             {
-                //今回はメール配信しない
-                this.btn選択顧客へメール配信.Visible = false;
                 //属性マスタ
                 Set属性マスタ();
             }
@@ -915,6 +916,30 @@ namespace 顧客分析君
             }
         }
 
+        /// <summary>
+        /// Mono (6.8) では新規入力行の確定が DataGridView 内で例外になる為、先に一覧へ行を追加して
+        /// その行で編集を続ける（_405顧客詳細 と同じ）
+        /// </summary>
+        private void dgv顧客リスト_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            try
+            {
+                if (Type.GetType("Mono.Runtime") == null || !dgv顧客リスト.Rows[e.RowIndex].IsNewRow)
+                {
+                    return;
+                }
+                e.Cancel = true;
+                d10顧客bs.AddNew();
+                d10顧客bs.EndEdit();
+                dgv顧客リスト.CurrentCell = dgv顧客リスト.Rows[e.RowIndex].Cells[e.ColumnIndex];
+                dgv顧客リスト.BeginEdit(true);
+            }
+            catch (Exception ex)
+            {
+                C04システム共通.ErrorLog(this.Name, "dgv顧客リスト_CellBeginEdit", ex);
+            }
+        }
+
         private void btn商品選択_Click(object sender, EventArgs e)
         {
             try
@@ -1049,7 +1074,11 @@ namespace 顧客分析君
                     MessageBox.Show(strMsg, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
+                // (Mono 6.8: 行のある一覧から切断すると例外になる為、表示中の行を控えて空にしてから戻す)
+                DataTable dt表示中 = this.d10顧客._D10顧客.Copy();
+                this.d10顧客._D10顧客.Clear();
                 this.d10顧客bs.DataSource = null;
+                this.d10顧客._D10顧客.Merge(dt表示中);
                 // Imported rows are added to the rows already shown rather than replacing them.
                 // Each imported row is flagged 新規.
                 this.d10顧客._D10顧客.Merge(dt);
@@ -1476,6 +1505,8 @@ namespace 顧客分析君
             {
                 _205メール配信 f205 = null;
                 f205 = new _205メール配信();
+                //選択行の顧客を宛先にする
+                C02業務共通処理.メール宛先抽出(dgv顧客リスト, 顧客リストCell.byt顧客No, 顧客リストCell.byt顧客ID, 顧客リストCell.byt氏名, 顧客リストCell.bytメールアドレス, ref f205.mdt宛先);
 
                 //画面の最小サイズを定める
                 C01FormCommon.画面最小サイズに変更(f205, false);

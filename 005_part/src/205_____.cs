@@ -209,12 +209,12 @@ namespace 顧客分析君
                 // non-numeric value throws and is only logged.
                 if (mstrメールテンプレートNo == "")
                 {
-                    d11メールテンプレートta.Insert(txtテンプレート名.Text, txt作成_from.Text, txt作成_件名.Text, txt作成_本文1.Text, bytメール作成のお勧め商品, bytメール作成のお勧め商品区分, txt作成_本文2.Text, txt作成_署名.Text, txtテンプレート名.Text);
+                    d11メールテンプレートta.Insert(txtテンプレート名.Text, txt作成_from.Text, txt作成_件名.Text, txt作成_本文1.Text, bytメール作成のお勧め商品, bytメール作成のお勧め商品区分, txt作成_本文2.Text, txt作成_署名.Text, txtテストメール送信先.Text);
 
                 }
                 else
                 {
-                    d11メールテンプレートta.Update(txtテンプレート名.Text, txt作成_from.Text, txt作成_件名.Text, txt作成_本文1.Text, bytメール作成のお勧め商品, bytメール作成のお勧め商品区分, txt作成_本文2.Text, txt作成_署名.Text, txtテンプレート名.Text, int.Parse(mstrメールテンプレートNo));
+                    d11メールテンプレートta.Update(txtテンプレート名.Text, txt作成_from.Text, txt作成_件名.Text, txt作成_本文1.Text, bytメール作成のお勧め商品, bytメール作成のお勧め商品区分, txt作成_本文2.Text, txt作成_署名.Text, txtテストメール送信先.Text, int.Parse(mstrメールテンプレートNo));
                 }
 
             }

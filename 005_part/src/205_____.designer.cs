@@ -64,6 +64,7 @@ namespace 顧客分析君
             this.txt作成_件名 = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.dgv宛先 = new System.Windows.Forms.DataGridView();
+            this.顧客NoDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.顧客IDDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.氏名DataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.メールアドレスDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -231,6 +232,7 @@ namespace 顧客分析君
             this.dgv宛先.BackgroundColor = System.Drawing.SystemColors.Window;
             this.dgv宛先.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv宛先.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.顧客NoDataGridViewTextBoxColumn,
             this.顧客IDDataGridViewTextBoxColumn,
             this.氏名DataGridViewTextBoxColumn,
             this.メールアドレスDataGridViewTextBoxColumn});
@@ -239,6 +241,12 @@ namespace 顧客分析君
             this.dgv宛先.ReadOnly = true;
             this.dgv宛先.RowTemplate.Height = 21;
             this.dgv宛先.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dgv宛先_RowPostPaint);
+            // 
+            // 顧客NoDataGridViewTextBoxColumn
+            // 
+            this.顧客NoDataGridViewTextBoxColumn.DataPropertyName = "顧客No";
+            this.顧客NoDataGridViewTextBoxColumn.Name = "顧客NoDataGridViewTextBoxColumn";
+            this.顧客NoDataGridViewTextBoxColumn.Visible = false;
             // 
             // 顧客IDDataGridViewTextBoxColumn
             // 
@@ -403,6 +411,7 @@ namespace 顧客分析君
         private System.Windows.Forms.GroupBox groupBox6;
         private System.Windows.Forms.BindingSource d11宛先bs;
         private D11メール配信 d11メール配信;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 顧客NoDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn 顧客IDDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn 氏名DataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn メールアドレスDataGridViewTextBoxColumn;

@@ -314,6 +314,9 @@ namespace 顧客分析君 {
                 this.column新規.DefaultValue = ((bool)(false));
                 this.column変更.DefaultValue = ((bool)(false));
                 this.column削除.DefaultValue = ((bool)(false));
+                this.column属性No.AutoIncrement = true;
+                this.column属性No.AutoIncrementSeed = -1;
+                this.column属性No.AutoIncrementStep = -1;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -464,6 +467,8 @@ namespace 顧客分析君 {
 
             private global::System.Data.DataColumn column登録日時;
 
+            private global::System.Data.DataColumn column更新日時;
+
             private global::System.Data.DataColumn column更新スタッフNo;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -506,6 +511,13 @@ namespace 顧客分析君 {
             public global::System.Data.DataColumn 登録日時Column {
                 get {
                     return this.column登録日時;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 更新日時Column {
+                get {
+                    return this.column更新日時;
                 }
             }
 
@@ -555,6 +567,7 @@ namespace 顧客分析君 {
                 this.column値 = base.Columns["値"];
                 this.column登録スタッフNo = base.Columns["登録スタッフNo"];
                 this.column登録日時 = base.Columns["登録日時"];
+                this.column更新日時 = base.Columns["更新日時"];
                 this.column更新スタッフNo = base.Columns["更新スタッフNo"];
             }
 
@@ -570,6 +583,8 @@ namespace 顧客分析君 {
                 base.Columns.Add(this.column登録スタッフNo);
                 this.column登録日時 = new global::System.Data.DataColumn("登録日時", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column登録日時);
+                this.column更新日時 = new global::System.Data.DataColumn("更新日時", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column更新日時);
                 this.column更新スタッフNo = new global::System.Data.DataColumn("更新スタッフNo", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column更新スタッフNo);
             }
@@ -1351,6 +1366,18 @@ namespace 顧客分析君 {
                 }
                 set {
                     this[this.tableD01属性更新.登録日時Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime 更新日時 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableD01属性更新.更新日時Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("テーブル \'D01属性更新\' にある列 \'更新日時\' の値は DBNull です。", e);
+                    }
                 }
             }
 
@@ -2494,7 +2521,7 @@ namespace 顧客分析君.D01業務共通TableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT 属性No, 区分, 値, 登録スタッフNo, 登録日時, 更新スタッフNo FROM M04属性 ORDER BY 属性No";
+            this._commandCollection[0].CommandText = "SELECT 属性No, 区分, 値, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時 FROM M04属性 ORDER BY 属性No";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
 

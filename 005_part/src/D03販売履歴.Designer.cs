@@ -279,6 +279,9 @@ namespace 顧客分析君 {
                 this.column新規.DefaultValue = ((object)(false));
                 this.column変更.DefaultValue = ((object)(false));
                 this.column削除.DefaultValue = ((object)(false));
+                this.column販売履歴No.AutoIncrement = true;
+                this.column販売履歴No.AutoIncrementSeed = -1;
+                this.column販売履歴No.AutoIncrementStep = -1;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

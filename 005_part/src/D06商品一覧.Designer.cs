@@ -260,6 +260,9 @@ namespace 顧客分析君 {
                 this.column新規.DefaultValue = ((object)(false));
                 this.column変更.DefaultValue = ((object)(false));
                 this.column削除.DefaultValue = ((object)(false));
+                this.column商品No.AutoIncrement = true;
+                this.column商品No.AutoIncrementSeed = -1;
+                this.column商品No.AutoIncrementStep = -1;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -667,6 +670,8 @@ namespace 顧客分析君 {
 
             private global::System.Data.DataColumn column登録日時;
 
+            private global::System.Data.DataColumn column更新日時;
+
             private global::System.Data.DataColumn column更新スタッフNo;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -720,6 +725,13 @@ namespace 顧客分析君 {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 更新日時Column {
+                get {
+                    return this.column更新日時;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn 更新スタッフNoColumn {
                 get {
                     return this.column更新スタッフNo;
@@ -766,6 +778,7 @@ namespace 顧客分析君 {
                 this.column商品単価 = base.Columns["商品単価"];
                 this.column登録スタッフNo = base.Columns["登録スタッフNo"];
                 this.column登録日時 = base.Columns["登録日時"];
+                this.column更新日時 = base.Columns["更新日時"];
                 this.column更新スタッフNo = base.Columns["更新スタッフNo"];
             }
 
@@ -783,6 +796,8 @@ namespace 顧客分析君 {
                 base.Columns.Add(this.column登録スタッフNo);
                 this.column登録日時 = new global::System.Data.DataColumn("登録日時", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column登録日時);
+                this.column更新日時 = new global::System.Data.DataColumn("更新日時", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column更新日時);
                 this.column更新スタッフNo = new global::System.Data.DataColumn("更新スタッフNo", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column更新スタッフNo);
             }
@@ -905,6 +920,18 @@ namespace 顧客分析君 {
                 }
                 set {
                     this[this.tableD06商品更新.登録日時Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime 更新日時 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableD06商品更新.更新日時Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("テーブル \'D06商品更新\' にある列 \'更新日時\' の値は DBNull です。", e);
+                    }
                 }
             }
 
@@ -1337,7 +1364,7 @@ namespace 顧客分析君.D06商品一覧TableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT 商品No, 商品ID, 商品名, 商品単価, 登録スタッフNo, 登録日時, 更新スタッフNo FROM M02商品";
+            this._commandCollection[0].CommandText = "SELECT 商品No, 商品ID, 商品名, 商品単価, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時 FROM M02商品";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
 

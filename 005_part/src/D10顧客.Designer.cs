@@ -436,6 +436,9 @@ namespace 顧客分析君 {
                 this.column新規.DefaultValue = ((object)(false));
                 this.column変更.DefaultValue = ((object)(false));
                 this.column削除.DefaultValue = ((object)(false));
+                this.column顧客No.AutoIncrement = true;
+                this.column顧客No.AutoIncrementSeed = -1;
+                this.column顧客No.AutoIncrementStep = -1;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -370,9 +370,9 @@ namespace 顧客分析君 {
                 base.Columns.Add(this.column件名);
                 this.column本文1 = new global::System.Data.DataColumn("本文1", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column本文1);
-                this.columnお勧め商品掲載 = new global::System.Data.DataColumn("お勧め商品掲載", typeof(byte), null, global::System.Data.MappingType.Element);
+                this.columnお勧め商品掲載 = new global::System.Data.DataColumn("お勧め商品掲載", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnお勧め商品掲載);
-                this.columnお勧め商品区分 = new global::System.Data.DataColumn("お勧め商品区分", typeof(byte), null, global::System.Data.MappingType.Element);
+                this.columnお勧め商品区分 = new global::System.Data.DataColumn("お勧め商品区分", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnお勧め商品区分);
                 this.column本文2 = new global::System.Data.DataColumn("本文2", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column本文2);
@@ -583,10 +583,10 @@ namespace 顧客分析君 {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public byte お勧め商品掲載 {
+            public string お勧め商品掲載 {
                 get {
                     try {
-                        return ((byte)(this[this.tableD11メールテンプレート.お勧め商品掲載Column]));
+                        return ((string)(this[this.tableD11メールテンプレート.お勧め商品掲載Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("テーブル \'D11メールテンプレート\' にある列 \'お勧め商品掲載\' の値は DBNull です。", e);
@@ -598,10 +598,10 @@ namespace 顧客分析君 {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public byte お勧め商品区分 {
+            public string お勧め商品区分 {
                 get {
                     try {
-                        return ((byte)(this[this.tableD11メールテンプレート.お勧め商品区分Column]));
+                        return ((string)(this[this.tableD11メールテンプレート.お勧め商品区分Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("テーブル \'D11メールテンプレート\' にある列 \'お勧め商品区分\' の値は DBNull です。", e);
@@ -763,7 +763,7 @@ namespace 顧客分析君.D11メール配信TableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[4];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT メールテンプレートNo, メールテンプレート名, Fromアドレス, 件名, 本文1, お勧め商品掲載, お勧め商品区分, 本文2, 署名, テストメール配信先 FROM M06メールテンプレート ORDER BY メールテンプレートNo";
+            this._commandCollection[0].CommandText = "SELECT メールテンプレートNo, メールテンプレート名, Fromアドレス, 件名, 本文1, CASE お勧め商品掲載 WHEN 1 THEN N'有り' ELSE N'無し' END AS お勧め商品掲載, CASE お勧め商品区分 WHEN 1 THEN N'顧客別' ELSE N'RFMランク別' END AS お勧め商品区分, 本文2, 署名, テストメール配信先 FROM M06メールテンプレート ORDER BY メールテンプレートNo";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;

@@ -143,6 +143,8 @@ namespace 顧客分析君 {
 
             private global::System.Data.DataColumn column登録日時;
 
+            private global::System.Data.DataColumn column更新日時;
+
             private global::System.Data.DataColumn column更新スタッフNo;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -217,6 +219,13 @@ namespace 顧客分析君 {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 更新日時Column {
+                get {
+                    return this.column更新日時;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn 更新スタッフNoColumn {
                 get {
                     return this.column更新スタッフNo;
@@ -266,6 +275,7 @@ namespace 顧客分析君 {
                 this.column備考 = base.Columns["備考"];
                 this.column登録スタッフNo = base.Columns["登録スタッフNo"];
                 this.column登録日時 = base.Columns["登録日時"];
+                this.column更新日時 = base.Columns["更新日時"];
                 this.column更新スタッフNo = base.Columns["更新スタッフNo"];
             }
 
@@ -289,6 +299,8 @@ namespace 顧客分析君 {
                 base.Columns.Add(this.column登録スタッフNo);
                 this.column登録日時 = new global::System.Data.DataColumn("登録日時", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column登録日時);
+                this.column更新日時 = new global::System.Data.DataColumn("更新日時", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column更新日時);
                 this.column更新スタッフNo = new global::System.Data.DataColumn("更新スタッフNo", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column更新スタッフNo);
             }
@@ -624,6 +636,8 @@ namespace 顧客分析君 {
 
             private global::System.Data.DataColumn column登録日時;
 
+            private global::System.Data.DataColumn column更新日時;
+
             private global::System.Data.DataColumn column更新スタッフNo;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -666,6 +680,13 @@ namespace 顧客分析君 {
             public global::System.Data.DataColumn 登録日時Column {
                 get {
                     return this.column登録日時;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 更新日時Column {
+                get {
+                    return this.column更新日時;
                 }
             }
 
@@ -715,6 +736,7 @@ namespace 顧客分析君 {
                 this.column可不可 = base.Columns["可不可"];
                 this.column登録スタッフNo = base.Columns["登録スタッフNo"];
                 this.column登録日時 = base.Columns["登録日時"];
+                this.column更新日時 = base.Columns["更新日時"];
                 this.column更新スタッフNo = base.Columns["更新スタッフNo"];
             }
 
@@ -730,6 +752,8 @@ namespace 顧客分析君 {
                 base.Columns.Add(this.column登録スタッフNo);
                 this.column登録日時 = new global::System.Data.DataColumn("登録日時", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column登録日時);
+                this.column更新日時 = new global::System.Data.DataColumn("更新日時", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column更新日時);
                 this.column更新スタッフNo = new global::System.Data.DataColumn("更新スタッフNo", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column更新スタッフNo);
             }
@@ -901,6 +925,18 @@ namespace 顧客分析君 {
                 }
                 set {
                     this[this.tableD12スタッフ.登録日時Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime 更新日時 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableD12スタッフ.更新日時Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("テーブル \'D12スタッフ\' にある列 \'更新日時\' の値は DBNull です。", e);
+                    }
                 }
             }
 
@@ -1275,6 +1311,18 @@ namespace 顧客分析君 {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime 更新日時 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableD12オープン可能画面.更新日時Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("テーブル \'D12オープン可能画面\' にある列 \'更新日時\' の値は DBNull です。", e);
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int 更新スタッフNo {
                 get {
                     try {
@@ -1360,7 +1408,7 @@ namespace 顧客分析君.D12スタッフTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[13];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT スタッフNo, スタッフID, パスワード, 役職No, 氏名, 権限No, 備考, 登録スタッフNo, 登録日時, 更新スタッフNo FROM M07スタッフ ORDER BY スタッフNo";
+            this._commandCollection[0].CommandText = "SELECT スタッフNo, スタッフID, パスワード, 役職No, 氏名, 権限No, 備考, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時 FROM M07スタッフ ORDER BY スタッフNo";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
@@ -2230,7 +2278,7 @@ namespace 顧客分析君.D12スタッフTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT 権限No, 画面No, 可不可, 登録スタッフNo, 登録日時, 更新スタッフNo FROM M08オープン可能画面 ORDER BY 権限No, 画面No";
+            this._commandCollection[0].CommandText = "SELECT 権限No, 画面No, 可不可, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時 FROM M08オープン可能画面 ORDER BY 権限No, 画面No";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
 

@@ -96,6 +96,8 @@ namespace 顧客分析君 {
 
             private global::System.Data.DataColumn column登録日時;
 
+            private global::System.Data.DataColumn column更新日時;
+
             private global::System.Data.DataColumn column更新スタッフNo;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -184,6 +186,13 @@ namespace 顧客分析君 {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 更新日時Column {
+                get {
+                    return this.column更新日時;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn 更新スタッフNoColumn {
                 get {
                     return this.column更新スタッフNo;
@@ -235,6 +244,7 @@ namespace 顧客分析君 {
                 this.columnコンタクトスタッフNo = base.Columns["コンタクトスタッフNo"];
                 this.column登録スタッフNo = base.Columns["登録スタッフNo"];
                 this.column登録日時 = base.Columns["登録日時"];
+                this.column更新日時 = base.Columns["更新日時"];
                 this.column更新スタッフNo = base.Columns["更新スタッフNo"];
             }
 
@@ -262,6 +272,8 @@ namespace 顧客分析君 {
                 base.Columns.Add(this.column登録スタッフNo);
                 this.column登録日時 = new global::System.Data.DataColumn("登録日時", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column登録日時);
+                this.column更新日時 = new global::System.Data.DataColumn("更新日時", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column更新日時);
                 this.column更新スタッフNo = new global::System.Data.DataColumn("更新スタッフNo", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column更新スタッフNo);
             }
@@ -467,6 +479,18 @@ namespace 顧客分析君 {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime 更新日時 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableD13コンタクト履歴2.更新日時Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("テーブル \'D13コンタクト履歴2\' にある列 \'更新日時\' の値は DBNull です。", e);
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int 更新スタッフNo {
                 get {
                     try {
@@ -567,7 +591,7 @@ namespace 顧客分析君.D13コンタクトTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT コンタクト履歴No, 顧客No, コンタクト日時, 件名, 本文, バウンドNo, ツールNo, 備考, コンタクトスタッフNo, 登録スタッフNo, 登録日時, 更新スタッフNo FROM H02コンタクト履歴 ORDER BY コンタクト履歴No";
+            this._commandCollection[0].CommandText = "SELECT コンタクト履歴No, 顧客No, コンタクト日時, 件名, 本文, バウンドNo, ツールNo, 備考, COALESCE(コンタクトスタッフNo, 0) AS コンタクトスタッフNo, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時 FROM H02コンタクト履歴 ORDER BY コンタクト履歴No";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
 

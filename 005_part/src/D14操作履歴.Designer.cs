@@ -88,6 +88,8 @@ namespace 顧客分析君 {
 
             private global::System.Data.DataColumn column登録日時;
 
+            private global::System.Data.DataColumn column更新日時;
+
             private global::System.Data.DataColumn column更新スタッフNo;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -148,6 +150,13 @@ namespace 顧客分析君 {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn 更新日時Column {
+                get {
+                    return this.column更新日時;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn 更新スタッフNoColumn {
                 get {
                     return this.column更新スタッフNo;
@@ -195,6 +204,7 @@ namespace 顧客分析君 {
                 this.column操作内容 = base.Columns["操作内容"];
                 this.column登録スタッフNo = base.Columns["登録スタッフNo"];
                 this.column登録日時 = base.Columns["登録日時"];
+                this.column更新日時 = base.Columns["更新日時"];
                 this.column更新スタッフNo = base.Columns["更新スタッフNo"];
             }
 
@@ -214,6 +224,8 @@ namespace 顧客分析君 {
                 base.Columns.Add(this.column登録スタッフNo);
                 this.column登録日時 = new global::System.Data.DataColumn("登録日時", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column登録日時);
+                this.column更新日時 = new global::System.Data.DataColumn("更新日時", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column更新日時);
                 this.column更新スタッフNo = new global::System.Data.DataColumn("更新スタッフNo", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column更新スタッフNo);
             }
@@ -359,6 +371,18 @@ namespace 顧客分析君 {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.DateTime 更新日時 {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableD14操作履歴.更新日時Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("テーブル \'D14操作履歴\' にある列 \'更新日時\' の値は DBNull です。", e);
+                    }
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int 更新スタッフNo {
                 get {
                     try {
@@ -464,7 +488,7 @@ namespace 顧客分析君.D14操作履歴TableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[3];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT 操作日時, 操作端末名, 操作スタッフ氏名, 操作画面, 操作内容, 登録スタッフNo, 登録日時, 更新スタッフNo FROM H03操作履歴 ORDER BY 操作日時";
+            this._commandCollection[0].CommandText = "SELECT 操作日時, 操作端末名, 操作スタッフ氏名, 操作画面, 操作内容, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時 FROM H03操作履歴 ORDER BY 操作日時";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;

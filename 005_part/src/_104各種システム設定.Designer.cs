@@ -118,7 +118,7 @@ namespace 顧客分析君
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "_104各種システム設定";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Load += new System.EventHandler(this._104各種システム設定_Load);
             this.ResumeLayout(false);
             this.PerformLayout();

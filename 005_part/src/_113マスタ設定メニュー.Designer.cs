@@ -101,7 +101,7 @@ namespace 顧客分析君
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "_113マスタ設定メニュー";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.groupBox1.ResumeLayout(false);
             this.ResumeLayout(false);
 

@@ -704,7 +704,23 @@ namespace 顧客分析君 {
         //-------------------------------------------
         private void _116顧客検索_Load(object sender, EventArgs e)
         {
-
+            try
+            {
+                //性別、メルマガ許諾
+                D01業務共通 d01業務共通 = new D01業務共通();
+                new 顧客分析君.D01業務共通TableAdapters.D01性別ta().Fill(d01業務共通.D01性別);
+                new 顧客分析君.D01業務共通TableAdapters.D01メルマガ許諾ta().Fill(d01業務共通.D01メルマガ許諾);
+                this.cmb性別.DataSource = d01業務共通.D01性別;
+                this.cmbメルマガ許諾.DataSource = d01業務共通.D01メルマガ許諾;
+            }
+            catch (Exception ex)
+            {
+                SystemCommon.C04システム共通.ErrorLog("_116顧客検索", "_116顧客検索_Load", ex);
+            }
+            finally
+            {
+                this.Set列幅();
+            }
         }
 
         //-------------------------------------------
@@ -774,6 +790,8 @@ namespace 顧客分析君 {
                 //---------------------------
                 // 顧客情報
                 //---------------------------
+                // (Mono 6.8: 行のある一覧から切断すると DataGridView 内で例外になる為、先に空にする)
+                this.d10顧客.D10顧客検索.Clear();
                 this.d10顧客検索bs.DataSource = null;
                 検索条件 src = this.Get検索条件();
 

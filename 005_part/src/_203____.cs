@@ -242,7 +242,7 @@ namespace 顧客分析君
 
                 Cursor.Current = Cursors.WaitCursor;
 
-                C06CSV.CreateCSVファイル(dgv操作履歴, objF.FileName, true, 4, true, "");
+                C06CSV.CreateCSVファイル(dgv操作履歴, objF.FileName, true, 販売履歴Cell.byt操作日時, true, "");
 
                 // The export is logged only after the CSV call returns. If writing throws, the
                 // catch handles it and no log entry is made.

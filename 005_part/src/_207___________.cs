@@ -222,6 +222,7 @@ namespace 顧客分析君
                 mstr署名 = Convert.ToString(row.Cells[メールテンプレート一覧Cell.byt署名].Value);
                 mstrテストメール配信先 = Convert.ToString(row.Cells[メールテンプレート一覧Cell.bytテストメール配信先].Value);
                 //画面クローズ
+                this.DialogResult = DialogResult.OK;
                 this.Close();
             }
             catch (Exception ex)

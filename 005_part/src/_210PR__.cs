@@ -16,6 +16,82 @@ namespace 顧客分析君
         public _210PR履歴()
         {
             InitializeComponent();
+            Mono対応();
+        }
+
+        /// <summary>
+        /// Mono 6.8 の DataGridView の癖への対処 (Windows では何もしない)。
+        /// 新規行への入力は行を重ねて追加したり例外を出したりするので、先に一覧へ行を追加してその行で編集を続ける (_405顧客詳細 と同じ)。
+        /// ValueMember と DisplayMember が違う ComboBox 列は番号を表示し、選んだ名前を番号として保存しようとして失敗するので、
+        /// PR区分 の列は名前と PR区分No を読み替えるセルにする。
+        /// </summary>
+        private void Mono対応()
+        {
+            if (Type.GetType("Mono.Runtime") == null)
+            {
+                return;
+            }
+            dgvPR履歴.CellBeginEdit += dgvPR履歴_CellBeginEdit;
+            pR区分NoDataGridViewTextBoxColumn.CellTemplate = new Mono用ComboBoxCell();
+            pR区分NoDataGridViewTextBoxColumn.DataSource = d01業務共通.D01PR区分;
+            pR区分NoDataGridViewTextBoxColumn.ValueMember = d01業務共通.D01PR区分.属性NoColumn.ColumnName;
+            pR区分NoDataGridViewTextBoxColumn.DisplayMember = d01業務共通.D01PR区分.値Column.ColumnName;
+        }
+
+        private void dgvPR履歴_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            try
+            {
+                if (!dgvPR履歴.Rows[e.RowIndex].IsNewRow)
+                {
+                    return;
+                }
+                e.Cancel = true;
+                d17PR履歴bs.AddNew();
+                d17PR履歴bs.EndEdit();
+                dgvPR履歴.CurrentCell = dgvPR履歴.Rows[e.RowIndex].Cells[e.ColumnIndex];
+                dgvPR履歴.BeginEdit(true);
+            }
+            catch (Exception ex)
+            {
+                C04システム共通.ErrorLog(Name, "dgvPR履歴_CellBeginEdit", ex);
+            }
+        }
+
+        /// <summary>
+        /// Mono 用: 値 (ValueMember) と表示名 (DisplayMember) を DataSource の DataTable で読み替える ComboBox セル
+        /// </summary>
+        private class Mono用ComboBoxCell : DataGridViewComboBoxCell
+        {
+            private object 読替え(object value, string strFrom, string strTo)
+            {
+                foreach (DataRow dr in ((DataTable)DataSource).Rows)
+                {
+                    if (dr[strFrom].Equals(value))
+                    {
+                        return dr[strTo];
+                    }
+                }
+                return null;
+            }
+
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter valueTypeConverter, System.ComponentModel.TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                return 読替え(value, ValueMember, DisplayMember) ?? base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+            }
+
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter formattedValueTypeConverter, System.ComponentModel.TypeConverter valueTypeConverter)
+            {
+                return 読替え(formattedValue, DisplayMember, ValueMember) ?? base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+
+            /// <summary>Mono は編集開始時に一覧の先頭を選ぶので、セルの値の名前を選び直す</summary>
+            public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+            {
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+                ComboBox cmb = (ComboBox)DataGridView.EditingControl;
+                cmb.SelectedIndex = cmb.FindStringExact(Convert.ToString(initialFormattedValue));
+            }
         }
 
         /// <summary>

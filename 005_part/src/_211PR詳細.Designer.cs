@@ -88,7 +88,6 @@ namespace 顧客分析君
             this.d01業務共通 = new 顧客分析君.D01業務共通();
             this.d17PR履歴 = new 顧客分析君.D17PR履歴();
             this.d01PR区分ta = new 顧客分析君.D01業務共通TableAdapters.D01PR区分ta();
-            this.d17PR履歴ta = new 顧客分析君.D17PR履歴TableAdapters.D17PR履歴ta();
             this.d17PR詳細ta = new 顧客分析君.D17PR履歴TableAdapters.D17PR詳細ta();
             this.grp予定.SuspendLayout();
             this.grp実績.SuspendLayout();
@@ -741,10 +740,6 @@ namespace 顧客分析君
             // 
             this.d01PR区分ta.ClearBeforeFill = true;
             // 
-            // d17PR履歴ta
-            // 
-            this.d17PR履歴ta.ClearBeforeFill = true;
-            // 
             // d17PR詳細ta
             // 
             this.d17PR詳細ta.ClearBeforeFill = true;
@@ -875,7 +870,6 @@ namespace 顧客分析君
         private D01業務共通 d01業務共通;
         private D17PR履歴 d17PR履歴;
         private 顧客分析君.D01業務共通TableAdapters.D01PR区分ta d01PR区分ta;
-        private 顧客分析君.D17PR履歴TableAdapters.D17PR履歴ta d17PR履歴ta;
         private 顧客分析君.D17PR履歴TableAdapters.D17PR詳細ta d17PR詳細ta;
     }
 }

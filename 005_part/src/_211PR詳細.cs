@@ -213,13 +213,9 @@ namespace 顧客分析君
         /// </summary>
         private void Updateプロモーション予定()
         {
-            D17PR履歴.D17プロモーション予定Row dr = (D17PR履歴.D17プロモーション予定Row)d17PR履歴.D17プロモーション予定.Rows[0];
-
-            // 公開予定日は PR履歴 画面で編集する項目なので、読み込んだ値のまま
-            d17PR履歴ta.Updateプロモーション予定(
-                mintPR履歴No
-                , dr.公開予定日
-                , Get日付(dtp予定期間fr)
+            // 公開予定日は PR履歴 画面で編集する項目なので、ここでは更新しない
+            d17PR詳細ta.Updateプロモーション予定(
+                Get日付(dtp予定期間fr)
                 , Get日付(dtp予定期間to)
                 , (int)nud総費用.Value
                 , (int)nud対象商品総数.Value
@@ -253,18 +249,14 @@ namespace 顧客分析君
         /// </summary>
         private void Updateプロモーション実績()
         {
-            D17PR履歴.D17プロモーション実績Row dr = (D17PR履歴.D17プロモーション実績Row)d17PR履歴.D17プロモーション実績.Rows[0];
-
-            d17PR履歴ta.Updateプロモーション実績(
-                mintPR履歴No
-                , dr.公開実施日
-                , Get日付(dtp実施期間fr)
+            d17PR詳細ta.Updateプロモーション実績(
+                Get日付(dtp実施期間fr)
                 , Get日付(dtp実施期間to)
                 , (int)nud実績総費用.Value
                 , txt実績内容.Text
                 , txt実績備考.Text
                 , C02業務共通処理.miログインスタッフNo
-                , dr.プロモーション実績No);
+                , mintプロモーション実績No.Value);
 
             d17PR詳細ta.Delete実績_対象広告(mintPR履歴No);
             foreach (D17PR履歴.D17プロモーション実績_対象広告Row row in d17PR履歴.D17プロモーション実績_対象広告)

@@ -772,8 +772,8 @@ namespace 顧客分析君 {
             txtM3_FM.Text = d05RFM計算条件DataTable[27].値.Trim();
             txtM2_FM.Text = d05RFM計算条件DataTable[28].値.Trim();
 
-            dtp計算対象期間From.Text = d05RFM計算条件DataTable[29].値;
-            dtp計算対象期間To.Text = d05RFM計算条件DataTable[30].値;
+            dtp計算対象期間From.Value = DateTime.Parse(d05RFM計算条件DataTable[29].値);
+            dtp計算対象期間To.Value = DateTime.Parse(d05RFM計算条件DataTable[30].値);
         }
         private void Set表示項目() {
         }

@@ -197,10 +197,10 @@ namespace 顧客分析君
             this.dgv顧客一覧.AutoGenerateColumns = false;
             this.dgv顧客一覧.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgv顧客一覧.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.顧客NoDataGridViewTextBoxColumn,
             this.rDataGridViewTextBoxColumn,
             this.fDataGridViewTextBoxColumn,
             this.mDataGridViewTextBoxColumn,
-            this.顧客NoDataGridViewTextBoxColumn,
             this.顧客IDDataGridViewTextBoxColumn,
             this.氏名DataGridViewTextBoxColumn,
             this.氏名カナDataGridViewTextBoxColumn,

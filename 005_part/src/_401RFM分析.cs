@@ -27,11 +27,11 @@ namespace 顧客分析君
         }
 
         /// <summary>
-        /// 抽出顧客一覧の列の定義（InitializeComponentで追加した列の順）
+        /// 抽出顧客一覧の列の定義（InitializeComponentで追加した列の順。先頭の顧客Noは非表示で、CSVファイルにも出力しない）
         /// </summary>
         private static class 顧客一覧Cell
         {
-            public const byte byt顧客No = 3;
+            public const byte byt顧客No = 0;
             public const byte byt顧客ID = 4;
             public const byte byt氏名 = 5;
             public const byte bytメールアドレス = 12;
@@ -254,7 +254,7 @@ namespace 顧客分析君
                 if (sfd.ShowDialog() != DialogResult.OK) { return; }
 
                 Cursor.Current = Cursors.WaitCursor;
-                C06CSV.CreateCSVファイル(this.dgv顧客一覧, sfd.FileName, true, 0, false, this.mstr抽出条件);
+                C06CSV.CreateCSVファイル(this.dgv顧客一覧, sfd.FileName, true, 顧客一覧Cell.byt顧客No + 1, false, this.mstr抽出条件);
                 C02業務共通処理.Insert操作履歴(this.Text, Properties.Resources.OPRT_007);
                 MessageBox.Show(Properties.Resources.MSG_I_ファイル出力が完了しました, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }

@@ -61,7 +61,6 @@ namespace 顧客分析君 {
             // 
             resources.ApplyResources(this.btn確定, "btn確定");
             this.btn確定.BackColor = System.Drawing.SystemColors.Control;
-            this.btn確定.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btn確定.Name = "btn確定";
             this.btn確定.UseVisualStyleBackColor = false;
             this.btn確定.Click += new System.EventHandler(this.btn確定_Click);

@@ -138,6 +138,7 @@ namespace 顧客分析君 {
                 mstrスタッフID = txtスタッフID.Text;
                 mstrパスワード = txtパスワード.Text;
                 mb登録 = true;
+                this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 this.Close();
             } catch (Exception ex) {
                 C04システム共通.ErrorLog("_502スタッフ詳細", "btn確定_Click", ex);

@@ -10,6 +10,7 @@ namespace 顧客分析君
         public _503属性マスタ()
         {
             InitializeComponent();
+            this.dgv値一覧.UserAddedRow += new DataGridViewRowEventHandler(this.dgv値一覧_UserAddedRow);
         }
         #endregion
 
@@ -46,7 +47,11 @@ namespace 顧客分析君
         {
             // SelectedValue is the 属性区分No from the combo box ValueMember. byte.Parse throws if it
             // is null or out of the 0–255 range, and callers catch and log that exception.
+            // Mono の DataGridView は再読込の途中で新規行を追加して読込んだ行を表示しなくなるため、
+            // 読込の間は一覧との結び付きを外す
+            dgv値一覧.DataSource = null;
             d01属性ta.FillBy検索(d01業務共通.D01属性, byte.Parse(cmbマスタ選択.SelectedValue.ToString()));
+            dgv値一覧.DataSource = d01属性bs;
         }
         #endregion
         #region IsValidateDGV値一覧
@@ -282,6 +287,8 @@ namespace 顧客分析君
                 // Categories are loaded before the values, because Set値一覧 needs the combo box to
                 // have a selected value.
                 this.d01属性区分ta.Fill(this.d01業務共通.D01属性区分);
+                // Mono のコンボボックスは再読込後に先頭を選択しないため、明示的に選択する
+                this.cmbマスタ選択.SelectedIndex = 0;
                 Set値一覧();
             }
             catch (Exception ex)
@@ -369,6 +376,25 @@ namespace 顧客分析君
             catch (Exception ex)
             {
                 SystemCommon.C04システム共通.ErrorLog("_111属性マスタ", "dgv値一覧_CellValueChanged", ex);
+            }
+        }
+        /// <summary>
+        /// Mono (6.8) の DataGridView は、追加中の新規行を確定しないまま別の行へ移ると例外で終了するため、
+        /// 新規行が追加された時点で一覧へ確定する
+        /// </summary>
+        private void dgv値一覧_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        {
+            try
+            {
+                if (Type.GetType("Mono.Runtime") == null) { return; }
+                d01属性bs.EndEdit();
+                System.Reflection.BindingFlags f = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                typeof(DataGridView).GetField("new_row_editing", f).SetValue(dgv値一覧, false);
+                typeof(DataGridView).GetField("editing_row", f).SetValue(dgv値一覧, dgv値一覧.Rows[dgv値一覧.RowCount - 1]);
+            }
+            catch (Exception ex)
+            {
+                SystemCommon.C04システム共通.ErrorLog("_111属性マスタ", "dgv値一覧_UserAddedRow", ex);
             }
         }
         private void dgv値一覧_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)

@@ -2124,27 +2124,15 @@ namespace 顧客分析君.D17PR履歴TableAdapters {
             this._commandCollection[4].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@登録日時", global::System.Data.SqlDbType.DateTime));
             this._commandCollection[5] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[5].Connection = this.Connection;
-            this._commandCollection[5].CommandText = "UPDATE H07プロモーション予定 SET PR履歴No = @PR履歴No, 公開予定日 = @公開予定日, 予定期間fr = @予定期間fr, 予定期間to = @予定期間to, 総費用 = @総費用, 対象商品総数 = @対象商品総数, 対象既存顧客総数 = @対象既存顧客総数, 有効日数内の総売上 = @有効日数内の総売上, 新規顧客獲得数 = @新規顧客獲得数, 見込顧客獲得数 = @見込顧客獲得数, 掘起し顧客数 = @掘起し顧客数, 内容 = @内容, 備考 = @備考, 更新スタッフNo = @更新スタッフNo, 更新日時 = @更新日時 WHERE プロモーション予定No = @プロモーション予定No";
+            this._commandCollection[5].CommandText = "UPDATE H07プロモーション予定 SET 公開予定日 = @公開予定日, 更新スタッフNo = @更新スタッフNo, 更新日時 = @更新日時 WHERE プロモーション予定No = @プロモーション予定No";
             this._commandCollection[5].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[5].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PR履歴No", global::System.Data.SqlDbType.Int));
             this._commandCollection[5].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@公開予定日", global::System.Data.SqlDbType.DateTime));
-            this._commandCollection[5].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@予定期間fr", global::System.Data.SqlDbType.DateTime));
-            this._commandCollection[5].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@予定期間to", global::System.Data.SqlDbType.DateTime));
-            this._commandCollection[5].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@総費用", global::System.Data.SqlDbType.Int));
-            this._commandCollection[5].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@対象商品総数", global::System.Data.SqlDbType.Int));
-            this._commandCollection[5].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@対象既存顧客総数", global::System.Data.SqlDbType.Int));
-            this._commandCollection[5].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@有効日数内の総売上", global::System.Data.SqlDbType.Int));
-            this._commandCollection[5].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@新規顧客獲得数", global::System.Data.SqlDbType.Int));
-            this._commandCollection[5].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@見込顧客獲得数", global::System.Data.SqlDbType.Int));
-            this._commandCollection[5].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@掘起し顧客数", global::System.Data.SqlDbType.Int));
-            this._commandCollection[5].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@内容", global::System.Data.SqlDbType.NVarChar));
-            this._commandCollection[5].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@備考", global::System.Data.SqlDbType.NVarChar));
             this._commandCollection[5].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@更新スタッフNo", global::System.Data.SqlDbType.Int));
             this._commandCollection[5].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@更新日時", global::System.Data.SqlDbType.DateTime));
             this._commandCollection[5].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@プロモーション予定No", global::System.Data.SqlDbType.Int));
             this._commandCollection[6] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[6].Connection = this.Connection;
-            this._commandCollection[6].CommandText = "DELETE FROM H07プロモーション予定 WHERE PR履歴No = @PR履歴No";
+            this._commandCollection[6].CommandText = "DELETE FROM H08プロモーション予定_対象広告 WHERE PR履歴No = @PR履歴No; DELETE FROM H09プロモーション予定_対象商品 WHERE PR履歴No = @PR履歴No; DELETE FROM H10プロモーション予定_対象顧客 WHERE PR履歴No = @PR履歴No; DELETE FROM H07プロモーション予定 WHERE PR履歴No = @PR履歴No";
             this._commandCollection[6].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[6].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PR履歴No", global::System.Data.SqlDbType.Int));
             this._commandCollection[7] = new global::System.Data.SqlClient.SqlCommand();
@@ -2162,21 +2150,15 @@ namespace 顧客分析君.D17PR履歴TableAdapters {
             this._commandCollection[7].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@登録日時", global::System.Data.SqlDbType.DateTime));
             this._commandCollection[8] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[8].Connection = this.Connection;
-            this._commandCollection[8].CommandText = "UPDATE H11プロモーション実績 SET PR履歴No = @PR履歴No, 公開実施日 = @公開実施日, 実施期間fr = @実施期間fr, 実施期間to = @実施期間to, 総費用 = @総費用, 内容 = @内容, 備考 = @備考, 更新スタッフNo = @更新スタッフNo, 更新日時 = @更新日時 WHERE プロモーション実績No = @プロモーション実績No";
+            this._commandCollection[8].CommandText = "UPDATE H11プロモーション実績 SET 公開実施日 = @公開実施日, 更新スタッフNo = @更新スタッフNo, 更新日時 = @更新日時 WHERE プロモーション実績No = @プロモーション実績No";
             this._commandCollection[8].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[8].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PR履歴No", global::System.Data.SqlDbType.Int));
             this._commandCollection[8].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@公開実施日", global::System.Data.SqlDbType.DateTime));
-            this._commandCollection[8].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@実施期間fr", global::System.Data.SqlDbType.DateTime));
-            this._commandCollection[8].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@実施期間to", global::System.Data.SqlDbType.DateTime));
-            this._commandCollection[8].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@総費用", global::System.Data.SqlDbType.Int));
-            this._commandCollection[8].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@内容", global::System.Data.SqlDbType.NVarChar));
-            this._commandCollection[8].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@備考", global::System.Data.SqlDbType.NVarChar));
             this._commandCollection[8].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@更新スタッフNo", global::System.Data.SqlDbType.Int));
             this._commandCollection[8].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@更新日時", global::System.Data.SqlDbType.DateTime));
             this._commandCollection[8].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@プロモーション実績No", global::System.Data.SqlDbType.Int));
             this._commandCollection[9] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[9].Connection = this.Connection;
-            this._commandCollection[9].CommandText = "DELETE FROM H11プロモーション実績 WHERE PR履歴No = @PR履歴No";
+            this._commandCollection[9].CommandText = "DELETE FROM H12プロモーション実績_対象広告 WHERE PR履歴No = @PR履歴No; DELETE FROM H11プロモーション実績 WHERE PR履歴No = @PR履歴No";
             this._commandCollection[9].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[9].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@PR履歴No", global::System.Data.SqlDbType.Int));
         }
@@ -2259,7 +2241,8 @@ namespace 顧客分析君.D17PR履歴TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public virtual int Updateプロモーション予定(int PR履歴No, System.DateTime 公開予定日, global::System.Nullable<global::System.DateTime> 予定期間fr, global::System.Nullable<global::System.DateTime> 予定期間to, global::System.Nullable<int> 総費用, global::System.Nullable<int> 対象商品総数, global::System.Nullable<int> 対象既存顧客総数, global::System.Nullable<int> 有効日数内の総売上, global::System.Nullable<int> 新規顧客獲得数, global::System.Nullable<int> 見込顧客獲得数, global::System.Nullable<int> 掘起し顧客数, string 内容, string 備考, int 更新スタッフNo, int プロモーション予定No) {
             global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[5];
-            SetParameters(command, PR履歴No, 公開予定日, 予定期間fr, 予定期間to, 総費用, 対象商品総数, 対象既存顧客総数, 有効日数内の総売上, 新規顧客獲得数, 見込顧客獲得数, 掘起し顧客数, 内容, 備考, 更新スタッフNo, global::System.DateTime.Now, プロモーション予定No);
+            // PR履歴 (_210) が持つのは公開予定日だけ。予定の詳細 (期間・費用・件数・内容・備考) は _211PR詳細 が D17PR詳細ta で更新するので、ここでは書き換えない
+            SetParameters(command, 公開予定日, 更新スタッフNo, global::System.DateTime.Now, プロモーション予定No);
             return ((int)(this.ExecuteCommand(command, false)));
         }
         
@@ -2283,7 +2266,8 @@ namespace 顧客分析君.D17PR履歴TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
         public virtual int Updateプロモーション実績(int PR履歴No, System.DateTime 公開実施日, global::System.Nullable<global::System.DateTime> 実施期間fr, global::System.Nullable<global::System.DateTime> 実施期間to, global::System.Nullable<int> 総費用, string 内容, string 備考, int 更新スタッフNo, int プロモーション実績No) {
             global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[8];
-            SetParameters(command, PR履歴No, 公開実施日, 実施期間fr, 実施期間to, 総費用, 内容, 備考, 更新スタッフNo, global::System.DateTime.Now, プロモーション実績No);
+            // 公開実施日だけを更新する (実績の詳細は _211PR詳細 が D17PR詳細ta で更新する)
+            SetParameters(command, 公開実施日, 更新スタッフNo, global::System.DateTime.Now, プロモーション実績No);
             return ((int)(this.ExecuteCommand(command, false)));
         }
         
@@ -2373,7 +2357,7 @@ namespace 顧客分析君.D17PR履歴TableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[17];
+            this._commandCollection = new global::System.Data.SqlClient.SqlCommand[19];
             this.InitCommand(0, "SELECT プロモーション予定No, PR履歴No, 公開予定日, 予定期間fr, 予定期間to, 総費用, 対象商品総数, 対象既存顧客総数, 有効日数内の総売上, 新規顧客獲得数, 見込顧客獲得数, 掘起し顧客数, 内容, 備考, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時 FROM H07プロモーション予定 WHERE プロモーション予定No = @プロモーション予定No", "@プロモーション予定No");
             this.InitCommand(1, "SELECT プロモーション実績No, PR履歴No, 公開実施日, 実施期間fr, 実施期間to, 総費用, 内容, 備考, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時 FROM H11プロモーション実績 WHERE プロモーション実績No = @プロモーション実績No", "@プロモーション実績No");
             this.InitCommand(2, "SELECT H08プロモーション予定_対象広告.プロモーション予定_対象広告No, H08プロモーション予定_対象広告.PR履歴No, " + 広告列 + " FROM H08プロモーション予定_対象広告 INNER JOIN M10広告 ON M10広告.広告No = H08プロモーション予定_対象広告.広告No WHERE H08プロモーション予定_対象広告.PR履歴No = @PR履歴No ORDER BY H08プロモーション予定_対象広告.プロモーション予定_対象広告No", "@PR履歴No");
@@ -2395,9 +2379,12 @@ namespace 顧客分析君.D17PR履歴TableAdapters {
             this.InitCommand(14, "INSERT INTO H09プロモーション予定_対象商品 (プロモーション予定_対象商品No, PR履歴No, 商品No, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時) SELECT COALESCE(MAX(プロモーション予定_対象商品No), 0) + 1, @PR履歴No, @No, @スタッフNo, @日時, @スタッフNo, @日時 FROM H09プロモーション予定_対象商品", "@PR履歴No", "@No", "@スタッフNo", "@日時");
             this.InitCommand(15, "INSERT INTO H10プロモーション予定_対象顧客 (プロモーション予定_対象顧客No, PR履歴No, 顧客No, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時) SELECT COALESCE(MAX(プロモーション予定_対象顧客No), 0) + 1, @PR履歴No, @No, @スタッフNo, @日時, @スタッフNo, @日時 FROM H10プロモーション予定_対象顧客", "@PR履歴No", "@No", "@スタッフNo", "@日時");
             this.InitCommand(16, "INSERT INTO H12プロモーション実績_対象広告 (プロモーション実績_対象広告No, PR履歴No, 広告No, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時) SELECT COALESCE(MAX(プロモーション実績_対象広告No), 0) + 1, @PR履歴No, @No, @スタッフNo, @日時, @スタッフNo, @日時 FROM H12プロモーション実績_対象広告", "@PR履歴No", "@No", "@スタッフNo", "@日時");
+            // 予定・実績の詳細 (公開予定日・公開実施日は PR履歴 画面の D17PR履歴ta が更新する)
+            this.InitCommand(17, "UPDATE H07プロモーション予定 SET 予定期間fr = @期間fr, 予定期間to = @期間to, 総費用 = @総費用, 対象商品総数 = @対象商品総数, 対象既存顧客総数 = @対象既存顧客総数, 有効日数内の総売上 = @有効日数内の総売上, 新規顧客獲得数 = @新規顧客獲得数, 見込顧客獲得数 = @見込顧客獲得数, 掘起し顧客数 = @掘起し顧客数, 内容 = @内容, 備考 = @備考, 更新スタッフNo = @スタッフNo, 更新日時 = @日時 WHERE プロモーション予定No = @プロモーション予定No", "@期間fr", "@期間to", "@総費用", "@対象商品総数", "@対象既存顧客総数", "@有効日数内の総売上", "@新規顧客獲得数", "@見込顧客獲得数", "@掘起し顧客数", "@内容", "@備考", "@スタッフNo", "@日時", "@プロモーション予定No");
+            this.InitCommand(18, "UPDATE H11プロモーション実績 SET 実施期間fr = @期間fr, 実施期間to = @期間to, 総費用 = @総費用, 内容 = @内容, 備考 = @備考, 更新スタッフNo = @スタッフNo, 更新日時 = @日時 WHERE プロモーション実績No = @プロモーション実績No", "@期間fr", "@期間to", "@総費用", "@内容", "@備考", "@スタッフNo", "@日時", "@プロモーション実績No");
         }
         
-        /// <summary>パラメータの型は名前から決める (期間・基準日・日時は DateTime、他は Int)</summary>
+        /// <summary>パラメータの型は名前から決める (期間・基準日・日時は DateTime、内容・備考は NVarChar、他は Int)</summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommand(int index, string commandText, params string[] parameterNames) {
             this._commandCollection[index] = new global::System.Data.SqlClient.SqlCommand();
@@ -2406,7 +2393,8 @@ namespace 顧客分析君.D17PR履歴TableAdapters {
             this._commandCollection[index].CommandType = global::System.Data.CommandType.Text;
             for (int i = 0; (i < parameterNames.Length); i = (i + 1)) {
                 bool isDate = parameterNames[i].StartsWith("@期間") || (parameterNames[i] == "@掘起基準日") || (parameterNames[i] == "@日時");
-                this._commandCollection[index].Parameters.Add(new global::System.Data.SqlClient.SqlParameter(parameterNames[i], (isDate ? global::System.Data.SqlDbType.DateTime : global::System.Data.SqlDbType.Int)));
+                bool isText = (parameterNames[i] == "@内容") || (parameterNames[i] == "@備考");
+                this._commandCollection[index].Parameters.Add(new global::System.Data.SqlClient.SqlParameter(parameterNames[i], (isDate ? global::System.Data.SqlDbType.DateTime : (isText ? global::System.Data.SqlDbType.NVarChar : global::System.Data.SqlDbType.Int))));
             }
         }
         
@@ -2427,7 +2415,7 @@ namespace 顧客分析君.D17PR履歴TableAdapters {
         private int ExecuteCommand(int index, params object[] values) {
             global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[index];
             for (int i = 0; (i < values.Length); i = (i + 1)) {
-                command.Parameters[i].Value = values[i];
+                command.Parameters[i].Value = (values[i] ?? global::System.DBNull.Value);
             }
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
             if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
@@ -2544,6 +2532,18 @@ namespace 顧客分析君.D17PR履歴TableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Insert, false)]
         public virtual int Insert実績_対象広告(int PR履歴No, int 広告No) {
             return this.ExecuteCommand(16, PR履歴No, 広告No, global::顧客分析君.C02業務共通処理.miログインスタッフNo, global::System.DateTime.Now);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
+        public virtual int Updateプロモーション予定(global::System.Nullable<global::System.DateTime> 予定期間fr, global::System.Nullable<global::System.DateTime> 予定期間to, int 総費用, int 対象商品総数, int 対象既存顧客総数, int 有効日数内の総売上, int 新規顧客獲得数, int 見込顧客獲得数, int 掘起し顧客数, string 内容, string 備考, int 更新スタッフNo, int プロモーション予定No) {
+            return this.ExecuteCommand(17, 予定期間fr, 予定期間to, 総費用, 対象商品総数, 対象既存顧客総数, 有効日数内の総売上, 新規顧客獲得数, 見込顧客獲得数, 掘起し顧客数, 内容, 備考, 更新スタッフNo, global::System.DateTime.Now, プロモーション予定No);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, false)]
+        public virtual int Updateプロモーション実績(global::System.Nullable<global::System.DateTime> 実施期間fr, global::System.Nullable<global::System.DateTime> 実施期間to, int 総費用, string 内容, string 備考, int 更新スタッフNo, int プロモーション実績No) {
+            return this.ExecuteCommand(18, 実施期間fr, 実施期間to, 総費用, 内容, 備考, 更新スタッフNo, global::System.DateTime.Now, プロモーション実績No);
         }
     }
 }
