@@ -24,6 +24,18 @@ namespace Tests
         void 表(DataGridView dgv) { foreach (DataGridViewRow r in dgv.Rows) o.WriteLine(" r " + r.Cells[0].Value + r.Cells[1].Value + r.Cells[2].Value + " " + r.Cells[3].Value + " " + r.Cells[5].Value + " new " + r.IsNewRow); }
 
         [Fact]
+        public void 調査2()
+        {
+            using (var f = new _504スタッフ権限マスタ())
+            {
+                f.Show();
+                var dgv = 画面操作.部品<DataGridView>(f, "dgv閲覧編集可能画面一覧");
+                var c = dgv.Rows[0].Cells[0];
+                var bs = (BindingSource)dgv.DataSource;
+                o.WriteLine("v " + c.Value + " " + (c.Value == null ? "null" : c.Value.GetType().Name) + " fv " + c.FormattedValue + " tv " + ((DataGridViewCheckBoxCell)c).TrueValue + " " + ((DataGridViewCheckBoxCell)c).TrueValue?.GetType() + " data " + ((DataRowView)bs[0])["可不可"] + " " + ((DataRowView)bs[0])["可不可"].GetType());
+            }
+        }
+        [Fact]
         public void 調査()
         {
             using (var f = new _503属性マスタ())

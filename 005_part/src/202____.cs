@@ -917,26 +917,21 @@ namespace 顧客分析君
         }
 
         /// <summary>
-        /// Mono (6.8) では新規入力行の確定が DataGridView 内で例外になる為、先に一覧へ行を追加して
-        /// その行で編集を続ける（_405顧客詳細 と同じ）
+        /// Mono (6.8) の DataGridView は新規入力行に入った時点で一覧へ行を追加する。未確定のまま
+        /// 編集を続けると DataGridView 内で例外になる為、追加された時点で一覧へ確定する
         /// </summary>
-        private void dgv顧客リスト_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        private void dgv顧客リスト_UserAddedRow(object sender, DataGridViewRowEventArgs e)
         {
             try
             {
-                if (Type.GetType("Mono.Runtime") == null || !dgv顧客リスト.Rows[e.RowIndex].IsNewRow)
+                if (Type.GetType("Mono.Runtime") != null)
                 {
-                    return;
+                    d10顧客bs.EndEdit();
                 }
-                e.Cancel = true;
-                d10顧客bs.AddNew();
-                d10顧客bs.EndEdit();
-                dgv顧客リスト.CurrentCell = dgv顧客リスト.Rows[e.RowIndex].Cells[e.ColumnIndex];
-                dgv顧客リスト.BeginEdit(true);
             }
             catch (Exception ex)
             {
-                C04システム共通.ErrorLog(this.Name, "dgv顧客リスト_CellBeginEdit", ex);
+                C04システム共通.ErrorLog(this.Name, "dgv顧客リスト_UserAddedRow", ex);
             }
         }
 

@@ -591,7 +591,7 @@ namespace 顧客分析君 {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.column可不可 = new global::System.Data.DataColumn("可不可", typeof(int), null, global::System.Data.MappingType.Element);
+                this.column可不可 = new global::System.Data.DataColumn("可不可", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column可不可);
                 this.column画面No = new global::System.Data.DataColumn("画面No", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column画面No);
@@ -1171,10 +1171,10 @@ namespace 顧客分析君 {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int 可不可 {
+            public bool 可不可 {
                 get {
                     try {
-                        return ((int)(this[this.tableD12権限画面一覧.可不可Column]));
+                        return ((bool)(this[this.tableD12権限画面一覧.可不可Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("テーブル \'D12権限画面一覧\' にある列 \'可不可\' の値は DBNull です。", e);
@@ -2091,12 +2091,12 @@ namespace 顧客分析君.D12スタッフTableAdapters {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Insertオープン可能画面(int 権限No, int 画面No, int 可不可, int 登録スタッフNo) {
+        public virtual int Insertオープン可能画面(int 権限No, int 画面No, bool 可不可, int 登録スタッフNo) {
             global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[1];
             global::System.DateTime now = global::System.DateTime.Now;
             command.Parameters[0].Value = ((int)(権限No));
             command.Parameters[1].Value = ((int)(画面No));
-            command.Parameters[2].Value = ((int)(可不可));
+            command.Parameters[2].Value = (可不可 ? 1 : 0);
             command.Parameters[3].Value = ((int)(登録スタッフNo));
             command.Parameters[4].Value = now;
             command.Parameters[5].Value = ((int)(登録スタッフNo));
@@ -2186,10 +2186,10 @@ namespace 顧客分析君.D12スタッフTableAdapters {
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Updateオープン可能画面(int 可不可, int 権限No, int 画面No, int 更新スタッフNo) {
+        public virtual int Updateオープン可能画面(bool 可不可, int 権限No, int 画面No, int 更新スタッフNo) {
             global::System.Data.SqlClient.SqlCommand command = this.CommandCollection[4];
             global::System.DateTime now = global::System.DateTime.Now;
-            command.Parameters[0].Value = ((int)(可不可));
+            command.Parameters[0].Value = (可不可 ? 1 : 0);
             command.Parameters[1].Value = ((int)(権限No));
             command.Parameters[2].Value = ((int)(画面No));
             command.Parameters[3].Value = ((int)(更新スタッフNo));

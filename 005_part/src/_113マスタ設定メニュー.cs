@@ -79,7 +79,6 @@ namespace 顧客分析君
 
                 //---画面遷移-----
                 _108分析手法設定 o = new _108分析手法設定();
-                C01FormCommon.画面最小サイズに変更(o, false);
                 o.ShowDialog();
             }
             catch (Exception ex)

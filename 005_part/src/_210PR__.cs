@@ -21,7 +21,7 @@ namespace 顧客分析君
 
         /// <summary>
         /// Mono 6.8 の DataGridView の癖への対処 (Windows では何もしない)。
-        /// 新規行への入力は行を重ねて追加したり例外を出したりするので、先に一覧へ行を追加してその行で編集を続ける (_405顧客詳細 と同じ)。
+        /// 新規行 (AllowUserToAddRows) はクリックしただけで空の行を重ねて追加し、入力を失うので、代わりに一覧の最後に未入力の行を置く。
         /// ValueMember と DisplayMember が違う ComboBox 列は番号を表示し、選んだ名前を番号として保存しようとして失敗するので、
         /// PR区分 の列は名前と PR区分No を読み替えるセルにする。
         /// </summary>
@@ -31,30 +31,41 @@ namespace 顧客分析君
             {
                 return;
             }
-            dgvPR履歴.CellBeginEdit += dgvPR履歴_CellBeginEdit;
+            dgvPR履歴.AllowUserToAddRows = false;
+            d17PR履歴bs.ListChanged += (sender, e) => Set入力行(IsHandleCreated);
+            Set入力行(false);
             pR区分NoDataGridViewTextBoxColumn.CellTemplate = new Mono用ComboBoxCell();
             pR区分NoDataGridViewTextBoxColumn.DataSource = d01業務共通.D01PR区分;
             pR区分NoDataGridViewTextBoxColumn.ValueMember = d01業務共通.D01PR区分.属性NoColumn.ColumnName;
             pR区分NoDataGridViewTextBoxColumn.DisplayMember = d01業務共通.D01PR区分.値Column.ColumnName;
         }
 
-        private void dgvPR履歴_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        /// <summary>
+        /// Mono: 一覧の最後に未入力の行 (追加したまま 新規・変更・削除 の無い行) を一つ置く。
+        /// 一覧を切っている間 (検索・CSV取込) は外し、件数の表示が済んでから足す
+        /// </summary>
+        private void Set入力行(bool bln後で)
         {
-            try
+            D17PR履歴.D17PR履歴DataTable dt = d17PR履歴._D17PR履歴;
+            D17PR履歴.D17PR履歴Row last = (dt.Count == 0) ? null : dt[dt.Count - 1];
+            bool bln未入力 = (last != null && last.RowState == DataRowState.Added && !last.新規 && !last.変更 && !last.削除);
+            if (d17PR履歴bs.DataSource == null)
             {
-                if (!dgvPR履歴.Rows[e.RowIndex].IsNewRow)
+                if (bln未入力)
                 {
-                    return;
+                    dt.RemoveD17PR履歴Row(last);
                 }
-                e.Cancel = true;
-                d17PR履歴bs.AddNew();
-                d17PR履歴bs.EndEdit();
-                dgvPR履歴.CurrentCell = dgvPR履歴.Rows[e.RowIndex].Cells[e.ColumnIndex];
-                dgvPR履歴.BeginEdit(true);
             }
-            catch (Exception ex)
+            else if (!bln未入力 && bln後で)
             {
-                C04システム共通.ErrorLog(Name, "dgvPR履歴_CellBeginEdit", ex);
+                BeginInvoke(new MethodInvoker(() => Set入力行(false)));
+            }
+            else if (!bln未入力)
+            {
+                D17PR履歴.D17PR履歴Row row = dt.NewD17PR履歴Row();
+                row.Set公開予定日Null();
+                row.Set公開実施日Null();
+                dt.AddD17PR履歴Row(row);
             }
         }
 
@@ -77,7 +88,7 @@ namespace 顧客分析君
 
             protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter valueTypeConverter, System.ComponentModel.TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
             {
-                return 読替え(value, ValueMember, DisplayMember) ?? base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+                return 読替え(value, ValueMember, DisplayMember) ?? "";
             }
 
             public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter formattedValueTypeConverter, System.ComponentModel.TypeConverter valueTypeConverter)

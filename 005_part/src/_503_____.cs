@@ -10,7 +10,13 @@ namespace 顧客分析君
         public _503属性マスタ()
         {
             InitializeComponent();
-            this.dgv値一覧.UserAddedRow += new DataGridViewRowEventHandler(this.dgv値一覧_UserAddedRow);
+            // Mono (6.8) の DataGridView は連結先への新規行の追加で例外を起こすため、
+            // 新規行の代わりに空行を一覧の末尾に置く(最終行の空行は未入力として扱われる)
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                this.dgv値一覧.AllowUserToAddRows = false;
+                this.dgv値一覧.CellEndEdit += new DataGridViewCellEventHandler(this.dgv値一覧_CellEndEdit);
+            }
         }
         #endregion
 
@@ -47,11 +53,13 @@ namespace 顧客分析君
         {
             // SelectedValue is the 属性区分No from the combo box ValueMember. byte.Parse throws if it
             // is null or out of the 0–255 range, and callers catch and log that exception.
-            // Mono の DataGridView は再読込の途中で新規行を追加して読込んだ行を表示しなくなるため、
-            // 読込の間は一覧との結び付きを外す
-            dgv値一覧.DataSource = null;
             d01属性ta.FillBy検索(d01業務共通.D01属性, byte.Parse(cmbマスタ選択.SelectedValue.ToString()));
-            dgv値一覧.DataSource = d01属性bs;
+            if (!dgv値一覧.AllowUserToAddRows) { 空行追加(); }
+        }
+        /// <summary>Mono 用:一覧の末尾に空行を確定して追加する</summary>
+        private void 空行追加()
+        {
+            d01業務共通.D01属性.AddD01属性Row(d01業務共通.D01属性.NewD01属性Row());
         }
         #endregion
         #region IsValidateDGV値一覧
@@ -378,23 +386,16 @@ namespace 顧客分析君
                 SystemCommon.C04システム共通.ErrorLog("_111属性マスタ", "dgv値一覧_CellValueChanged", ex);
             }
         }
-        /// <summary>
-        /// Mono (6.8) の DataGridView は、追加中の新規行を確定しないまま別の行へ移ると例外で終了するため、
-        /// 新規行が追加された時点で一覧へ確定する
-        /// </summary>
-        private void dgv値一覧_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        /// <summary>Mono 用:末尾の空行に値が入力されたら次の空行を追加する</summary>
+        private void dgv値一覧_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             try
             {
-                if (Type.GetType("Mono.Runtime") == null) { return; }
-                d01属性bs.EndEdit();
-                System.Reflection.BindingFlags f = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
-                typeof(DataGridView).GetField("new_row_editing", f).SetValue(dgv値一覧, false);
-                typeof(DataGridView).GetField("editing_row", f).SetValue(dgv値一覧, dgv値一覧.Rows[dgv値一覧.RowCount - 1]);
+                if (!最終行or全項目未入力(dgv値一覧.RowCount - 1)) { 空行追加(); }
             }
             catch (Exception ex)
             {
-                SystemCommon.C04システム共通.ErrorLog("_111属性マスタ", "dgv値一覧_UserAddedRow", ex);
+                SystemCommon.C04システム共通.ErrorLog("_111属性マスタ", "dgv値一覧_CellEndEdit", ex);
             }
         }
         private void dgv値一覧_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)

@@ -158,12 +158,12 @@ namespace 顧客分析君
             // 可不可DataGridViewTextBoxColumn
             // 
             this.可不可DataGridViewTextBoxColumn.DataPropertyName = "可不可";
-            this.可不可DataGridViewTextBoxColumn.FalseValue = "0";
+            this.可不可DataGridViewTextBoxColumn.FalseValue = 0;
             resources.ApplyResources(this.可不可DataGridViewTextBoxColumn, "可不可DataGridViewTextBoxColumn");
             this.可不可DataGridViewTextBoxColumn.Name = "可不可DataGridViewTextBoxColumn";
             this.可不可DataGridViewTextBoxColumn.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.可不可DataGridViewTextBoxColumn.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.可不可DataGridViewTextBoxColumn.TrueValue = "1";
+            this.可不可DataGridViewTextBoxColumn.TrueValue = 1;
             // 
             // 画面NoDataGridViewTextBoxColumn
             // 
