@@ -248,8 +248,7 @@ namespace 顧客分析君
                     && (dgv値一覧.Rows[i].Cells[値一覧Cell.byt属性No].Value.ToString() != ""))
                 {
                     // A row is only deleted when it has a 属性No. Rows added in the grid but never
-                    // saved have an empty 属性No and are skipped, so ticking 削除 on them sends
-                    // nothing to the database.
+                    // saved have a negative 属性No, which matches no row in the database.
                     d01属性ta.Delete(int.Parse(dgv値一覧.Rows[i].Cells[値一覧Cell.byt属性No].Value.ToString()));
                     sOprt値 += dgv値一覧.Rows[i].Cells[値一覧Cell.byt値].Value.ToString() + ", ";
                     i数++;
