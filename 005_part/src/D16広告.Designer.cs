@@ -272,6 +272,9 @@ namespace 顧客分析君 {
                 this.column新規.DefaultValue = ((bool)(false));
                 this.column変更.DefaultValue = ((bool)(false));
                 this.column削除.DefaultValue = ((bool)(false));
+                this.column広告No.AutoIncrement = true;
+                this.column広告No.AutoIncrementSeed = -1;
+                this.column広告No.AutoIncrementStep = -1;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -24,6 +24,7 @@ namespace 顧客分析君
         /// 新規行 (AllowUserToAddRows) はクリックしただけで空の行を重ねて追加し、入力を失うので、代わりに一覧の最後に未入力の行を置く。
         /// ValueMember と DisplayMember が違う ComboBox 列は番号を表示し、選んだ名前を番号として保存しようとして失敗するので、
         /// PR区分 の列は名前と PR区分No を読み替えるセルにする。
+        /// 日付のセルを空にすると DBNull でなく DateTime.MinValue を書くので、DBNull に戻す。
         /// </summary>
         private void Mono対応()
         {
@@ -34,6 +35,7 @@ namespace 顧客分析君
             dgvPR履歴.AllowUserToAddRows = false;
             d17PR履歴bs.ListChanged += (sender, e) => Set入力行(IsHandleCreated);
             Set入力行(false);
+            d17PR履歴._D17PR履歴.ColumnChanging += (sender, e) => e.ProposedValue = DateTime.MinValue.Equals(e.ProposedValue) ? DBNull.Value : e.ProposedValue;
             pR区分NoDataGridViewTextBoxColumn.CellTemplate = new Mono用ComboBoxCell();
             pR区分NoDataGridViewTextBoxColumn.DataSource = d01業務共通.D01PR区分;
             pR区分NoDataGridViewTextBoxColumn.ValueMember = d01業務共通.D01PR区分.属性NoColumn.ColumnName;
@@ -91,9 +93,10 @@ namespace 顧客分析君
                 return 読替え(value, ValueMember, DisplayMember) ?? "";
             }
 
+            /// <summary>名前が選ばれていなければ値を変えない</summary>
             public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter formattedValueTypeConverter, System.ComponentModel.TypeConverter valueTypeConverter)
             {
-                return 読替え(formattedValue, DisplayMember, ValueMember) ?? base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+                return 読替え(formattedValue, DisplayMember, ValueMember) ?? Value;
             }
 
             /// <summary>Mono は編集開始時に一覧の先頭を選ぶので、セルの値の名前を選び直す</summary>
