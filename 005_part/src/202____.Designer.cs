@@ -353,7 +353,6 @@ namespace 顧客分析君
             this.dgv顧客リスト.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dgv顧客リスト_RowPostPaint);
             this.dgv顧客リスト.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgv顧客リスト_CellValidating);
             this.dgv顧客リスト.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgv顧客リスト_DataError);
-            this.dgv顧客リスト.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgv顧客リスト_UserAddedRow);
             // 
             // d10顧客bs
             // 

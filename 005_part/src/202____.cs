@@ -773,6 +773,8 @@ namespace 顧客分析君
             {
                 //属性マスタ
                 Set属性マスタ();
+                //Mono では新規入力行の代わりに最後の空行へ入力させる
+                C入力行.最後に空行を置く(this.dgv顧客リスト);
             }
             catch (Exception ex)
             {
@@ -916,25 +918,6 @@ namespace 顧客分析君
             }
         }
 
-        /// <summary>
-        /// Mono (6.8) の DataGridView は新規入力行に入った時点で一覧へ行を追加する。未確定のまま
-        /// 編集を続けると DataGridView 内で例外になる為、追加された時点で一覧へ確定する
-        /// </summary>
-        private void dgv顧客リスト_UserAddedRow(object sender, DataGridViewRowEventArgs e)
-        {
-            try
-            {
-                if (Type.GetType("Mono.Runtime") != null)
-                {
-                    d10顧客bs.EndEdit();
-                }
-            }
-            catch (Exception ex)
-            {
-                C04システム共通.ErrorLog(this.Name, "dgv顧客リスト_UserAddedRow", ex);
-            }
-        }
-
         private void btn商品選択_Click(object sender, EventArgs e)
         {
             try
@@ -1036,6 +1019,11 @@ namespace 顧客分析君
                 // The count is refreshed even when the search throws, and then it shows whatever
                 // the table holds.
                 this.lbl件数.Text = "検索結果：" + this.d10顧客._D10顧客.Count.ToString() + " 件";
+                if (C入力行.IsMono)
+                {
+                    //最後の空行は件数に含めない
+                    this.lbl件数.Text = "検索結果：" + (this.d10顧客._D10顧客.Count - 1).ToString() + " 件";
+                }
                 Cursor.Current = Cursors.Arrow;
             }
         }
@@ -1501,7 +1489,9 @@ namespace 顧客分析君
                 _205メール配信 f205 = null;
                 f205 = new _205メール配信();
                 //選択行の顧客を宛先にする
-                C02業務共通処理.メール宛先抽出(dgv顧客リスト, 顧客リストCell.byt顧客No, 顧客リストCell.byt顧客ID, 顧客リストCell.byt氏名, 顧客リストCell.bytメールアドレス, ref f205.mdt宛先);
+                D11メール配信.D11宛先DataTable dt宛先 = null;
+                C02業務共通処理.メール宛先抽出(dgv顧客リスト, 顧客リストCell.byt顧客No, 顧客リストCell.byt顧客ID, 顧客リストCell.byt氏名, 顧客リストCell.bytメールアドレス, ref dt宛先);
+                f205.mdt宛先 = dt宛先;
 
                 //画面の最小サイズを定める
                 C01FormCommon.画面最小サイズに変更(f205, false);
@@ -1515,5 +1505,73 @@ namespace 顧客分析君
         }
         #endregion
 
+    }
+
+    /// <summary>
+    /// Mono (6.8) の DataGridView は一覧に結び付いた新規入力行への入力で DataGridView 内の例外になったり
+    /// 空の行を作ったりする為、Mono では新規入力行を使わず、一覧の最後に常に空の行を１行置いてそこへ入力させる
+    /// （_202顧客一覧、_405顧客詳細）。空の行とは、チェック列(bool)と自動採番の列の他が全て未入力の行
+    /// </summary>
+    internal static class C入力行
+    {
+        public static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
+
+        public static void 最後に空行を置く(DataGridView dgv)
+        {
+            if (!IsMono)
+            {
+                return;
+            }
+            BindingSource bs = (BindingSource)dgv.DataSource;
+            bool b調整中 = false;
+            System.ComponentModel.ListChangedEventHandler h = delegate
+            {
+                if (b調整中 || bs.DataSource == null)
+                {
+                    return;
+                }
+                try
+                {
+                    b調整中 = true;
+                    //途中の空行を除き、最後が空行でなければ空行を加える
+                    for (int i = bs.Count - 2; i >= 0; i--)
+                    {
+                        if (Is空行(bs, i))
+                        {
+                            bs.RemoveAt(i);
+                        }
+                    }
+                    if (bs.Count == 0 || !Is空行(bs, bs.Count - 1))
+                    {
+                        DataTable dt = ((DataView)bs.List).Table;
+                        dt.Rows.Add(dt.NewRow());
+                    }
+                }
+                catch (Exception ex)
+                {
+                    C04システム共通.ErrorLog(dgv.Name, "最後に空行を置く", ex);
+                }
+                finally
+                {
+                    b調整中 = false;
+                }
+            };
+            dgv.AllowUserToAddRows = false;
+            bs.ListChanged += h;
+            h(bs, null);
+        }
+
+        private static bool Is空行(BindingSource bs, int i)
+        {
+            DataRow r = ((DataRowView)bs[i]).Row;
+            foreach (DataColumn c in r.Table.Columns)
+            {
+                if (!c.AutoIncrement && c.DataType != typeof(bool) && !r.IsNull(c))
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
     }
 }

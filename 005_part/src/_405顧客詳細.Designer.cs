@@ -451,7 +451,6 @@ namespace 顧客分析君 {
             this.dgv家族構成.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_CellValueChanged);
             this.dgv家族構成.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgv家族構成_RowValidating);
             this.dgv家族構成.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dgv_RowPostPaint);
-            this.dgv家族構成.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgv_CellBeginEdit);
             this.dgv家族構成.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgv_DataError);
             // 
             // tab補足情報
@@ -483,7 +482,6 @@ namespace 顧客分析君 {
             this.dgv補足情報.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_CellValueChanged);
             this.dgv補足情報.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgv補足情報_RowValidating);
             this.dgv補足情報.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dgv_RowPostPaint);
-            this.dgv補足情報.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgv_CellBeginEdit);
             this.dgv補足情報.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgv_DataError);
             // 
             // tabコンタクト履歴
@@ -519,7 +517,6 @@ namespace 顧客分析君 {
             this.dgvコンタクト履歴.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_CellValueChanged);
             this.dgvコンタクト履歴.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgvコンタクト履歴_RowValidating);
             this.dgvコンタクト履歴.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dgv_RowPostPaint);
-            this.dgvコンタクト履歴.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgv_CellBeginEdit);
             this.dgvコンタクト履歴.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgv_DataError);
             // 
             // btnCSVファイル出力

@@ -629,6 +629,10 @@ namespace 顧客分析君
                 Set購買履歴();
                 //お勧め商品、家族構成、補足情報、コンタクト履歴
                 Set一覧();
+                //Mono では新規入力行の代わりに最後の空行へ入力させる（_202顧客一覧 の C入力行）
+                C入力行.最後に空行を置く(dgv家族構成);
+                C入力行.最後に空行を置く(dgv補足情報);
+                C入力行.最後に空行を置く(dgvコンタクト履歴);
             }
             catch (Exception ex)
             {
@@ -678,32 +682,6 @@ namespace 顧客分析君
             catch (Exception ex)
             {
                 C04システム共通.ErrorLog(this.Name, "dgv_CellValueChanged", ex);
-            }
-        }
-
-        /// <summary>
-        /// Under Mono (6.8) committing the grid's own new-row placeholder throws inside DataGridView;
-        /// there a row is added to the list first and the edit continues on that row.
-        /// </summary>
-        private void dgv_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
-        {
-            try
-            {
-                DataGridView dgv = (DataGridView)sender;
-                if (Type.GetType("Mono.Runtime") == null || !dgv.Rows[e.RowIndex].IsNewRow)
-                {
-                    return;
-                }
-                e.Cancel = true;
-                BindingSource bs = (BindingSource)dgv.DataSource;
-                bs.AddNew();
-                bs.EndEdit();
-                dgv.CurrentCell = dgv.Rows[e.RowIndex].Cells[e.ColumnIndex];
-                dgv.BeginEdit(true);
-            }
-            catch (Exception ex)
-            {
-                C04システム共通.ErrorLog(this.Name, "dgv_CellBeginEdit", ex);
             }
         }
 
