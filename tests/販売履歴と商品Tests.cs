@@ -87,6 +87,7 @@ namespace Tests
                 var 表 = 一覧(画面);
                 Assert.Equal(new object[] { "A1", 2L }, new[] { 表.Rows[0].Cells[5].Value, 表.Rows[0].Cells[8].Value });
                 Assert.Equal("検索結果：1 件", 画面操作.部品<Label>(画面, "lbl件数").Text);
+                Assert.Empty(画面操作.自動応答(() => 押す(画面, "btn検索")));
             }
         }
 
@@ -276,6 +277,7 @@ namespace Tests
                 Assert.Empty(画面操作.自動応答(() => 押す(画面, "btn検索")));
                 Assert.Equal(new object[] { "A2", "りんご大" }, new[] { 一覧(画面).Rows[0].Cells[4].Value, 一覧(画面).Rows[0].Cells[5].Value });
                 Assert.Equal("検索結果：1 件", 画面操作.部品<Label>(画面, "lbl件数").Text);
+                Assert.Empty(画面操作.自動応答(() => 押す(画面, "btn検索")));
             }
         }
 

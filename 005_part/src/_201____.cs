@@ -703,6 +703,8 @@ namespace 顧客分析君
                 Cursor.Current = Cursors.WaitCursor;
                 // The binding is detached while the table is refilled, and the finally block
                 // reattaches it even if the fill throws.
+                // (Mono 6.8: 行のある一覧から切断すると DataGridView 内で例外になる為、先に空にする)
+                this.d03販売履歴._D03販売履歴.Clear();
                 d03販売履歴bs.DataSource = null;
 
                 _201販売履歴.検索条件 cond = Get検索条件();
@@ -972,7 +974,11 @@ namespace 顧客分析君
                 Cursor.Current = Cursors.WaitCursor;
                 // The binding is detached during import. Early returns from inside try still pass
                 // through finally, which rebinds it.
+                // (Mono 6.8: 行のある一覧から切断すると例外になる為、表示中の行を控えて空にしてから戻す)
+                DataTable dt表示中 = this.d03販売履歴._D03販売履歴.Copy();
+                this.d03販売履歴._D03販売履歴.Clear();
                 d03販売履歴bs.DataSource = null;
+                this.d03販売履歴._D03販売履歴.Merge(dt表示中);
 
                 _201販売履歴.取込処理内部クラス import = new _201販売履歴.取込処理内部クラス();
                 // The import needs a typed D03販売履歴 table, because the conversion override casts to

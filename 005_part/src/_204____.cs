@@ -764,6 +764,8 @@ namespace 顧客分析君
                 // The binding is detached while FillBy検索 replaces the table's rows, so the grid
                 // does not follow each change. Because ClearBeforeFill is true, earlier results
                 // and unsaved ticks are lost.
+                // (Mono 6.8: 行のある一覧から切断すると DataGridView 内で例外になる為、先に空にする)
+                this.d06商品一覧.D06商品マスタ.Clear();
                 this.d06商品マスタbs.DataSource = null; // Binding解除
 
                 // 検索条件の取得
@@ -815,7 +817,11 @@ namespace 顧客分析君
 
                 Cursor.Current = Cursors.WaitCursor;
 
+                // (Mono 6.8: 行のある一覧から切断すると例外になる為、表示中の行を控えて空にしてから戻す)
+                DataTable dt表示中 = this.d06商品一覧.D06商品マスタ.Copy();
+                this.d06商品一覧.D06商品マスタ.Clear();
                 this.d06商品マスタbs.DataSource = null; // Binding解除
+                this.d06商品一覧.D06商品マスタ.Merge(dt表示中);
 
                 //CSVファイルの文字コードは、UTF8形式固定とする
                 const Byte cbyt文字コード = 2;
