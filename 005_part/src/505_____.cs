@@ -206,48 +206,8 @@ namespace 顧客分析君
         public _505広告マスタ()
         {
             InitializeComponent();
-            this.Mono対応();
-        }
-
-        /// <summary>
-        /// Mono 6.8 の DataGridView の新規行 (AllowUserToAddRows) は、Load で読んだ一覧を表示せず、クリックすると空の行を重ねて追加するので、
-        /// Mono では新規行の代わりに一覧の最後に未入力の行を置く (Windows では何もしない)。
-        /// </summary>
-        private void Mono対応()
-        {
-            if (Type.GetType("Mono.Runtime") == null)
-            {
-                return;
-            }
-            this.dgv広告一覧.AllowUserToAddRows = false;
-            this.d16広告bs.ListChanged += (sender, e) => this.Set入力行(this.IsHandleCreated);
-            this.Set入力行(false);
-        }
-
-        /// <summary>
-        /// Mono: 一覧の最後が未入力の行 (追加したまま 新規・変更・削除 の無い行) でなければ、未入力の行を足す。
-        /// CSV取込で一覧を切っている間は外す。
-        /// </summary>
-        private void Set入力行(Boolean bln後で)
-        {
-            D16広告.D16広告DataTable dt = this.d16広告._D16広告;
-            D16広告.D16広告Row last = (dt.Count == 0) ? null : dt[dt.Count - 1];
-            Boolean bln未入力 = (last != null && last.RowState == DataRowState.Added && !last.新規 && !last.変更 && !last.削除);
-            if (this.d16広告bs.DataSource == null)
-            {
-                if (bln未入力)
-                {
-                    dt.RemoveD16広告Row(last);
-                }
-            }
-            else if (!bln未入力 && bln後で)
-            {
-                this.BeginInvoke(new MethodInvoker(() => this.Set入力行(false)));
-            }
-            else if (!bln未入力)
-            {
-                dt.AddD16広告Row(dt.NewD16広告Row());
-            }
+            //Mono では新規入力行の代わりに最後の空行へ入力させる（件数の表示が済んでから足す）
+            C入力行.最後に空行を置く(this.dgv広告一覧, true);
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace 顧客分析君
 
         /// <summary>
         /// Mono 6.8 の DataGridView の癖への対処 (Windows では何もしない)。
-        /// 新規行 (AllowUserToAddRows) はクリックしただけで空の行を重ねて追加し、入力を失うので、代わりに一覧の最後に未入力の行を置く。
+        /// 新規行 (AllowUserToAddRows) はクリックしただけで空の行を重ねて追加し、入力を失うので、代わりに一覧の最後に未入力の行を置く (C入力行)。
         /// ValueMember と DisplayMember が違う ComboBox 列は番号を表示し、選んだ名前を番号として保存しようとして失敗するので、
         /// PR区分 の列は名前と PR区分No を読み替えるセルにする。
         /// 日付のセルを空にすると DBNull でなく DateTime.MinValue を書くので、DBNull に戻す。
@@ -32,43 +32,12 @@ namespace 顧客分析君
             {
                 return;
             }
-            dgvPR履歴.AllowUserToAddRows = false;
-            d17PR履歴bs.ListChanged += (sender, e) => Set入力行(IsHandleCreated);
-            Set入力行(false);
+            C入力行.最後に空行を置く(dgvPR履歴, true, d17PR履歴._D17PR履歴.公開予定日Column, d17PR履歴._D17PR履歴.公開実施日Column);
             d17PR履歴._D17PR履歴.ColumnChanging += (sender, e) => e.ProposedValue = DateTime.MinValue.Equals(e.ProposedValue) ? DBNull.Value : e.ProposedValue;
             pR区分NoDataGridViewTextBoxColumn.CellTemplate = new Mono用ComboBoxCell();
             pR区分NoDataGridViewTextBoxColumn.DataSource = d01業務共通.D01PR区分;
             pR区分NoDataGridViewTextBoxColumn.ValueMember = d01業務共通.D01PR区分.属性NoColumn.ColumnName;
             pR区分NoDataGridViewTextBoxColumn.DisplayMember = d01業務共通.D01PR区分.値Column.ColumnName;
-        }
-
-        /// <summary>
-        /// Mono: 一覧の最後に未入力の行 (追加したまま 新規・変更・削除 の無い行) を一つ置く。
-        /// 一覧を切っている間 (検索・CSV取込) は外し、件数の表示が済んでから足す
-        /// </summary>
-        private void Set入力行(bool bln後で)
-        {
-            D17PR履歴.D17PR履歴DataTable dt = d17PR履歴._D17PR履歴;
-            D17PR履歴.D17PR履歴Row last = (dt.Count == 0) ? null : dt[dt.Count - 1];
-            bool bln未入力 = (last != null && last.RowState == DataRowState.Added && !last.新規 && !last.変更 && !last.削除);
-            if (d17PR履歴bs.DataSource == null)
-            {
-                if (bln未入力)
-                {
-                    dt.RemoveD17PR履歴Row(last);
-                }
-            }
-            else if (!bln未入力 && bln後で)
-            {
-                BeginInvoke(new MethodInvoker(() => Set入力行(false)));
-            }
-            else if (!bln未入力)
-            {
-                D17PR履歴.D17PR履歴Row row = dt.NewD17PR履歴Row();
-                row.Set公開予定日Null();
-                row.Set公開実施日Null();
-                dt.AddD17PR履歴Row(row);
-            }
         }
 
         /// <summary>

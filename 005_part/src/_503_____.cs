@@ -10,13 +10,8 @@ namespace 顧客分析君
         public _503属性マスタ()
         {
             InitializeComponent();
-            // Mono (6.8) の DataGridView は連結先への新規行の追加で例外を起こすため、
-            // 新規行の代わりに空行を一覧の末尾に置く(最終行の空行は未入力として扱われる)
-            if (Type.GetType("Mono.Runtime") != null)
-            {
-                this.dgv値一覧.AllowUserToAddRows = false;
-                this.dgv値一覧.CellEndEdit += new DataGridViewCellEventHandler(this.dgv値一覧_CellEndEdit);
-            }
+            //Mono では新規入力行の代わりに最後の空行へ入力させる(最終行の空行は未入力として扱われる)
+            C入力行.最後に空行を置く(this.dgv値一覧);
         }
         #endregion
 
@@ -54,12 +49,6 @@ namespace 顧客分析君
             // SelectedValue is the 属性区分No from the combo box ValueMember. byte.Parse throws if it
             // is null or out of the 0–255 range, and callers catch and log that exception.
             d01属性ta.FillBy検索(d01業務共通.D01属性, byte.Parse(cmbマスタ選択.SelectedValue.ToString()));
-            if (!dgv値一覧.AllowUserToAddRows) { 空行追加(); }
-        }
-        /// <summary>Mono 用:一覧の末尾に空行を確定して追加する</summary>
-        private void 空行追加()
-        {
-            d01業務共通.D01属性.AddD01属性Row(d01業務共通.D01属性.NewD01属性Row());
         }
         #endregion
         #region IsValidateDGV値一覧
@@ -383,18 +372,6 @@ namespace 顧客分析君
             catch (Exception ex)
             {
                 SystemCommon.C04システム共通.ErrorLog("_111属性マスタ", "dgv値一覧_CellValueChanged", ex);
-            }
-        }
-        /// <summary>Mono 用:末尾の空行に値が入力されたら次の空行を追加する</summary>
-        private void dgv値一覧_CellEndEdit(object sender, DataGridViewCellEventArgs e)
-        {
-            try
-            {
-                if (!最終行or全項目未入力(dgv値一覧.RowCount - 1)) { 空行追加(); }
-            }
-            catch (Exception ex)
-            {
-                SystemCommon.C04システム共通.ErrorLog("_111属性マスタ", "dgv値一覧_CellEndEdit", ex);
             }
         }
         private void dgv値一覧_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
