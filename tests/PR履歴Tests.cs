@@ -42,20 +42,6 @@ namespace Tests
 
         static void 押す(Control 画面, string ボタン) { 画面操作.部品<Button>(画面, ボタン).PerformClick(); }
 
-        /// <summary>処理の中で画面 T が開いたら(ShowDialog の中で)操作する</summary>
-        static void 開いたら<T>(Action<T> 操作) where T : Form
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                T 画面 = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (画面 == null) return;
-                timer.Dispose();
-                操作(画面);
-            };
-            timer.Start();
-        }
-
         /// <summary>検索画面で条件を入れて検索し、条件に合う行にチェックを付けて OK を押す</summary>
         static void 検索して選ぶ(Form 画面, string 条件欄, string 条件, string 一覧, Func<DataGridViewRow, bool> 選ぶ行)
         {
@@ -188,15 +174,15 @@ namespace Tests
                 画面.Show();
                 PR検索する(画面, "詳細PR");
                 PR一覧(画面).CurrentCell = PR一覧(画面).Rows[0].Cells[5];
-                開いたら<_211PR詳細>(f =>
+                画面操作.開いたら<_211PR詳細>(f =>
                 {
-                    開いたら<_601広告検索>(f601 => 検索して選ぶ(f601, "txt広告名", "PR詳細テスト", "dgv広告一覧", r => true));
+                    画面操作.開いたら<_601広告検索>(f601 => 検索して選ぶ(f601, "txt広告名", "PR詳細テスト", "dgv広告一覧", r => true));
                     押す(f, "btn広告選択");
                     画面操作.部品<TabControl>(f, "tabControl1").SelectedTab = (TabPage)画面操作.部品<Control>(f, "tab対象商品");
-                    開いたら<_603商品検索>(f603 => 検索して選ぶ(f603, "txt商品ID", "PRT-P1", "dgv商品一覧", r => true));
+                    画面操作.開いたら<_603商品検索>(f603 => 検索して選ぶ(f603, "txt商品ID", "PRT-P1", "dgv商品一覧", r => true));
                     押す(f, "btn商品選択");
                     画面操作.部品<TabControl>(f, "tabControl1").SelectedTab = (TabPage)画面操作.部品<Control>(f, "tab対象顧客");
-                    開いたら<_602顧客検索>(f602 => 検索して選ぶ(f602, "txt顧客ID", "PRT-C1", "dgv顧客一覧", r => true));
+                    画面操作.開いたら<_602顧客検索>(f602 => 検索して選ぶ(f602, "txt顧客ID", "PRT-C1", "dgv顧客一覧", r => true));
                     押す(f, "btn顧客選択");
                     画面操作.部品<NumericUpDown>(f, "nud総費用").Value = 50000;
                     画面操作.部品<TextBox>(f, "txt内容").Text = "新聞折込";
@@ -223,9 +209,9 @@ namespace Tests
                 画面.Show();
                 PR検索する(画面, "実績PR");
                 PR一覧(画面).CurrentCell = PR一覧(画面).Rows[0].Cells[5];
-                開いたら<_211PR詳細>(f =>
+                画面操作.開いたら<_211PR詳細>(f =>
                 {
-                    開いたら<_601広告検索>(f601 => 検索して選ぶ(f601, "txt広告名", "PR実績テスト", "dgv広告一覧", r => true));
+                    画面操作.開いたら<_601広告検索>(f601 => 検索して選ぶ(f601, "txt広告名", "PR実績テスト", "dgv広告一覧", r => true));
                     押す(f, "btn広告選択");
                     画面操作.部品<NumericUpDown>(f, "nud実績総費用").Value = 1200;
                     画面操作.部品<TextBox>(f, "txt実績内容").Text = "実施済み";

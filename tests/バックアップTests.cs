@@ -107,7 +107,7 @@ namespace Tests
             }
         }
 
-        /// <summary>各テーブルの件数(操作履歴は除く:開始ごとに記録が増える)と見本行の値</summary>
+        /// <summary>各テーブルの件数(操作履歴は除く:開始ごとに記録が増える。属性区分は属性マスタで編集できる区分だけがバックアップされる)と見本行の値</summary>
         static List<string> 内容()
         {
             var 結果 = new List<string>();
@@ -118,7 +118,7 @@ namespace Tests
                 {
                     using (var cmd = con.CreateCommand())
                     {
-                        cmd.CommandText = (t[0] == "H03操作履歴" ? "" : "SELECT COUNT(*) FROM " + t[0] + "; ") + "SELECT * FROM " + t[0] + " WHERE " + t[1];
+                        cmd.CommandText = (t[0] == "H03操作履歴" ? "" : "SELECT COUNT(*) FROM " + t[0] + (t[0] == "M09属性区分" ? " WHERE 編集フラグ = 1" : "") + "; ") + "SELECT * FROM " + t[0] + " WHERE " + t[1];
                         using (var r = cmd.ExecuteReader())
                         {
                             do

@@ -200,6 +200,44 @@ namespace Tests
         }
 
         [Fact]
+        public void RFM分析で抽出した顧客へメールを配信する()
+        {
+            foreach (string k in new[] { "K3", "K4" })
+            {
+                Assert.True(C05DBCommon.ExecuteNonQuery("UPDATE M03顧客 SET メールアドレス = '" + k + "@example.jp' WHERE 顧客ID = '分析" + k + "'", Settings.Default.KB));
+            }
+            string フォルダ = Path.Combine(Path.GetTempPath(), "smtpsink-" + Guid.NewGuid().ToString("N"));
+            string[] 元の設定 = { Settings.Default.SMTPサーバーのポート番号, Settings.Default.ユーザーID };
+            try
+            {
+                using (var smtp = new SmtpSink.Sink(0, フォルダ))
+                using (var 画面 = new _401RFM分析())
+                {
+                    Settings.Default.SMTPサーバーのポート番号 = smtp.Port.ToString();
+                    Settings.Default.ユーザーID = "shop";
+                    画面.Show();
+                    抽出(画面, "dgvRFM", 3, 13);
+                    表(画面, "dgv顧客一覧").SelectAll();
+                    画面操作.開いたら<_205メール配信>(f =>
+                    {
+                        入力(f, "txt作成_from", "shop@example.jp");
+                        入力(f, "txt作成_件名", "RFM");
+                        画面操作.部品<Button>(f, "btnメール配信開始").PerformClick();
+                        f.Close();
+                    });
+                    Assert.Equal(new[] { "メールの送信が完了しました。" }, 押す(画面, "btn選択顧客へメール配信"));
+                }
+                Assert.Equal(new[] { "K3@example.jp", "K4@example.jp" }, Directory.GetFiles(フォルダ).Select(f => File.ReadAllLines(f).Single(l => l.StartsWith("To: ")).Substring(4)).OrderBy(s => s));
+            }
+            finally
+            {
+                Settings.Default.SMTPサーバーのポート番号 = 元の設定[0];
+                Settings.Default.ユーザーID = 元の設定[1];
+                Directory.Delete(フォルダ, true);
+            }
+        }
+
+        [Fact]
         public void 顧客動向表は月毎にFとMのランク別顧客数を表示し_選択したセルの顧客を抽出する()
         {
             using (var 画面 = new _404顧客動向表())

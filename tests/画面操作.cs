@@ -50,6 +50,20 @@ namespace Tests
             finally { timer.Stop(); timer.Dispose(); }
         }
 
+        /// <summary>処理の中で画面 T が開いたら(ShowDialog の中で)操作する</summary>
+        public static void 開いたら<T>(Action<T> 操作) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T 画面 = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (画面 == null) return;
+                timer.Dispose();
+                操作(画面);
+            };
+            timer.Start();
+        }
+
         public static T 部品<T>(Control 画面, string 名前) where T : Control
         {
             return (T)画面.Controls.Find(名前, true).Single();

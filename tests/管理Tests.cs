@@ -226,6 +226,8 @@ namespace Tests
                 画面.Show();
                 var 区分 = 画面操作.部品<ComboBox>(画面, "cmbマスタ選択");
                 var 表 = 画面操作.部品<DataGridView>(画面, "dgv値一覧");
+                // 編集できる区分だけを選べる(試用版などシステムの区分は出さない。後にバックアップTestsの見本区分が続くことがある)
+                Assert.Equal("バウンド ツール 役職 家族続柄 PR区分 顧客補足情報", string.Join(" ", 区分.Items.Cast<System.Data.DataRowView>().Select(v => v["区分名"]).Take(6)));
                 区分.SelectedValue = (byte)10;
                 値を入力(表, 表.RowCount - 1, "k11係長");
                 画面操作.自動応答(() => 押す(画面, "btn確定"));

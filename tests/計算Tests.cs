@@ -85,6 +85,15 @@ namespace Tests
             }
         }
 
+        static void 閾値を入力(Form 画面)
+        {
+            string[] 名前 = { "R5", "R4", "R3", "R2", "F5", "F4", "F3", "F2", "M5", "M4", "M3", "M2" };
+            string[] 閾値 = { "1", "10", "50", "100", "5", "4", "3", "2", "21000", "800", "500", "400" };
+            for (int i = 0; i < 名前.Length; i++) 入力(画面, "txt" + 名前[i] + "_RFM", 閾値[i]);
+            入力(画面, "txtF3_FM", "3"); 入力(画面, "txtF2_FM", "2"); 入力(画面, "txtM3_FM", "5000"); 入力(画面, "txtM2_FM", "500");
+            画面操作.部品<CheckBox>(画面, "chkRFMの入力値を使う").Checked = true;
+        }
+
         [Fact]
         public void 計算開始で各結果表が規則どおりに作られ_条件と計算日時が保存される()
         {
@@ -95,11 +104,7 @@ namespace Tests
                 押す(画面, "btn最大期間に変更");
                 Assert.Equal(日(400), 画面操作.部品<DateTimePicker>(画面, "dtp計算対象期間From").Value);
                 Assert.Equal(日(1), 画面操作.部品<DateTimePicker>(画面, "dtp計算対象期間To").Value);
-                string[] 名前 = { "R5", "R4", "R3", "R2", "F5", "F4", "F3", "F2", "M5", "M4", "M3", "M2" };
-                string[] 閾値 = { "1", "10", "50", "100", "5", "4", "3", "2", "21000", "800", "500", "400" };
-                for (int i = 0; i < 名前.Length; i++) 入力(画面, "txt" + 名前[i] + "_RFM", 閾値[i]);
-                入力(画面, "txtF3_FM", "3"); 入力(画面, "txtF2_FM", "2"); 入力(画面, "txtM3_FM", "5000"); 入力(画面, "txtM2_FM", "500");
-                画面操作.部品<CheckBox>(画面, "chkRFMの入力値を使う").Checked = true;
+                閾値を入力(画面);
                 var 表示 = 押す(画面, "btn計算開始");
                 Assert.Equal(string.Format(Resources.MSG_I_Aが完了しました, "計算"), 表示.Last());
                 Assert.Equal(C02業務共通処理.最後に計算した日時(), 値(画面, "txt計算日時"));
@@ -155,6 +160,27 @@ namespace Tests
                 Assert.Equal(日(400).Date, 画面操作.部品<DateTimePicker>(画面, "dtp計算対象期間From").Value.Date);
                 Assert.NotEqual("", 値(画面, "txt計算日時"));
             }
+        }
+
+        [Fact]
+        public void 期間が最初の販売より前から始まってもFMは最後の販売の月まで作られ_入力エラーはタブ名から示す()
+        {
+            販売履歴を用意();
+            using (var 画面 = new _301計算())
+            {
+                画面.Show();
+                押す(画面, "btn最大期間に変更");
+                画面操作.部品<DateTimePicker>(画面, "dtp計算対象期間From").Value = 日(400).AddMonths(-3);
+                閾値を入力(画面);
+                入力(画面, "txtF3_FM", "abc");
+                Assert.Equal(new[] { string.Format(Resources.MSG_W_AタブのBに_半角数値以外が入力されています, "FM分析", "F3") }, 押す(画面, "btn計算開始"));
+                入力(画面, "txtF3_FM", "3");
+                Assert.Equal(string.Format(Resources.MSG_I_Aが完了しました, "計算"), 押す(画面, "btn計算開始").Last());
+            }
+            var fm = new D15FM分析.D15FMDataTable();
+            new 顧客分析君.D15FM分析TableAdapters.D15FMta().Fill(fm);
+            Assert.Contains(fm, r => r.顧客No == 顧客["計算K1"] && r.年月 == 月初(日(1)));
+            Assert.Equal(new[] { 400, 200, 100, 40 }.Sum(d => 月数(日(d), 日(1)) + 1), fm.Count);
         }
 
         [Fact]

@@ -76,20 +76,6 @@ namespace Tests
             表.CurrentCell = 表.Rows[移る先].Cells[見える列];
         }
 
-        /// <summary>処理の中で画面 T が開いたら(ShowDialog の中で)操作する</summary>
-        static void 開いたら<T>(Action<T> 操作) where T : Form
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                T 画面 = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (画面 == null) return;
-                timer.Dispose();
-                操作(画面);
-            };
-            timer.Start();
-        }
-
         static void 選ぶ(DataGridView 表, params int[] 行)
         {
             表.ClearSelection();
@@ -258,7 +244,7 @@ namespace Tests
                 C05DBCommon.ExecuteNonQuery("UPDATE M03顧客 SET 氏名 = '別画面で変更' WHERE 顧客ID = 'T6-S'", Settings.Default.KB);
                 表.CurrentCell = 表.Rows[0].Cells[4];
                 object[] 受取 = null;
-                開いたら<_405顧客詳細>(f =>
+                画面操作.開いたら<_405顧客詳細>(f =>
                 {
                     受取 = new object[] { f.mint顧客No, 画面操作.部品<TextBox>(f, "txt顧客ID").Text, 画面操作.部品<TextBox>(f, "txt氏名").Text, 画面操作.部品<TextBox>(f, "txtメルマガ許諾").Text };
                     入力(一覧(f, "dgv補足情報"), 0, 4, "趣味", 0);
@@ -269,26 +255,6 @@ namespace Tests
                 Assert.Equal(new[] { "T6-S" }, 顧客ID列(表));
                 Assert.Equal("別画面で変更", 表.Rows[0].Cells[5].Value);
             }
-        }
-
-        [Fact]
-        public void 選択した顧客をメール配信の宛先にする()
-        {
-            int a = 顧客("T6-A", "一郎", メール: "a@example.com");
-            顧客("T6-B", "花子");
-            int c = 顧客("T6-C", "三郎", メール: "c@example.com");
-            D11メール配信.D11宛先DataTable 宛先 = null;
-            using (var 画面 = new _202顧客一覧())
-            {
-                画面.Show();
-                画面操作.部品<TextBox>(画面, "txt顧客ID").Text = "T6-";
-                押す(画面, "btn検索");
-                選ぶ(一覧(画面), 0, 2);
-                開いたら<_205メール配信>(f => { 宛先 = f.mdt宛先; f.Close(); });
-                Assert.Empty(画面操作.自動応答(() => 押す(画面, "btn選択顧客へメール配信")));
-            }
-            Assert.Equal(new[] { a + ":T6-A:一郎:a@example.com", c + ":T6-C:三郎:c@example.com" },
-                宛先.Select(r => r.顧客No + ":" + r.顧客ID + ":" + r.氏名 + ":" + r.メールアドレス).OrderBy(s => s.Substring(s.IndexOf(':'))).ToArray());
         }
 
         // ---- _405 顧客詳細 ----

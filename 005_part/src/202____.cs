@@ -771,6 +771,8 @@ namespace 顧客分析君
         {
             try
             {
+                //今回はメール配信しない
+                this.btn選択顧客へメール配信.Visible = false;
                 //属性マスタ
                 Set属性マスタ();
                 //Mono では新規入力行の代わりに最後の空行へ入力させる
@@ -1488,10 +1490,6 @@ namespace 顧客分析君
             {
                 _205メール配信 f205 = null;
                 f205 = new _205メール配信();
-                //選択行の顧客を宛先にする
-                D11メール配信.D11宛先DataTable dt宛先 = null;
-                C02業務共通処理.メール宛先抽出(dgv顧客リスト, 顧客リストCell.byt顧客No, 顧客リストCell.byt顧客ID, 顧客リストCell.byt氏名, 顧客リストCell.bytメールアドレス, ref dt宛先);
-                f205.mdt宛先 = dt宛先;
 
                 //画面の最小サイズを定める
                 C01FormCommon.画面最小サイズに変更(f205, false);

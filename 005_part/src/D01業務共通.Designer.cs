@@ -2440,7 +2440,7 @@ namespace 顧客分析君.D01業務共通TableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT 属性区分No, 編集フラグ, 区分名 FROM M09属性区分 ORDER BY 属性区分No";
+            this._commandCollection[0].CommandText = "SELECT 属性区分No, 編集フラグ, 区分名 FROM M09属性区分 WHERE 編集フラグ = 1 ORDER BY 属性区分No";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
 

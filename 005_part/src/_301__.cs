@@ -18,7 +18,7 @@ namespace 顧客分析君 {
         /// <summary>
         /// 未入力チェック、数値変換可能な値か否かをチェック
         /// </summary>
-        private bool IsValidateSUB(TextBox txtbx, string strInputName, string strTabName) {
+        private bool IsValidateSUB(TextBox txtbx, string strTabName, string strInputName) {
             if (txtbx.Text.Equals(string.Empty) == true) {
                 string cs = string.Format(Resources.MSG_W_AタブのBが入力されていません, strTabName, strInputName);
                 MessageBox.Show(cs, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -340,7 +340,7 @@ namespace 顧客分析君 {
             int cstr対象期間の月数 = C02業務共通処理.Get計算対象月数(dtm期間From, dtm期間To);
             DateTime dtm最小販売日時 = C02業務共通処理.Get最小販売日時(dtm期間From, dtm期間To);
             dtm最小販売日時 = DateTime.Parse(dtm最小販売日時.Year + "/" + dtm最小販売日時.Month + "/" + dtm最小販売日時.Day);
-            DateTime dtm月 = DateTime.Parse(dtm期間From.Year + "/" + dtm期間From.Month + "/1");
+            DateTime dtm月 = DateTime.Parse(dtm最小販売日時.Year + "/" + dtm最小販売日時.Month + "/1");
             for (int ＬＯＯＰ_月 = 0; ＬＯＯＰ_月 <= cstr対象期間の月数; ＬＯＯＰ_月++) {
                 for (int ＬＯＯＰ_対象顧客 = 0; ＬＯＯＰ_対象顧客 < d03対象期間内の顧客DataTable.Count; ＬＯＯＰ_対象顧客++) {
 
