@@ -206,14 +206,13 @@ namespace Tests
             {
                 Assert.True(C05DBCommon.ExecuteNonQuery("UPDATE M03顧客 SET メールアドレス = '" + k + "@example.jp' WHERE 顧客ID = '分析" + k + "'", Settings.Default.KB));
             }
-            string フォルダ = Path.Combine(Path.GetTempPath(), "smtpsink-" + Guid.NewGuid().ToString("N"));
             string[] 元の設定 = { Settings.Default.SMTPサーバーのポート番号, Settings.Default.ユーザーID };
+            using (var smtp = new メール配信Tests.SMTP())
             try
             {
-                using (var smtp = new SmtpSink.Sink(0, フォルダ))
                 using (var 画面 = new _401RFM分析())
                 {
-                    Settings.Default.SMTPサーバーのポート番号 = smtp.Port.ToString();
+                    Settings.Default.SMTPサーバーのポート番号 = smtp.Sink.Port.ToString();
                     Settings.Default.ユーザーID = "shop";
                     画面.Show();
                     抽出(画面, "dgvRFM", 3, 13);
@@ -227,13 +226,12 @@ namespace Tests
                     });
                     Assert.Equal(new[] { "メールの送信が完了しました。" }, 押す(画面, "btn選択顧客へメール配信"));
                 }
-                Assert.Equal(new[] { "K3@example.jp", "K4@example.jp" }, Directory.GetFiles(フォルダ).Select(f => File.ReadAllLines(f).Single(l => l.StartsWith("To: ")).Substring(4)).OrderBy(s => s));
+                Assert.Equal(new[] { "K3@example.jp", "K4@example.jp" }, Directory.GetFiles(smtp.Folder).Select(f => File.ReadAllLines(f).Single(l => l.StartsWith("To: ")).Substring(4)).OrderBy(s => s));
             }
             finally
             {
                 Settings.Default.SMTPサーバーのポート番号 = 元の設定[0];
                 Settings.Default.ユーザーID = 元の設定[1];
-                Directory.Delete(フォルダ, true);
             }
         }
 
