@@ -87,10 +87,10 @@ namespace 顧客分析君
 
                 int 列数 = mデータ[irow].Count;
                 
-                // The base count is 0, so a subclass that does not override the column-count
-                // method rejects every row that has any fields; rows are checked in file order and
-                // the first mismatch stops the import.
-                if (列数 != 基底CSV取込クラスからの列数取得())
+                // The base count is 0, which skips the check, so a subclass that does not override
+                // the column-count method accepts rows of any width; rows are checked in file order
+                // and the first mismatch stops the import.
+                if (基底CSV取込クラスからの列数取得() != 0 && 列数 != 基底CSV取込クラスからの列数取得())
                 {
                     mLastErrorMessage = Properties.Resources.MSG_WAR_037;
                     mErrorDetail = string.Format(Properties.Resources.MSG_WAR_059,基底CSV取込クラスからの列数取得()); //列数が異なります
