@@ -63,8 +63,8 @@ namespace 顧客分析君
             SqlCommand comTmp;
             string strSql;
             // Single quotes are doubled so the path can sit inside the T-SQL string literal below.
-            // A null setting becomes an empty path, which puts the files under "\KB2010.mdf".
-            string strPath = (顧客分析君.Properties.Settings.Default.DataPath ?? "").Replace("'", "''");
+            // A null data path becomes an empty path, which puts the files under "\KB2010.mdf".
+            string strPath = (strDataPath ?? "").Replace("'", "''");
 
             cn = new SqlConnection(顧客分析君.Properties.Settings.Default.MASTER);
             this.Invoke(dlgSet初期化状況, 

@@ -10,6 +10,7 @@ namespace SystemCommon
         {
             using (顧客分析君._100初期化 画面 = new 顧客分析君._100初期化())
             {
+                画面.strDataPath = 顧客分析君.Properties.Settings.Default.DataPath;
                 画面.ShowDialog();
                 return 画面.mb初期化;
             }
