@@ -981,6 +981,7 @@ namespace 顧客分析君
                 this.txt住所.Text = "";
                 this.txtTEL.Text = "";
                 this.txtメールアドレス.Text = "";
+                this.cmbメルマガ許諾.Text = "";
                 this.txt購入済み商品.Tag = null;
                 this.txt購入済み商品.Text = "";
             }
