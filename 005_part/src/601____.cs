@@ -128,6 +128,8 @@ namespace 顧客分析君
 		{
 			// Reads ticks from the bound table rather than the grid, so the check-box column must
 			// stay bound to the 選択 column.
+			dgv広告一覧.EndEdit();
+			d16広告検索bs.EndEdit();
 			D16広告.D16広告検索Row[] drs = (D16広告.D16広告検索Row[])d16広告.D16広告検索.Select(Resources.DGV列名_選択 + " = true");
 
 			// Rows are appended, never cleared, so the caller receives the union of every OK press
