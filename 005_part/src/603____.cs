@@ -162,8 +162,9 @@ namespace 顧客分析君
             // being edited counts only once its value has been committed to the row.
             D06商品一覧.D06商品Row[] selected_Rows = (D06商品一覧.D06商品Row[])d06商品一覧.D06商品.Select(顧客分析君.Properties.Resources.DGV列名_選択 + " = true");
 
-            // Rows are appended to dt商品検索結果 without clearing it first. A second confirm on the
-            // same instance would add to the rows from the first.
+            // dt商品検索結果 is cleared first, so a second confirm on the same instance replaces the
+            // rows from the first.
+            dt商品検索結果.Clear();
             for (int i = 0; i < selected_Rows.Length; i++)
             {
                 D06商品一覧.D06商品Row Row = dt商品検索結果.NewD06商品Row();
