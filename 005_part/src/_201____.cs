@@ -1267,7 +1267,7 @@ namespace 顧客分析君
 
                 string twk = values[CSV取込列.byt商品単価].Replace(",", "");
                 tyr.商品単価 = long.Parse(twk);
-                tyr.販売個数 = long.Parse(values[CSV取込列.byt販売個数]);
+                tyr.販売個数 = long.Parse(values[CSV取込列.byt販売個数].Replace(",", ""));
                 tyr.顧客ID = values[CSV取込列.byt顧客ID];
 
                 twk_dt.AddD03販売履歴Row(tyr);
