@@ -164,9 +164,8 @@ namespace 顧客分析君
         /// <param name="e"></param>
         private void btn削除_Click(object sender, EventArgs e)
         {
-            // The delete goes straight to the database by key; the bound D11メールテンプレート table is not
-            // refilled here, so the deleted row stays visible in the grid until the list is loaded
-            // again.
+            // The delete goes straight to the database by key; the bound D11メールテンプレート table is then
+            // refilled, so the deleted row no longer shows in the grid.
             try
             {
                 //削除対象がない場合はメッセージ出力して終了
@@ -180,6 +179,7 @@ namespace 顧客分析君
                 }
                 //メールテンプレートを削除する
                 this.d11メールテンプレートta.Delete(int.Parse(dgvメールテンプレート一覧.SelectedRows[0].Cells[メールテンプレート一覧Cell.bytメールテンプレートNo].Value.ToString()));
+                this.d11メールテンプレートta.Fill(this.d11メール配信.D11メールテンプレート);
             }
             catch (Exception ex)
             {
