@@ -408,6 +408,8 @@ namespace 顧客分析君
                         , C02業務共通処理.miログインスタッフNo);
                 }
 
+                dr[i].新規 = false;
+
                 _操作履歴 = _操作履歴 + dr[i].PR名 + ", ";
             }
             if (dr.Length > 0)
@@ -481,6 +483,10 @@ namespace 顧客分析君
                             , C02業務共通処理.miログインスタッフNo
                             , dr[i].プロモーション実績No);
                     }
+                }
+                else if (!dr[i].Isプロモーション実績NoNull())
+                {
+                    d17PR履歴ta.Deleteプロモーション実績(dr[i].PR履歴No);
                 }
 
                 _操作履歴 = _操作履歴 + dr[i].PR名 + ", ";
