@@ -155,7 +155,7 @@ namespace 顧客分析君
                 }
 
                 // From here on, confirm inserts a new role instead of updating the selected one;
-                // nothing in this form sets the flag back to 2.
+                // a successful insert sets the flag back to 2.
                 b追加変更フラグ = 1;
             }
             catch (Exception ex)
@@ -229,6 +229,14 @@ namespace 顧客分析君
                     // 属性No
                     int i権限No = 0;
 
+                    // 必須入力
+                    if (txt権限名.Text.Trim().Length == 0)
+                    {
+                        System.Windows.Forms.MessageBox.Show(string.Format(Resources.MSG_W_Aは必須入力です, label1.Text), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        txt権限名.Focus();
+                        return;
+                    }
+
                     // 登録【 入力された権限名 】
                     if (権限名新規登録(txt権限名.Text, ref i権限No) == false)
                     {
@@ -252,6 +260,17 @@ namespace 顧客分析君
                         // 操作履歴登録
                         C02業務共通処理.Insert操作履歴(Text,
                                                Resources.OPRT_026 + "=" + txt権限名.Text);
+
+                        // 変更モードへ戻す
+                        b追加変更フラグ = 2;
+                        txt権限名.Text = "";
+                        txt権限名.Visible = false;
+                        lbl必須.Visible = false;
+                        cmb権限.Visible = true;
+                        btn追加.Visible = true;
+                        d01権限ta.Fill(d01業務共通.D01権限);
+                        cmb権限.SelectedValue = i権限No;
+                        Set画面一覧();
                 }
                 //権限変更
                 else if (b追加変更フラグ == 2)
