@@ -26,7 +26,7 @@ namespace ClientCommon
          {"",  //default(空の要素add)
           @"^[ -~｡-ﾟ]*$", //半角英数
           @"^[0-9]+$", //数値
-          @"^[あ-を０-９　]+$",//全角ひらがな
+          @"^[ぁ-んー０-９　]+$",//全角ひらがな
           @"^[ァ-ー０-９　]+$", //全角カナ
           @"^([a-zA-Z0-9_\.\-])+\@(([a-zA-Z0-9\-])+\.)+([a-zA-Z0-9]{2,6})+$"  //メールアドレス
          };
@@ -365,9 +365,9 @@ namespace ClientCommon
         /// <returns></returns>
         public static string NULLを空文字に変換(object str)
         {
-            // Only null is turned into an empty string. Any other value is cast to string and must
+            // null and DBNull are turned into an empty string. Any other value is cast to string and must
             // already be one.
-            if (str == null)
+            if (str == null || str == DBNull.Value)
             {
                 return "";
             }
@@ -873,11 +873,10 @@ namespace ClientCommon
         public static void Writeグリッドヘッダ(StreamWriter sw, DataGridView grid, int i開始列)
         {
             string value;
-            // Only the header cells go through CSV規定書式変換; their result is then wrapped in quotes
-            // again.
+            // Embedded quotes are doubled here and the text is wrapped in quotes below.
             for (int c = i開始列; c < grid.Columns.Count; c++)   //0列目は、チェックボックス
             {
-                value = CSV規定書式変換(grid.Columns[c].HeaderText);
+                value = grid.Columns[c].HeaderText.Replace("\"", "\"\"");
                 sw.Write("\"" + value + "\"");
                 if (c < grid.Columns.Count - 1)
                 {
@@ -998,7 +997,7 @@ namespace ClientCommon
                 {
                     value = field.Replace("\"", "\"\"");
                 }
-                value = '\"' + field + '\"';
+                value = '\"' + value + '\"';
             }
             return value;
         }
@@ -1020,9 +1019,9 @@ namespace ClientCommon
                 OutputCSV = "";
                 for (int i = i開始列; i < row.Cells.Count; i++)   //0列目は、チェックボックス
                 {
-                    // Each detail cell is wrapped in quotes exactly as displayed (FormattedValue).
-                    // Unlike the header, it does not go through CSV規定書式変換.
-                    OutputCSV = OutputCSV + "\"" + row.Cells[i].FormattedValue.ToString() + "\"";
+                    // Each detail cell is wrapped in quotes as displayed (FormattedValue), with
+                    // embedded quotes doubled.
+                    OutputCSV = OutputCSV + "\"" + row.Cells[i].FormattedValue.ToString().Replace("\"", "\"\"") + "\"";
                     // The comma is decided by the grid's total column count, not by i開始列. The last
                     // column therefore never gets a trailing comma.
                     if (grid.Columns.Count - 1 > i)
@@ -1058,7 +1057,7 @@ namespace ClientCommon
                 {
                     // Each cell is quoted with its displayed text. The comma rule follows the
                     // grid's column count, so the last column ends the line without a comma.
-                    OutputCSV = OutputCSV + "\"" + row.Cells[i].FormattedValue.ToString() + "\"";
+                    OutputCSV = OutputCSV + "\"" + row.Cells[i].FormattedValue.ToString().Replace("\"", "\"\"") + "\"";
                     if (grid.Columns.Count - 1 > i)
                         OutputCSV = OutputCSV + ",";
                 }
