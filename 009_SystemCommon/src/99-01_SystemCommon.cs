@@ -209,15 +209,15 @@ namespace SystemCommon
         }
 
         /// <summary>
-        /// Looks for the config file in the current directory, not the executable's folder, so a
-        /// different working directory fails this check.
+        /// Looks for the config file in the executable's folder, regardless of the current
+        /// working directory.
         /// </summary>
         public static bool IsExistシステムファイル()
         {
             // exeと同階層
-            if (File.Exists(Environment.CurrentDirectory + "\\" + Application.ProductName + ".exe.config") == false)
+            if (File.Exists(Application.StartupPath + "\\" + Application.ProductName + ".exe.config") == false)
             {
-                System.Windows.Forms.MessageBox.Show(Environment.CurrentDirectory + "\\" + Application.ProductName + ".exe.config", TextResources.Resources.起動エラー, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                System.Windows.Forms.MessageBox.Show(Application.StartupPath + "\\" + Application.ProductName + ".exe.config", TextResources.Resources.起動エラー, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 return false;
             }
             return true;
