@@ -20,9 +20,8 @@ namespace SystemCommon
 
             for (int iColIdx = i開始列; iColIdx < grid.Columns.Count; ++iColIdx)
             {
-                // Already-quoted text is wrapped in quotes again here, so a header needing
-                // escaping ends up double-quoted.
-                strデータ = CSV規定書式変換(grid.Columns[iColIdx].HeaderText);
+                // Embedded quotes are doubled here and the text is wrapped in quotes below.
+                strデータ = grid.Columns[iColIdx].HeaderText.Replace("\"", "\"\"");
 
                 System.IO.File.AppendAllText(str保存先ファイルパス, "\"" + strデータ + "\"", System.Text.Encoding.GetEncoding("Shift_JIS"));
 
@@ -137,8 +136,8 @@ namespace SystemCommon
                 string strWriteデータ = "";
                 for (int iCell = i開始列; iCell < dgvr.Cells.Count; ++iCell)
                 {
-                    // Cell values are quoted but embedded quotes are not doubled.
-                    strWriteデータ += "\"" + dgvr.Cells[iCell].FormattedValue.ToString() + "\"";
+                    // Cell values are quoted and embedded quotes are doubled.
+                    strWriteデータ += "\"" + dgvr.Cells[iCell].FormattedValue.ToString().Replace("\"", "\"\"") + "\"";
                     if (grid.Columns.Count - 1 > iCell)
                     {
                         strWriteデータ += ",";
@@ -166,7 +165,7 @@ namespace SystemCommon
                 string strWriteデータ = "";
                 for (int iCell = i開始列; iCell < dgvr.Cells.Count; ++iCell)
                 {
-                    strWriteデータ += "\"" + dgvr.Cells[iCell].FormattedValue.ToString() + "\"";
+                    strWriteデータ += "\"" + dgvr.Cells[iCell].FormattedValue.ToString().Replace("\"", "\"\"") + "\"";
                     if (grid.Columns.Count - 1 > iCell)
                     {
                         strWriteデータ += ",";
