@@ -535,6 +535,12 @@ namespace SystemCommon
             if ((bool)dgv.Rows[iRow].Cells[iCol変更].Value) iChecked++;
             if ((bool)dgv.Rows[iRow].Cells[iCol削除].Value) iChecked++;
 
+            if (iChecked > 1)
+            {
+                strErrMsg = string.Format("{0}行目の「新規」「変更」「削除」が複数選択されていますが、いずれか１つのみチェックできます。", (iRow + 1).ToString());
+                return false;
+            }
+
             //新規作成データの場合は変更削除をチェックすることはできない
             if ((bool)dgv.Rows[iRow].Cells[iCol変更].Value || (bool)dgv.Rows[iRow].Cells[iCol削除].Value)
             {
