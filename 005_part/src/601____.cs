@@ -132,8 +132,9 @@ namespace 顧客分析君
 			d16広告検索bs.EndEdit();
 			D16広告.D16広告検索Row[] drs = (D16広告.D16広告検索Row[])d16広告.D16広告検索.Select(Resources.DGV列名_選択 + " = true");
 
-			// Rows are appended, never cleared, so the caller receives the union of every OK press
-			// on this instance; 備考 is not copied.
+			// dt広告検索結果 is cleared first, so a second OK on the same instance replaces the rows
+			// from the first; 備考 is not copied.
+			dt広告検索結果.Clear();
 			for (int i = 0; i < drs.Length; ++i)
 			{
 				D16広告.D16広告検索Row dr = dt広告検索結果.NewD16広告検索Row();

@@ -158,8 +158,10 @@ namespace 顧客分析君
         /// </summary>
         private void Set商品検索結果()
         {
-            // Reads the ticks from the DataTable, not from the grid. A checkbox that is still
-            // being edited counts only once its value has been committed to the row.
+            // Reads the ticks from the DataTable, not from the grid, so a checkbox that is still
+            // being edited is committed to its row first.
+            dgv商品一覧.EndEdit();
+            d06商品bs.EndEdit();
             D06商品一覧.D06商品Row[] selected_Rows = (D06商品一覧.D06商品Row[])d06商品一覧.D06商品.Select(顧客分析君.Properties.Resources.DGV列名_選択 + " = true");
 
             // dt商品検索結果 is cleared first, so a second confirm on the same instance replaces the
