@@ -675,6 +675,7 @@ namespace 顧客分析君
                 // The logged-in staff number is passed with each insert. Each row is written as
                 // soon as it is reached, so a failure partway leaves the earlier rows inserted.
                 d10顧客2ta.Insert(r[i].顧客ID, r[i].氏名, r[i].氏名カナ, i性別No, (DateTime?)r[i].生年月日, r[i].郵便番号, r[i].住所, r[i].TEL, r[i].メールアドレス, iメルマガ許諾No, r[i].備考, (int?)C02業務共通処理.miログインスタッフNo);
+                r[i].新規 = false;
                 log = log + r[i].顧客ID + ", ";
             }
             //登録時に操作履歴を記録

@@ -458,6 +458,7 @@ namespace 顧客分析君
             {
                 this.d16広告ta.Insert(rows[i].広告名, rows[i].担当者名, rows[i].TEL, rows[i].FAX, rows[i].メールアドレス, rows[i].URL,
                     rows[i].備考, C02業務共通処理.miログインスタッフNo);
+                rows[i].新規 = false;
                 // The log collects names as "A, B, ". Substring then drops the last two characters
                 // to give "A, B".
                 log += rows[i].広告名 + ", ";

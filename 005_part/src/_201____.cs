@@ -514,6 +514,7 @@ namespace 顧客分析君
                     intM02No,
                     intD10No,
                     C02業務共通処理.miログインスタッフNo);
+                dr[i].新規 = false;
 
                 //操作履歴に登録する文字列作成
                 strOpr += dr[i].販売日時 + " " + dr[i].商品ID + ", ";

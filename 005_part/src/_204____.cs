@@ -457,6 +457,7 @@ namespace 顧客分析君
             {
                 this.d06商品マスタta.Insert(results[i].商品ID, results[i].商品名, results[i].商品単価,
                     C02業務共通処理.miログインスタッフNo);
+                results[i].新規 = false;
                 // The product IDs are collected for the operation log. For IDs A01 and B02 the
                 // string is "A01, B02, ", and the Substring below trims the last two characters to
                 // give "A01, B02".

@@ -198,6 +198,7 @@ namespace 顧客分析君
                 // The category comes from the combo box, not the row, so new rows are always saved
                 // under the category currently selected.
                 d01属性ta.Insert(byte.Parse(cmbマスタ選択.SelectedValue.ToString()), drs[i].値, C02業務共通処理.miログインスタッフNo, C02業務共通処理.miログインスタッフNo);
+                drs[i].新規 = false;
                 sOprt値 += drs[i].値 + ", ";
             }
 
