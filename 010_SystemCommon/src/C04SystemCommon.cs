@@ -204,12 +204,12 @@ namespace SystemCommon
             bool blnチェック = true;
 
             //システムファイルチェック
-            if (!File.Exists(Environment.CurrentDirectory + "\\" +
+            if (!File.Exists(Application.StartupPath + "\\" +
                 Application.ProductName + ".exe.config"))
             {
                 // The dialog text is the full expected path, so the user sees exactly which file
                 // was missing.
-                MessageBox.Show(Environment.CurrentDirectory + "\\" +
+                MessageBox.Show(Application.StartupPath + "\\" +
                     Application.ProductName + ".exe.config",
                     Resources.A066起動エラー, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 blnチェック = false;
