@@ -254,6 +254,26 @@ namespace Tests
         }
 
         [Fact]
+        public void PR履歴で公開実施日を消すと実績も消え_変更と削除を両方チェックした行は断る()
+        {
+            PR登録(アンケート, "実施取消PR", new DateTime(2024, 4, 1), new DateTime(2024, 4, 3));
+            using (var 画面 = new _210PR履歴())
+            {
+                画面.Show();
+                PR検索する(画面, "実施取消PR");
+                var 表 = PR一覧(画面);
+                表.CurrentCell = 表.Rows[0].Cells[5];
+                表.Rows[0].Cells[9].Value = DBNull.Value;
+                表.Rows[0].Cells[2].Value = true;
+                表.CurrentCell = 表.Rows[1].Cells[5];
+                Assert.Equal(new[] { "1行目の「新規」「変更」「削除」が複数選択されていますが、いずれか１つのみチェックできます。" }, 画面操作.自動応答(() => 押す(画面, "btn確定")));
+                表.Rows[0].Cells[2].Value = false;
+                Assert.Equal(2, 画面操作.自動応答(() => 押す(画面, "btn確定")).Count);
+            }
+            Assert.True(PR検索("実施取消PR").Single().Isプロモーション実績NoNull());
+        }
+
+        [Fact]
         public void PR履歴を削除すると予定と実績の対象の行も消える()
         {
             int no = PR登録(プロモーション, "削除PR", new DateTime(2024, 4, 1), new DateTime(2024, 4, 3));

@@ -151,8 +151,8 @@ namespace Tests
             Assert.Equal("hanako@example.jp", 届いたメール().Single().Item1);
         }
 
-        /// <summary>_205 の「メールテンプレート一覧から取得」が開く _207 で、名前の行を選んでボタンを押す</summary>
-        static System.Collections.Generic.List<string> 一覧で(Form 画面205, string テンプレート名, string ボタン)
+        /// <summary>_205 の「メールテンプレート一覧から取得」が開く _207 で、名前の行を選んでボタンを順に押す</summary>
+        static System.Collections.Generic.List<string> 一覧で(Form 画面205, string テンプレート名, params string[] ボタン)
         {
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -161,9 +161,12 @@ namespace Tests
                 if (一覧 == null || !一覧.Visible) return;
                 timer.Stop();
                 var dgv = 画面操作.部品<DataGridView>(一覧, "dgvメールテンプレート一覧");
-                dgv.ClearSelection();
-                foreach (DataGridViewRow r in dgv.Rows) r.Selected = Convert.ToString(r.Cells[1].Value) == テンプレート名;
-                画面操作.部品<Button>(一覧, ボタン).PerformClick();
+                foreach (string b in ボタン.TakeWhile(b => 一覧.Visible))
+                {
+                    dgv.ClearSelection();
+                    foreach (DataGridViewRow r in dgv.Rows) r.Selected = Convert.ToString(r.Cells[1].Value) == テンプレート名;
+                    画面操作.部品<Button>(一覧, b).PerformClick();
+                }
                 if (一覧.Visible) 画面操作.部品<Button>(一覧, "btnキャンセル").PerformClick();
             };
             timer.Start();
@@ -202,7 +205,8 @@ namespace Tests
                 Assert.Equal("Autumn sale", 行.Single().件名);
 
                 Assert.Equal(new[] { "行が選択されていません。" }, 一覧で(画面, "(なし)", "btn削除"));
-                Assert.Empty(一覧で(画面, "夏のセール", "btn削除"));
+                // 削除した行は一覧から消え、選べない
+                Assert.Equal(new[] { "行が選択されていません。" }, 一覧で(画面, "夏のセール", "btn削除", "btn選択"));
                 ta.Fill(行);
                 Assert.Empty(行);
             }

@@ -102,6 +102,9 @@ namespace Tests
                 var 行 = 一覧(画面).Rows[0];
                 Assert.Equal(new object[] { true, "りんご", 1200L, 3L, "C1" }, new[] { 行.Cells[0].Value, 行.Cells[6].Value, 行.Cells[7].Value, 行.Cells[8].Value, 行.Cells[9].Value });
                 Assert.Equal(3, 一覧(画面).RowCount);
+                // 販売個数の桁区切りも取り込める
+                画面操作.ファイル指定(CSV("2024/01/07 09:00:00,A1,りんご,120,\"1,000\",C1"), () => 押す(画面, "btnCSVファイル読込"));
+                Assert.Equal(1000L, 一覧(画面).Rows[2].Cells[8].Value);
             }
         }
 
@@ -320,15 +323,18 @@ namespace Tests
         public void 商品一覧の選択行をCSVに出力する()
         {
             new 顧客分析君.D06商品一覧TableAdapters.D06商品マスタta().Insert("A1", "りんご", 100, 0);
+            new 顧客分析君.D06商品一覧TableAdapters.D06商品マスタta().Insert("B1", "梨\"特選\"", 80, 0);
             string 出力 = Path.Combine(フォルダ, "商品.csv");
             using (var 画面 = new _204商品一覧())
             {
                 画面.Show();
                 押す(画面, "btn検索");
                 一覧(画面).Rows[0].Selected = true;
+                一覧(画面).Rows[1].Selected = true;
                 Assert.Equal(new[] { Resources.MSG_I_ファイル出力が完了しました }, 画面操作.ファイル指定(出力, () => 押す(画面, "btn選択行をCSVファイルに出力")));
             }
-            Assert.Equal(new[] { "\"商品ID\",\"商品名\",\"商品単価\"", "\"A1\",\"りんご\",\"100\"" }, File.ReadAllLines(出力, SJIS));
+            // 値の中の二重引用符は二つにする
+            Assert.Equal(new[] { "\"A1\",\"りんご\",\"100\"", "\"B1\",\"梨\"\"特選\"\"\",\"80\"", "\"商品ID\",\"商品名\",\"商品単価\"" }, File.ReadAllLines(出力, SJIS).OrderBy(行 => 行, StringComparer.Ordinal));
         }
 
         // ---- _603 商品検索 ----
