@@ -49,7 +49,7 @@ namespace Tests
 		}
 
 		static string SQLフォルダ( [CallerFilePath] string here = "" ) =>
-			Path.Combine( Path.GetDirectoryName( Path.GetDirectoryName( here ) ), "005_part", "src", "Properties", "SQL" );
+			Path.Combine( Path.GetDirectoryName( Path.GetDirectoryName( here ) ), "顧客分析君", "Properties", "SQL" );
 
 		[Fact]
 		public void 正しいCSVを取り込むとKB2010に販売履歴_商品_顧客が登録される()
