@@ -65,9 +65,9 @@ namespace CSV変換ツール
                 {
                     rowcount++;
                     //CSVファイルの一行を読み込む
-                    string[] escaped = parse.ReadFields();
+                    string[] fields = parse.ReadFields();
                     List<string> list = new List<string>();
-                    foreach (string field in escaped)
+                    foreach (string field in fields)
                     {
                         list.Add(field);
                     }

@@ -87,11 +87,11 @@ namespace SystemCommon
             AppDomain.CurrentDomain.SetPrincipalPolicy(PrincipalPolicy.WindowsPrincipal);
 
             // ログインユーザ取得
-            WindowsPrincipal pricipal = (WindowsPrincipal)System.Threading.Thread.CurrentPrincipal;
+            WindowsPrincipal principal = (WindowsPrincipal)System.Threading.Thread.CurrentPrincipal;
 
-            strBody += "ユーザー名：" + pricipal.Identity.Name + "\r\n";
-            strBody += "Administrators権限の有無：" + pricipal.IsInRole(WindowsBuiltInRole.Administrator) + "\r\n";
-            strBody += "Users権限の有無：" + pricipal.IsInRole(WindowsBuiltInRole.User) + "\r\n";
+            strBody += "ユーザー名：" + principal.Identity.Name + "\r\n";
+            strBody += "Administrators権限の有無：" + principal.IsInRole(WindowsBuiltInRole.Administrator) + "\r\n";
+            strBody += "Users権限の有無：" + principal.IsInRole(WindowsBuiltInRole.User) + "\r\n";
         }
 
         /// <summary>

@@ -61,8 +61,8 @@ namespace 顧客分析君
                 // screen list or the check fails.
                 if (C02業務共通処理.チェック閲覧権限(base.Text, "計算"))
                 {
-                    _301計算 计算 = new _301計算();
-                    计算.ShowDialog();
+                    _301計算 計算 = new _301計算();
+                    計算.ShowDialog();
                 }
             }
             catch (Exception exception)

@@ -243,7 +243,7 @@ namespace 顧客分析君
             }
 
             //ファイル名
-            string さ対象 = this.txt選択ファイル.Text;
+            string str対象ファイル = this.txt選択ファイル.Text;
 
             // プログレスバー初期化
             this.pgs処理.Minimum = 1;
@@ -262,7 +262,7 @@ namespace 顧客分析君
             // D06商品の件数分繰り返す
             foreach (D06商品一覧.D06商品更新Row drwFields in daD06Table)
             {
-                string 破棄変数0 = "INSERT INTO M02商品 (商品No, 商品ID, 商品名, 商品単価, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時 )VALUES("
+                string strInsert = "INSERT INTO M02商品 (商品No, 商品ID, 商品名, 商品単価, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時 )VALUES("
                                         + drwFields.商品No + ",'"
                                         + FileCommon.EscapeSql(drwFields.商品ID) + "','"
                                         + FileCommon.EscapeSql(drwFields.商品名) + "',"
@@ -272,7 +272,7 @@ namespace 顧客分析君
                                         + drwFields.更新スタッフNo + ",'"
                                         + drwFields.更新日時 + "');"
                                         + Environment.NewLine;
-                FileCommon.ファイル書き込み(さ対象, 破棄変数0);
+                FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                 // プログレスバー完了数を1加算
                 this.pgs処理.PerformStep();
@@ -293,7 +293,7 @@ namespace 顧客分析君
                 // D10顧客の件数分繰り返す
                 foreach (D10顧客.D10顧客2Row drwFields in daD10Table)
                 {
-                    string 破棄変数1 = "INSERT INTO M03顧客 (顧客No, 顧客ID, 氏名, 氏名カナ, 性別, 生年月日, 郵便番号, 住所, TEL, メールアドレス, メルマガ許諾, 備考, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時)VALUES("
+                    string strInsert = "INSERT INTO M03顧客 (顧客No, 顧客ID, 氏名, 氏名カナ, 性別, 生年月日, 郵便番号, 住所, TEL, メールアドレス, メルマガ許諾, 備考, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時)VALUES("
                                             + drwFields.顧客No + ",'"
                                             + FileCommon.EscapeSql(drwFields.顧客ID) + "','"
                                             + FileCommon.EscapeSql(drwFields.氏名) + "','"
@@ -311,7 +311,7 @@ namespace 顧客分析君
                                             + drwFields.更新スタッフNo + ",'"
                                             + drwFields.更新日時 + "');"
                                             + Environment.NewLine;
-                    FileCommon.ファイル書き込み(さ対象, 破棄変数1);
+                    FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                     // プログレスバー完了数を1加算
                     this.pgs処理.PerformStep();
@@ -333,7 +333,7 @@ namespace 顧客分析君
                 // D01属性更新の件数分繰り返す
                 foreach (D01業務共通.D01属性更新Row drwFields in daD01Table)
                 {
-                    string 破棄変数1 = "INSERT INTO M04属性 (属性No, 区分, 値, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時)VALUES("
+                    string strInsert = "INSERT INTO M04属性 (属性No, 区分, 値, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時)VALUES("
                                             + drwFields.属性No + ","
                                             + drwFields.区分 + ",'"
                                             + FileCommon.EscapeSql(drwFields.値) + "',"
@@ -342,7 +342,7 @@ namespace 顧客分析君
                                             + drwFields.更新スタッフNo + ",'"
                                             + drwFields.更新日時 + "');"
                                             + Environment.NewLine;
-                    FileCommon.ファイル書き込み(さ対象, 破棄変数1);
+                    FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                     // プログレスバー完了数を1加算
                     this.pgs処理.PerformStep();
@@ -363,7 +363,7 @@ namespace 顧客分析君
                 // RFM計算条件の件数分繰り返す
                 foreach (D05計算.D05RFM計算条件Row drwFields in daD02Table)
                 {
-                    string 破棄変数1 = "INSERT INTO M05RFM計算条件 (条件No, 値, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時)VALUES("
+                    string strInsert = "INSERT INTO M05RFM計算条件 (条件No, 値, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時)VALUES("
                                             + drwFields.条件No + ",'"
                                             + drwFields.値 + "',"
                                             + drwFields.登録スタッフNo + ",'"
@@ -371,7 +371,7 @@ namespace 顧客分析君
                                             + drwFields.更新スタッフNo + ",'"
                                             + drwFields.更新日時 + "');"
                                             + Environment.NewLine;
-                    FileCommon.ファイル書き込み(さ対象, 破棄変数1);
+                    FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                     // プログレスバー完了数を1加算
                     this.pgs処理.PerformStep();
@@ -393,7 +393,7 @@ namespace 顧客分析君
                 // D12スタッフの件数分繰り返す
                 foreach (D12スタッフ.D12スタッフRow drwFields in daD01Table)
                 {
-                    string 破棄変数1 = "INSERT INTO M07スタッフ (スタッフNo, スタッフID, パスワード, 役職No, 氏名, 権限No, 備考 , 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時)VALUES("
+                    string strInsert = "INSERT INTO M07スタッフ (スタッフNo, スタッフID, パスワード, 役職No, 氏名, 権限No, 備考 , 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時)VALUES("
                                             + drwFields.スタッフNo + ",'"
                                             + FileCommon.EscapeSql(drwFields.スタッフID) + "','"
                                             + FileCommon.EscapeSql(drwFields.パスワード) + "',"
@@ -406,7 +406,7 @@ namespace 顧客分析君
                                             + drwFields.更新スタッフNo + ",'"
                                             + drwFields.更新日時 + "');"
                                             + Environment.NewLine;
-                    FileCommon.ファイル書き込み(さ対象, 破棄変数1);
+                    FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                     // プログレスバー完了数を1加算
                     this.pgs処理.PerformStep();
@@ -428,7 +428,7 @@ namespace 顧客分析君
                 // D12オープン可能画面の件数分繰り返す
                 foreach (D12スタッフ.D12オープン可能画面Row drwFields in daD12Table)
                 {
-                    string 破棄変数1 = "INSERT INTO M08オープン可能画面 (権限No, 画面No, 可不可 , 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時)VALUES("
+                    string strInsert = "INSERT INTO M08オープン可能画面 (権限No, 画面No, 可不可 , 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時)VALUES("
                                             + drwFields.権限No + ","
                                             + drwFields.画面No + ","
                                             + drwFields.可不可 + ","
@@ -437,7 +437,7 @@ namespace 顧客分析君
                                             + drwFields.更新スタッフNo + ",'"
                                             + drwFields.更新日時 + "');"
                                             + Environment.NewLine;
-                    FileCommon.ファイル書き込み(さ対象, 破棄変数1);
+                    FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                     // プログレスバー完了数を1加算
                     this.pgs処理.PerformStep();
@@ -459,12 +459,12 @@ namespace 顧客分析君
                 // 属性区分の件数分繰り返す
                 foreach (D01業務共通.D01属性区分Row drwFields in daD13Table)
                 {
-                    string 破棄変数1 = "INSERT INTO M09属性区分 (属性区分No, 編集フラグ, 区分名)VALUES("
+                    string strInsert = "INSERT INTO M09属性区分 (属性区分No, 編集フラグ, 区分名)VALUES("
                                             + drwFields.属性区分No + ","
                                             + drwFields.編集フラグ + ",'"
                                             + FileCommon.EscapeSql(drwFields.区分名) + "');"
                                             + Environment.NewLine;
-                    FileCommon.ファイル書き込み(さ対象, 破棄変数1);
+                    FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                     // プログレスバー完了数を1加算
                     this.pgs処理.PerformStep();
@@ -488,7 +488,7 @@ namespace 顧客分析君
                     // 広告の件数分繰り返す
                     foreach (D99バックアップ.D99広告Row drwFields in daD13Table)
                     {
-                        string 破棄変数1 = "INSERT INTO M10広告 (広告No, 広告名, 担当者名, TEL, FAX, メールアドレス, URL, 備考, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時)VALUES("
+                        string strInsert = "INSERT INTO M10広告 (広告No, 広告名, 担当者名, TEL, FAX, メールアドレス, URL, 備考, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時)VALUES("
                                                 + drwFields.広告No + ",'"
                                                 + FileCommon.EscapeSql(drwFields.広告名) + "','"
                                                 + FileCommon.EscapeSql(drwFields.担当者名) + "','"
@@ -502,7 +502,7 @@ namespace 顧客分析君
                                                 + drwFields.更新スタッフNo + ",'"
                                                 + drwFields.更新日時 + "');"
                                                 + Environment.NewLine;
-                        FileCommon.ファイル書き込み(さ対象, 破棄変数1);
+                        FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                         // プログレスバー完了数を1加算
                         this.pgs処理.PerformStep();
@@ -527,7 +527,7 @@ namespace 顧客分析君
                     // D99の件数分繰り返す
                     foreach (D99バックアップ.D99販売履歴Row drwFields in daD99Table)
                     {
-                        string 破棄変数1 = "INSERT INTO H01販売履歴 (販売履歴No, 販売日時, 商品ID, 商品名, 商品単価, 販売個数, 販売金額, 顧客ID, 商品No, 顧客No , 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時)VALUES("
+                        string strInsert = "INSERT INTO H01販売履歴 (販売履歴No, 販売日時, 商品ID, 商品名, 商品単価, 販売個数, 販売金額, 顧客ID, 商品No, 顧客No , 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時)VALUES("
                                                 + drwFields.販売履歴No + ",'"
                                                 + drwFields.販売日時 + "','"
                                                 + FileCommon.EscapeSql(drwFields.商品ID) + "','"
@@ -543,7 +543,7 @@ namespace 顧客分析君
                                                 + drwFields.更新スタッフNo + ",'"
                                                 + drwFields.更新日時 + "');"
                                                 + Environment.NewLine;
-                        FileCommon.ファイル書き込み(さ対象, 破棄変数1);
+                        FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                         // プログレスバー完了数を1加算
                         this.pgs処理.PerformStep();
@@ -566,7 +566,7 @@ namespace 顧客分析君
                 // コンタクト履歴の件数分繰り返す
                 foreach (D13コンタクト.D13コンタクト履歴2Row drwFields in daD99Table)
                 {
-                    string 破棄変数1 = "INSERT INTO H02コンタクト履歴 (コンタクト履歴No, 顧客No, コンタクト日時, 件名, 本文, バウンドNo, ツールNo, 備考, コンタクトスタッフNo, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時)VALUES("
+                    string strInsert = "INSERT INTO H02コンタクト履歴 (コンタクト履歴No, 顧客No, コンタクト日時, 件名, 本文, バウンドNo, ツールNo, 備考, コンタクトスタッフNo, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時)VALUES("
                                             + drwFields.コンタクト履歴No + ",'"
                                             + drwFields.顧客No + "','"
                                             + drwFields.コンタクト日時 + "','"
@@ -581,7 +581,7 @@ namespace 顧客分析君
                                             + drwFields.更新スタッフNo + ",'"
                                             + drwFields.更新日時 + "');"
                                             + Environment.NewLine;
-                    FileCommon.ファイル書き込み(さ対象, 破棄変数1);
+                    FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                     // プログレスバー完了数を1加算
                     this.pgs処理.PerformStep();
@@ -603,7 +603,7 @@ namespace 顧客分析君
                 // D14操作履歴の件数分繰り返す
                 foreach (D14操作履歴.D14操作履歴Row drwFields in daD14操作履歴Table)
                 {
-                    string 破棄変数1 = "INSERT INTO H03操作履歴 (操作日時, 操作端末名, 操作スタッフ氏名, 操作画面, 操作内容, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時)VALUES('"
+                    string strInsert = "INSERT INTO H03操作履歴 (操作日時, 操作端末名, 操作スタッフ氏名, 操作画面, 操作内容, 登録スタッフNo, 登録日時, 更新スタッフNo, 更新日時)VALUES('"
                                             + drwFields.操作日時 + "','"
                                             + FileCommon.EscapeSql(drwFields.操作端末名) + "','"
                                             + FileCommon.EscapeSql(drwFields.操作スタッフ氏名) + "','"
@@ -614,7 +614,7 @@ namespace 顧客分析君
                                             + drwFields.更新スタッフNo + ",'"
                                             + drwFields.更新日時 + "');"
                                             + Environment.NewLine;
-                    FileCommon.ファイル書き込み(さ対象, 破棄変数1);
+                    FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                     // プログレスバー完了数を1加算
                     this.pgs処理.PerformStep();
@@ -639,7 +639,7 @@ namespace 顧客分析君
                     // 家族構成の件数分繰り返す
                     foreach (D99バックアップ.D99家族構成Row drwFields in daD13Table)
                     {
-                        string 破棄変数1 = "INSERT INTO H04家族構成 ( 家族構成No ,顧客No ,家族区分 ,氏名 ,氏名カナ ,性別 ,生年月日 ,郵便番号 ,住所 ,TEL ,メールアドレス ,顧客ID ,備考 ,登録スタッフNo ,登録日時 ,更新スタッフNo ,更新日時 ) VALUES ('"
+                        string strInsert = "INSERT INTO H04家族構成 ( 家族構成No ,顧客No ,家族区分 ,氏名 ,氏名カナ ,性別 ,生年月日 ,郵便番号 ,住所 ,TEL ,メールアドレス ,顧客ID ,備考 ,登録スタッフNo ,登録日時 ,更新スタッフNo ,更新日時 ) VALUES ('"
                                                 + drwFields.家族構成No + "','"
                                                 + drwFields.顧客No + "','"
                                                 + drwFields.家族区分 + "','"
@@ -658,7 +658,7 @@ namespace 顧客分析君
                                                 + drwFields.更新スタッフNo + "','"
                                                 + drwFields.更新日時 + "');"
                                                 + Environment.NewLine;
-                        FileCommon.ファイル書き込み(さ対象, 破棄変数1);
+                        FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                         // プログレスバー完了数を1加算
                         this.pgs処理.PerformStep();
@@ -683,7 +683,7 @@ namespace 顧客分析君
                     // 顧客補足の件数分繰り返す
                     foreach (D99バックアップ.D99顧客補足Row drwFields in daD13Table)
                     {
-                        string 破棄変数1 = "INSERT INTO H05顧客補足 ( 顧客補足No ,顧客No ,補足名No ,補足内容 ,備考 ,登録スタッフNo ,登録日時 ,更新スタッフNo ,更新日時 ) VALUES ('"
+                        string strInsert = "INSERT INTO H05顧客補足 ( 顧客補足No ,顧客No ,補足名No ,補足内容 ,備考 ,登録スタッフNo ,登録日時 ,更新スタッフNo ,更新日時 ) VALUES ('"
                                                 + drwFields.顧客補足No + "','"
                                                 + drwFields.顧客No + "','"
                                                 + drwFields.補足名No + "','"
@@ -694,7 +694,7 @@ namespace 顧客分析君
                                                 + drwFields.更新スタッフNo + "','"
                                                 + drwFields.更新日時 + "');"
                                                 + Environment.NewLine;
-                        FileCommon.ファイル書き込み(さ対象, 破棄変数1);
+                        FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                         // プログレスバー完了数を1加算
                         this.pgs処理.PerformStep();
@@ -718,7 +718,7 @@ namespace 顧客分析君
                     // PR履歴の件数分繰り返す
                     foreach (D99バックアップ.D99PR履歴Row drwFields in daD13Table)
                     {
-                        string 破棄変数1 = "INSERT INTO H06PR履歴 ( PR履歴No ,PR区分No ,PR名 ,登録スタッフNo ,登録日時 ,更新スタッフNo ,更新日時 ) VALUES ('"
+                        string strInsert = "INSERT INTO H06PR履歴 ( PR履歴No ,PR区分No ,PR名 ,登録スタッフNo ,登録日時 ,更新スタッフNo ,更新日時 ) VALUES ('"
                                                 + drwFields.PR履歴No + "','"
                                                 + drwFields.PR区分No + "','"
                                                 + FileCommon.EscapeSql (drwFields.PR名) + "','"
@@ -727,7 +727,7 @@ namespace 顧客分析君
                                                 + drwFields.更新スタッフNo + "','"
                                                 + drwFields.更新日時 + "');"
                                                 + Environment.NewLine;
-                        FileCommon.ファイル書き込み(さ対象, 破棄変数1);
+                        FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                         // プログレスバー完了数を1加算
                         this.pgs処理.PerformStep();
@@ -751,7 +751,7 @@ namespace 顧客分析君
                     // プロモーション予定の件数分繰り返す
                     foreach (D99バックアップ.D99プロモーション予定Row drwFields in daD13Table)
                     {
-                        string 破棄変数1 = "INSERT INTO H07プロモーション予定 ( プロモーション予定No ,PR履歴No ,公開予定日 ,予定期間fr ,予定期間to ,総費用 ,対象商品総数 ,対象既存顧客総数 ,有効日数内の総売上 ,新規顧客獲得数 ,見込顧客獲得数 ,掘起し顧客数 ,内容 ,備考 ,登録スタッフNo ,登録日時 ,更新スタッフNo ,更新日時 ) VALUES ('"
+                        string strInsert = "INSERT INTO H07プロモーション予定 ( プロモーション予定No ,PR履歴No ,公開予定日 ,予定期間fr ,予定期間to ,総費用 ,対象商品総数 ,対象既存顧客総数 ,有効日数内の総売上 ,新規顧客獲得数 ,見込顧客獲得数 ,掘起し顧客数 ,内容 ,備考 ,登録スタッフNo ,登録日時 ,更新スタッフNo ,更新日時 ) VALUES ('"
                                                 + drwFields.プロモーション予定No +"','"
                                                 + drwFields.PR履歴No +"','"
                                                 + drwFields.公開予定日 +"','"
@@ -771,7 +771,7 @@ namespace 顧客分析君
                                                 + drwFields.更新スタッフNo +"','"
                                                 + drwFields.更新日時 +"');"
                                                 + Environment.NewLine;
-                        FileCommon.ファイル書き込み(さ対象, 破棄変数1);
+                        FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                         // プログレスバー完了数を1加算
                         this.pgs処理.PerformStep();
@@ -796,7 +796,7 @@ namespace 顧客分析君
                     // プロモーション予定_対象広告の件数分繰り返す
                     foreach (D99バックアップ.D99プロモーション予定_対象広告Row drwFields in daD13Table)
                     {
-                        string 破棄変数1 = "INSERT INTO H08プロモーション予定_対象広告 ( プロモーション予定_対象広告No ,PR履歴No ,広告No ,登録スタッフNo ,登録日時 ,更新スタッフNo ,更新日時 ) VALUES ('"
+                        string strInsert = "INSERT INTO H08プロモーション予定_対象広告 ( プロモーション予定_対象広告No ,PR履歴No ,広告No ,登録スタッフNo ,登録日時 ,更新スタッフNo ,更新日時 ) VALUES ('"
                                                 + drwFields.プロモーション予定_対象広告No + "','"
                                                 + drwFields.PR履歴No + "','"
                                                 + drwFields.広告No + "','"
@@ -805,7 +805,7 @@ namespace 顧客分析君
                                                 + drwFields.更新スタッフNo + "','"
                                                 + drwFields.更新日時 + "');"
                                                 + Environment.NewLine;
-                        FileCommon.ファイル書き込み(さ対象, 破棄変数1);
+                        FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                         // プログレスバー完了数を1加算
                         this.pgs処理.PerformStep();
@@ -830,7 +830,7 @@ namespace 顧客分析君
                     // プロモーション予定_対象商品の件数分繰り返す
                     foreach (D99バックアップ.D99プロモーション予定_対象商品Row drwFields in daD13Table)
                     {
-                        string 破棄変数1 = "INSERT INTO H09プロモーション予定_対象商品 ( プロモーション予定_対象商品No ,PR履歴No ,商品No ,登録スタッフNo ,登録日時 ,更新スタッフNo ,更新日時 ) VALUES ('"
+                        string strInsert = "INSERT INTO H09プロモーション予定_対象商品 ( プロモーション予定_対象商品No ,PR履歴No ,商品No ,登録スタッフNo ,登録日時 ,更新スタッフNo ,更新日時 ) VALUES ('"
                                                 + drwFields.プロモーション予定_対象商品No + "','"
                                                 + drwFields.PR履歴No + "','"
                                                 + drwFields.商品No + "','"
@@ -839,7 +839,7 @@ namespace 顧客分析君
                                                 + drwFields.更新スタッフNo + "','"
                                                 + drwFields.更新日時 + "');"
                                                 + Environment.NewLine;
-                        FileCommon.ファイル書き込み(さ対象, 破棄変数1);
+                        FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                         // プログレスバー完了数を1加算
                         this.pgs処理.PerformStep();
@@ -863,7 +863,7 @@ namespace 顧客分析君
                     // プロモーション予定_対象顧客の件数分繰り返す
                     foreach (D99バックアップ.D99プロモーション予定_対象顧客Row drwFields in daD13Table)
                     {
-                        string 破棄変数1 = "INSERT INTO H10プロモーション予定_対象顧客 ( プロモーション予定_対象顧客No ,PR履歴No ,顧客No ,登録スタッフNo ,登録日時 ,更新スタッフNo ,更新日時 ) VALUES ('"
+                        string strInsert = "INSERT INTO H10プロモーション予定_対象顧客 ( プロモーション予定_対象顧客No ,PR履歴No ,顧客No ,登録スタッフNo ,登録日時 ,更新スタッフNo ,更新日時 ) VALUES ('"
                                                 + drwFields.プロモーション予定_対象顧客No + "','"
                                                 + drwFields.PR履歴No + "','"
                                                 + drwFields.顧客No + "','"
@@ -872,7 +872,7 @@ namespace 顧客分析君
                                                 + drwFields.更新スタッフNo + "','"
                                                 + drwFields.更新日時 + "');"
                                                 + Environment.NewLine;
-                        FileCommon.ファイル書き込み(さ対象, 破棄変数1);
+                        FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                         // プログレスバー完了数を1加算
                         this.pgs処理.PerformStep();
@@ -897,7 +897,7 @@ namespace 顧客分析君
                     // プロモーション実績の件数分繰り返す
                     foreach (D99バックアップ.D99プロモーション実績Row drwFields in daD13Table)
                     {
-                        string 破棄変数1 = "INSERT INTO H11プロモーション実績 ( プロモーション実績No ,PR履歴No ,公開実施日 ,実施期間fr ,実施期間to ,総費用 ,内容 ,備考 ,登録スタッフNo ,登録日時 ,更新スタッフNo ,更新日時 ) VALUES ('"
+                        string strInsert = "INSERT INTO H11プロモーション実績 ( プロモーション実績No ,PR履歴No ,公開実施日 ,実施期間fr ,実施期間to ,総費用 ,内容 ,備考 ,登録スタッフNo ,登録日時 ,更新スタッフNo ,更新日時 ) VALUES ('"
                                                 + drwFields.プロモーション実績No + "','"
                                                 + drwFields.PR履歴No + "','"
                                                 + drwFields.公開実施日 + "','"
@@ -911,7 +911,7 @@ namespace 顧客分析君
                                                 + drwFields.更新スタッフNo + "','"
                                                 + drwFields.更新日時 + "');"
                                                 + Environment.NewLine;
-                        FileCommon.ファイル書き込み(さ対象, 破棄変数1);
+                        FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                         // プログレスバー完了数を1加算
                         this.pgs処理.PerformStep();
@@ -936,7 +936,7 @@ namespace 顧客分析君
                     // プロモーション実績_対象広告の件数分繰り返す
                     foreach (D99バックアップ.D99プロモーション実績_対象広告Row drwFields in daD13Table)
                     {
-                        string 破棄変数1 = "INSERT INTO H12プロモーション実績_対象広告 ( プロモーション実績_対象広告No ,PR履歴No ,広告No ,登録スタッフNo ,登録日時 ,更新スタッフNo ,更新日時 ) VALUES ('"
+                        string strInsert = "INSERT INTO H12プロモーション実績_対象広告 ( プロモーション実績_対象広告No ,PR履歴No ,広告No ,登録スタッフNo ,登録日時 ,更新スタッフNo ,更新日時 ) VALUES ('"
                                                 + drwFields.プロモーション実績_対象広告No + "','"
                                                 + drwFields.PR履歴No + "','"
                                                 + drwFields.広告No + "','"
@@ -945,7 +945,7 @@ namespace 顧客分析君
                                                 + drwFields.更新スタッフNo + "','"
                                                 + drwFields.更新日時 + "');"
                                                 + Environment.NewLine;
-                        FileCommon.ファイル書き込み(さ対象, 破棄変数1);
+                        FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                         // プログレスバー完了数を1加算
                         this.pgs処理.PerformStep();
@@ -968,13 +968,13 @@ namespace 顧客分析君
                 // C02の件数分繰り返す
                 foreach (D05計算.D05RFMRow drwFields in daC0rfmTable)
                 {
-                    string 破棄変数2 = "INSERT INTO C02RFM (顧客No, R, F, M)VALUES("
+                    string strInsert = "INSERT INTO C02RFM (顧客No, R, F, M)VALUES("
                                             + drwFields.顧客No + ","
                                             + drwFields.R + ","
                                             + drwFields.F + ","
                                             + drwFields.M + ");"
                                             + Environment.NewLine;
-                    FileCommon.ファイル書き込み(さ対象, 破棄変数2);
+                    FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                     // プログレスバー完了数を1加算
                     this.pgs処理.PerformStep();
@@ -996,12 +996,12 @@ namespace 顧客分析君
                 // C0200の件数分繰り返す
                 foreach (D05計算.D05お勧め商品_顧客毎Row drwFields in daC0200Table)
                 {
-                    string 破棄変数3 = "INSERT INTO C03お勧め商品_顧客毎 (顧客No, 商品No, 類似度)VALUES("
+                    string strInsert = "INSERT INTO C03お勧め商品_顧客毎 (顧客No, 商品No, 類似度)VALUES("
                                             + drwFields.顧客No + ","
                                             + drwFields.商品No + ","
                                             + drwFields.類似度 + ");"
                                             + Environment.NewLine;
-                    FileCommon.ファイル書き込み(さ対象, 破棄変数3);
+                    FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                     // プログレスバー完了数を1加算
                     this.pgs処理.PerformStep();
@@ -1023,7 +1023,7 @@ namespace 顧客分析君
                 // C0300の件数分繰り返す
                 foreach (D05計算.D05お勧め商品_RFMRow drwFields in daC0300Table)
                 {
-                    string 破棄変数4 = "INSERT INTO C04お勧め商品_RFM (R, F, M, 商品No, ランク, 類似度)VALUES("
+                    string strInsert = "INSERT INTO C04お勧め商品_RFM (R, F, M, 商品No, ランク, 類似度)VALUES("
                                             + drwFields.R + ","
                                             + drwFields.F + ","
                                             + drwFields.M + ","
@@ -1031,7 +1031,7 @@ namespace 顧客分析君
                                             + drwFields.ランク + ","
                                             + drwFields.類似度 + ");"
                                             + Environment.NewLine;
-                    FileCommon.ファイル書き込み(さ対象, 破棄変数4);
+                    FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                     // プログレスバー完了数を1加算
                     this.pgs処理.PerformStep();
@@ -1053,7 +1053,7 @@ namespace 顧客分析君
                 // C0400の件数分繰り返す
                 foreach (D08売れ筋商品.D08売れ筋商品_RFMRow drwFields in daC0400Table)
                 {
-                    string 破棄変数5 = "INSERT INTO C05売れ筋商品_RFM (R, F, M, 商品No, ランク, 販売数)VALUES("
+                    string strInsert = "INSERT INTO C05売れ筋商品_RFM (R, F, M, 商品No, ランク, 販売数)VALUES("
                                             + drwFields.R + ","
                                             + drwFields.F + ","
                                             + drwFields.M + ","
@@ -1061,7 +1061,7 @@ namespace 顧客分析君
                                             + drwFields.ランク + ","
                                             + drwFields.販売数 + ");"
                                             + Environment.NewLine;
-                    FileCommon.ファイル書き込み(さ対象, 破棄変数5);
+                    FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                     // プログレスバー完了数を1加算
                     this.pgs処理.PerformStep();
@@ -1083,7 +1083,7 @@ namespace 顧客分析君
                 // C05の件数分繰り返す
                 foreach (D07顧客動向表.D07顧客動向表2Row drwFields in daC05Table)
                 {
-                    string 破棄変数6 = "INSERT INTO C06顧客動向表 (動向No, 年, 月, RFM種別, RFMランク, 顧客数, Color_R, Color_G, Color_B)VALUES("
+                    string strInsert = "INSERT INTO C06顧客動向表 (動向No, 年, 月, RFM種別, RFMランク, 顧客数, Color_R, Color_G, Color_B)VALUES("
                                             + drwFields.動向No + ","
                                             + drwFields.年 + ","
                                             + drwFields.月 + ","
@@ -1094,7 +1094,7 @@ namespace 顧客分析君
                                             + drwFields.Color_G + ","
                                             + drwFields.Color_B + ");"
                                             + Environment.NewLine;
-                    FileCommon.ファイル書き込み(さ対象, 破棄変数6);
+                    FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                     // プログレスバー完了数を1加算
                     this.pgs処理.PerformStep();
@@ -1116,11 +1116,11 @@ namespace 顧客分析君
                 // C06の件数分繰り返す
                 foreach (D05計算.D05顧客動向表_顧客Row drwFields in daD09Table)
                 {
-                    string 破棄変数7 = "INSERT INTO C07顧客動向表_顧客 (動向No, 顧客No)VALUES("
+                    string strInsert = "INSERT INTO C07顧客動向表_顧客 (動向No, 顧客No)VALUES("
                                             + drwFields.動向No + ","
                                             + drwFields.顧客No + ");"
                                             + Environment.NewLine;
-                    FileCommon.ファイル書き込み(さ対象, 破棄変数7);
+                    FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                     // プログレスバー完了数を1加算
                     this.pgs処理.PerformStep();
@@ -1141,12 +1141,12 @@ namespace 顧客分析君
                 // C0700の件数分繰り返す
                 foreach (D05計算.D05購買回数Row drwFields in daC07Table)
                 {
-                    string 破棄変数8 = "INSERT INTO C08購買回数 (顧客No, 商品No, 購買回数)VALUES("
+                    string strInsert = "INSERT INTO C08購買回数 (顧客No, 商品No, 購買回数)VALUES("
                                             + drwFields.顧客No + ","
                                             + drwFields.商品No + ","
                                             + drwFields.購買回数 + ");"
                                             + Environment.NewLine;
-                    FileCommon.ファイル書き込み(さ対象, 破棄変数8);
+                    FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                     // プログレスバー完了数を1加算
                     this.pgs処理.PerformStep();
@@ -1168,13 +1168,13 @@ namespace 顧客分析君
                 // C0800の件数分繰り返す
                 foreach (D05計算.D05購買回数の内積Row drwFields in daC08Table)
                 {
-                    string 破棄変数9 = "INSERT INTO C09購買回数の内積 (計算元商品No, 計算先商品No, 購買回数の内積, 内積の絶対値)VALUES("
+                    string strInsert = "INSERT INTO C09購買回数の内積 (計算元商品No, 計算先商品No, 購買回数の内積, 内積の絶対値)VALUES("
                                             + drwFields.計算元商品No + ","
                                             + drwFields.計算先商品No + ","
                                             + drwFields.購買回数の内積 + ","
                                             + drwFields.内積の絶対値 + ");"
                                             + Environment.NewLine;
-                    FileCommon.ファイル書き込み(さ対象, 破棄変数9);
+                    FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                     // プログレスバー完了数を1加算
                     this.pgs処理.PerformStep();
@@ -1196,12 +1196,12 @@ namespace 顧客分析君
                 // C0900の件数分繰り返す
                 foreach (D05計算.D05商品間の類似度Row drwFields in daC09Table)
                 {
-                    string 破棄変数10 = "INSERT INTO C10商品間の類似度 (計算元商品No, 計算先商品No, 類似度)VALUES("
+                    string strInsert = "INSERT INTO C10商品間の類似度 (計算元商品No, 計算先商品No, 類似度)VALUES("
                                             + drwFields.計算元商品No + ","
                                             + drwFields.計算先商品No + ","
                                             + drwFields.類似度 + ");"
                                             + Environment.NewLine;
-                    FileCommon.ファイル書き込み(さ対象, 破棄変数10);
+                    FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                     // プログレスバー完了数を1加算
                     this.pgs処理.PerformStep();
@@ -1222,13 +1222,13 @@ namespace 顧客分析君
                 // C14の件数分繰り返す
                 foreach (D15FM分析.D15FMRow drwFields in daC14Table)
                 {
-                    string 破棄変数11 = "INSERT INTO C11FM (年月, 顧客No, F, M)VALUES('"
+                    string strInsert = "INSERT INTO C11FM (年月, 顧客No, F, M)VALUES('"
                                             + drwFields.年月 + "',"
                                             + drwFields.顧客No + ","
                                             + drwFields.F + ","
                                             + drwFields.M + ");"
                                             + Environment.NewLine;
-                    FileCommon.ファイル書き込み(さ対象, 破棄変数11);
+                    FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                     // プログレスバー完了数を1加算
                     this.pgs処理.PerformStep();
@@ -1250,11 +1250,11 @@ namespace 顧客分析君
                 // C12TMP商品間の類似度の件数分繰り返す
                 foreach (D99バックアップ.D99TMP商品間の類似度Row drwFields in daC09Table)
                 {
-                    string 破棄変数10 = "INSERT INTO C12TMP商品間の類似度 (計算先商品No, 類似度)VALUES("
+                    string strInsert = "INSERT INTO C12TMP商品間の類似度 (計算先商品No, 類似度)VALUES("
                                             + drwFields.計算先商品No + ","
                                             + drwFields.類似度 + ");"
                                             + Environment.NewLine;
-                    FileCommon.ファイル書き込み(さ対象, 破棄変数10);
+                    FileCommon.ファイル書き込み(str対象ファイル, strInsert);
 
                     // プログレスバー完了数を1加算
                     this.pgs処理.PerformStep();
@@ -1265,14 +1265,14 @@ namespace 顧客分析君
             this.lbl処理詳細.Refresh();
 
             //圧縮する
-            string さ出力 = さ対象 + ".gz";
-            if (File.Exists(さ出力) == true)
+            string str圧縮ファイル = str対象ファイル + ".gz";
+            if (File.Exists(str圧縮ファイル) == true)
             {
-                File.Delete(さ出力);
+                File.Delete(str圧縮ファイル);
             }
-            using (FileStream         cfs = new FileStream(さ出力, FileMode.Create))
+            using (FileStream         cfs = new FileStream(str圧縮ファイル, FileMode.Create))
             using (GZipStream         gzs = new GZipStream (cfs, CompressionMode.Compress))
-            using (FileStream         sfs = new FileStream(さ対象, FileMode.Open, FileAccess.Read))
+            using (FileStream         sfs = new FileStream(str対象ファイル, FileMode.Open, FileAccess.Read))
             {
                 var buffer     = new Byte[5000];
                 while (true)
@@ -1291,7 +1291,7 @@ namespace 顧客分析君
             {
                 File.Delete(this.txt選択ファイル.Text);
             }
-            File.Move(さ出力, this.txt選択ファイル.Text);
+            File.Move(str圧縮ファイル, this.txt選択ファイル.Text);
         }
 
         /// <summary>

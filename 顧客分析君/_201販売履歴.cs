@@ -238,12 +238,12 @@ namespace 顧客分析君
                 return true;
             }
 
-            Int32 lngold = dgv.Rows[iRow].Cells[7].Value.ToString().Length + dgv.Rows[iRow].Cells[8].Value.ToString().Length;
+            Int32 int桁数合計 = dgv.Rows[iRow].Cells[7].Value.ToString().Length + dgv.Rows[iRow].Cells[8].Value.ToString().Length;
             // The digits of a product never exceed the digits of its two factors added together,
             // so keeping that sum at or below 18 (the length of 999999999999999999) keeps 商品単価 ×
             // 販売個数 within a long. For example, 9 digits × 9 digits passes, but 10 digits × 9
             // digits is rejected.
-            if (lngold > 999999999999999999L.ToString().Length)
+            if (int桁数合計 > 999999999999999999L.ToString().Length)
             {
                 // The same message goes on both cells, because either one may be the one the user
                 // needs to shorten.
@@ -1194,14 +1194,14 @@ namespace 顧客分析君
                 {
                     case CSV取込列.byt販売日時:
                         if (!IsValidate共通(value, true, 19, 1, Properties.Resources.DGV列名_販売日時)) { return false; }
-                        DateTime tyear;
-                        if (!DateTime.TryParse(value, out tyear))
+                        DateTime dt販売日時;
+                        if (!DateTime.TryParse(value, out dt販売日時))
                         {
                             mErrorDetail = string.Format(Properties.Resources.MSG_W_Aが日付として正しくありません, Properties.Resources.DGV列名_販売日時);
                             return false;
                         }
                         // Dates outside the years 1900 to 2100 are rejected even when they parse.
-                        if ((1900 > tyear.Year) || (2100 < tyear.Year))
+                        if ((1900 > dt販売日時.Year) || (2100 < dt販売日時.Year))
                         {
                             mErrorDetail = string.Format(Properties.Resources.MSG_W_Aには_B_C年以外の値を_入力できません, Properties.Resources.DGV列名_販売日時, 1900, 2100);
                             return false;
@@ -1255,23 +1255,23 @@ namespace 顧客分析君
             protected override void 基底CSV取込クラスからのデータ変換(int rowIndex, List<string> values, DataTable dt)
             {
                 // This cast only holds because the caller passes a D03販売履歴DataTable.
-                D03販売履歴.D03販売履歴DataTable twk_dt = (D03販売履歴.D03販売履歴DataTable)dt;
-                D03販売履歴.D03販売履歴Row tyr = twk_dt.NewD03販売履歴Row();
+                D03販売履歴.D03販売履歴DataTable dtTarget = (D03販売履歴.D03販売履歴DataTable)dt;
+                D03販売履歴.D03販売履歴Row dr = dtTarget.NewD03販売履歴Row();
 
                 // Imported rows are marked as new, so 確定 inserts them.
-                tyr.新規 = true;
+                dr.新規 = true;
                 // Parse is used without a fallback, relying on the validation override having
                 // accepted this value.
-                tyr.販売日時 = DateTime.Parse(values[CSV取込列.byt販売日時]);
-                tyr.商品ID = values[CSV取込列.byt商品ID];
-                tyr.商品名 = values[CSV取込列.byt商品名];
+                dr.販売日時 = DateTime.Parse(values[CSV取込列.byt販売日時]);
+                dr.商品ID = values[CSV取込列.byt商品ID];
+                dr.商品名 = values[CSV取込列.byt商品名];
 
                 string twk = values[CSV取込列.byt商品単価].Replace(",", "");
-                tyr.商品単価 = long.Parse(twk);
-                tyr.販売個数 = long.Parse(values[CSV取込列.byt販売個数].Replace(",", ""));
-                tyr.顧客ID = values[CSV取込列.byt顧客ID];
+                dr.商品単価 = long.Parse(twk);
+                dr.販売個数 = long.Parse(values[CSV取込列.byt販売個数].Replace(",", ""));
+                dr.顧客ID = values[CSV取込列.byt顧客ID];
 
-                twk_dt.AddD03販売履歴Row(tyr);
+                dtTarget.AddD03販売履歴Row(dr);
             }
 
             #endregion

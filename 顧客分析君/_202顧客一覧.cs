@@ -833,30 +833,30 @@ namespace 顧客分析君
         {
             try
             {
-                string headerText = e.FormattedValue.ToString();
+                string strValue = e.FormattedValue.ToString();
                 switch (e.ColumnIndex)
                 {
                     //顧客IDのチェック
                     case (int)顧客リストCell.byt顧客ID:
                         // The error text is cleared only when the value passes. An empty 顧客ID is
                         // left for the full row check, which requires it.
-                        if (headerText != String.Empty
-                            && C11ValidateOnForm.IsValidateCell禁止文字(dgv顧客リスト, e.RowIndex, e.ColumnIndex, headerText)
-                            && C11ValidateOnForm.IsValidateCell半角入力(dgv顧客リスト, e.RowIndex, e.ColumnIndex, headerText))
+                        if (strValue != String.Empty
+                            && C11ValidateOnForm.IsValidateCell禁止文字(dgv顧客リスト, e.RowIndex, e.ColumnIndex, strValue)
+                            && C11ValidateOnForm.IsValidateCell半角入力(dgv顧客リスト, e.RowIndex, e.ColumnIndex, strValue))
                         {
                             this.dgv顧客リスト.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = String.Empty;
                         }
                         break;
 
                     case (int)顧客リストCell.byt氏名カナ:
-                        if (headerText == String.Empty || C11ValidateOnForm.IsValidateCell全角カナ(dgv顧客リスト, e.RowIndex, e.ColumnIndex, headerText))
+                        if (strValue == String.Empty || C11ValidateOnForm.IsValidateCell全角カナ(dgv顧客リスト, e.RowIndex, e.ColumnIndex, strValue))
                         {
                             this.dgv顧客リスト.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = String.Empty;
                         }
                         break;
 
                     case (int)顧客リストCell.byt生年月日:
-                        if (headerText == String.Empty || C11ValidateOnForm.IsValidateCell日付型(dgv顧客リスト, e.RowIndex, e.ColumnIndex, headerText))
+                        if (strValue == String.Empty || C11ValidateOnForm.IsValidateCell日付型(dgv顧客リスト, e.RowIndex, e.ColumnIndex, strValue))
                         {
                             this.dgv顧客リスト.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = String.Empty;
                         }
@@ -865,14 +865,14 @@ namespace 顧客分析君
                     //郵便番号/TEL
                     case (int)顧客リストCell.byt郵便番号:
                     case (int)顧客リストCell.bytTEL:
-                        if (headerText == String.Empty || C11ValidateOnForm.IsValidateCell半角入力(dgv顧客リスト, e.RowIndex, e.ColumnIndex, headerText))
+                        if (strValue == String.Empty || C11ValidateOnForm.IsValidateCell半角入力(dgv顧客リスト, e.RowIndex, e.ColumnIndex, strValue))
                         {
                             this.dgv顧客リスト.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = String.Empty;
                         }
                         break;
 
                     case (int)顧客リストCell.bytメールアドレス:
-                        if (headerText == String.Empty || C11ValidateOnForm.IsValidateCellメールアドレス(dgv顧客リスト, e.RowIndex, e.ColumnIndex, headerText))
+                        if (strValue == String.Empty || C11ValidateOnForm.IsValidateCellメールアドレス(dgv顧客リスト, e.RowIndex, e.ColumnIndex, strValue))
                         {
                             this.dgv顧客リスト.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = String.Empty;
                         }

@@ -19,7 +19,7 @@ namespace 顧客分析君
         /// These are grid column indexes, and their order must match the column order in the
         /// designer's AddRange.
         /// </summary>
-        private static class 販売履歴Cell
+        private static class 操作履歴Cell
         {
             public const byte byt操作日時 = 0;
             public const byte byt操作端末名 = 1;
@@ -50,11 +50,11 @@ namespace 顧客分析君
         /// </summary>
         private void Set列幅()
         {
-            dgv操作履歴.Columns[(int)販売履歴Cell.byt操作日時].Width = 115;
-            dgv操作履歴.Columns[(int)販売履歴Cell.byt操作端末名].Width = 100;
-            dgv操作履歴.Columns[(int)販売履歴Cell.byt操作スタッフ氏名].Width = 85;
-            dgv操作履歴.Columns[(int)販売履歴Cell.byt操作画面].Width = 170;
-            dgv操作履歴.Columns[(int)販売履歴Cell.byt操作内容].Width = 330;
+            dgv操作履歴.Columns[(int)操作履歴Cell.byt操作日時].Width = 115;
+            dgv操作履歴.Columns[(int)操作履歴Cell.byt操作端末名].Width = 100;
+            dgv操作履歴.Columns[(int)操作履歴Cell.byt操作スタッフ氏名].Width = 85;
+            dgv操作履歴.Columns[(int)操作履歴Cell.byt操作画面].Width = 170;
+            dgv操作履歴.Columns[(int)操作履歴Cell.byt操作内容].Width = 330;
         }
 
         #endregion
@@ -242,7 +242,7 @@ namespace 顧客分析君
 
                 Cursor.Current = Cursors.WaitCursor;
 
-                C06CSV.CreateCSVファイル(dgv操作履歴, objF.FileName, true, 販売履歴Cell.byt操作日時, true, "");
+                C06CSV.CreateCSVファイル(dgv操作履歴, objF.FileName, true, 操作履歴Cell.byt操作日時, true, "");
 
                 // The export is logged only after the CSV call returns. If writing throws, the
                 // catch handles it and no log entry is made.

@@ -337,11 +337,11 @@ namespace 顧客分析君 {
             pgs計算.Step = 1;
             pgs計算.Maximum = d03対象期間内の顧客DataTable.Count;
             d15FMta.DeleteALL();
-            int cstr対象期間の月数 = C02業務共通処理.Get計算対象月数(dtm期間From, dtm期間To);
+            int int対象期間の月数 = C02業務共通処理.Get計算対象月数(dtm期間From, dtm期間To);
             DateTime dtm最小販売日時 = C02業務共通処理.Get最小販売日時(dtm期間From, dtm期間To);
             dtm最小販売日時 = DateTime.Parse(dtm最小販売日時.Year + "/" + dtm最小販売日時.Month + "/" + dtm最小販売日時.Day);
             DateTime dtm月 = DateTime.Parse(dtm最小販売日時.Year + "/" + dtm最小販売日時.Month + "/1");
-            for (int ＬＯＯＰ_月 = 0; ＬＯＯＰ_月 <= cstr対象期間の月数; ＬＯＯＰ_月++) {
+            for (int ＬＯＯＰ_月 = 0; ＬＯＯＰ_月 <= int対象期間の月数; ＬＯＯＰ_月++) {
                 for (int ＬＯＯＰ_対象顧客 = 0; ＬＯＯＰ_対象顧客 < d03対象期間内の顧客DataTable.Count; ＬＯＯＰ_対象顧客++) {
 
                     int int購買回数 = d03販売履歴ta.Scalar購買回数_FM(d03対象期間内の顧客DataTable[ＬＯＯＰ_対象顧客].顧客No, dtm期間From, dtm期間To, dtm月.AddMonths(1).AddMilliseconds(-1)).Value;
@@ -456,10 +456,10 @@ namespace 顧客分析君 {
             lbl計算中の処理詳細.Text = "顧客動向表を計算中　（" + bt計算No.ToString() + "/" + bt計算総数.ToString() + "）";
             lbl計算中の処理詳細.Refresh();
 
-            int cstr対象期間の月数 = C02業務共通処理.Get計算対象月数();
+            int int対象期間の月数 = C02業務共通処理.Get計算対象月数();
             pgs計算.Minimum = 1;
             pgs計算.Step = 1;
-            pgs計算.Maximum = cstr対象期間の月数 * 2 * 5;
+            pgs計算.Maximum = int対象期間の月数 * 2 * 5;
             d05顧客動向表ta.DeleteALL();
             d05顧客動向表_顧客ta.DeleteALL();
 
@@ -491,7 +491,7 @@ namespace 顧客分析君 {
             int ＬＯＯＰ_動向No = 1;
             DateTime dtm対象期間From = C02業務共通処理.Get最小販売日時();
             D05計算.D05動向表_顧客リストDataTable d05動向表_顧客リストDataTable = new D05計算.D05動向表_顧客リストDataTable();
-            for (int ＬＯＯＰ_対象月 = 0; ＬＯＯＰ_対象月 <= cstr対象期間の月数; ＬＯＯＰ_対象月++) {
+            for (int ＬＯＯＰ_対象月 = 0; ＬＯＯＰ_対象月 <= int対象期間の月数; ＬＯＯＰ_対象月++) {
                 DateTime dtm販売月From = DateTime.Parse(dtm対象期間From.Year + "/" + dtm対象期間From.Month + "/1");
                 DateTime dtm販売月To = dtm販売月From.AddMonths(1).AddMilliseconds(-1);
                 for (byte ＬＯＯＰ_最新購買日_販売 = 2; ＬＯＯＰ_最新購買日_販売 <= 3; ＬＯＯＰ_最新購買日_販売++) {
@@ -545,11 +545,11 @@ namespace 顧客分析君 {
                 dtm対象期間From = dtm対象期間From.AddMonths(1);
             }
         }
-        private void 顧客動向表のRGBを計算(int intYear, int lngMonth, byte btRFM種別) {
+        private void 顧客動向表のRGBを計算(int intYear, int intMonth, byte btRFM種別) {
             byte byt赤 = 255, byt緑 = 255, byt青 = 255;
             int intPreviousValue = 0, intCount = 0;
             D05計算.D05顧客動向表DataTable d05顧客動向表DataTable = new D05計算.D05顧客動向表DataTable();
-            d05顧客動向表ta.FillBy年月RFM種別(d05顧客動向表DataTable, short.Parse(intYear.ToString()), byte.Parse(lngMonth.ToString()), btRFM種別);
+            d05顧客動向表ta.FillBy年月RFM種別(d05顧客動向表DataTable, short.Parse(intYear.ToString()), byte.Parse(intMonth.ToString()), btRFM種別);
             for (int ＬＯＯＰ_動向 = 0; ＬＯＯＰ_動向 < d05顧客動向表DataTable.Count; ＬＯＯＰ_動向++) {
                 if (d05顧客動向表DataTable[ＬＯＯＰ_動向].顧客数 == 0) {
                     intCount = 0;
@@ -608,17 +608,17 @@ namespace 顧客分析君 {
             for (int ＬＯＯＰ_商品 = 0; ＬＯＯＰ_商品 < d03商品DataTable.Count; ＬＯＯＰ_商品++) {
                 d05購買回数の内積ta.FillBy購買回数の内積を商品毎に抽出(d05購買回数の内積DataTable, d03商品DataTable[ＬＯＯＰ_商品].商品No);
                 bool bln1件目 = true;
-                float dec対象商品No内の内積基準値 = 0; //１件目の内積値を基準値にする
+                float flt対象商品No内の内積基準値 = 0; //１件目の内積値を基準値にする
                 //今計算対象の商品No
                 for (int ＬＯＯＰ_レコード = 0; ＬＯＯＰ_レコード < d05購買回数の内積DataTable.Count; ＬＯＯＰ_レコード++) {
                     if (bln1件目 == true) {
-                        dec対象商品No内の内積基準値 = d05購買回数の内積DataTable[ＬＯＯＰ_レコード].内積の絶対値;
+                        flt対象商品No内の内積基準値 = d05購買回数の内積DataTable[ＬＯＯＰ_レコード].内積の絶対値;
                         bln1件目 = false;
                     }
                     d05購買回数の内積ta.Insert(d05購買回数の内積DataTable[ＬＯＯＰ_レコード].計算元商品No
                                               , d05購買回数の内積DataTable[ＬＯＯＰ_レコード].計算先商品No
                                               , d05購買回数の内積DataTable[ＬＯＯＰ_レコード].購買回数の内積
-                                              , dec対象商品No内の内積基準値);
+                                              , flt対象商品No内の内積基準値);
                 }
                 //プログレスバーを更新
                 pgs計算.PerformStep();

@@ -679,20 +679,20 @@ namespace 顧客分析君 {
             //------------------
             // 顧客情報作成
             //------------------
-            D10顧客.D10顧客検索Row[] arrowck = (D10顧客.D10顧客検索Row[])this.d10顧客.D10顧客検索.Select(顧客分析君.Properties.Resources.DGV列名_選択 + " = true");
-            for (int i = 0; i < arrowck.Length; i++)
+            D10顧客.D10顧客検索Row[] drs = (D10顧客.D10顧客検索Row[])this.d10顧客.D10顧客検索.Select(顧客分析君.Properties.Resources.DGV列名_選択 + " = true");
+            for (int i = 0; i < drs.Length; i++)
             {
                 D10顧客.D10顧客検索Row row = this.dt顧客検索結果.NewD10顧客検索Row();
-                row.顧客No = arrowck[i].顧客No;
-                row.顧客ID = arrowck[i].顧客ID;
-                row.氏名 = arrowck[i].氏名;
-                row.氏名カナ = arrowck[i].氏名カナ;
-                row.性別 = arrowck[i].性別;
-                row.生年月日 = arrowck[i].生年月日;
-                row.郵便番号 = arrowck[i].郵便番号;
-                row.住所 = arrowck[i].住所;
-                row.TEL = arrowck[i].TEL;
-                row.メールアドレス = arrowck[i].メールアドレス;
+                row.顧客No = drs[i].顧客No;
+                row.顧客ID = drs[i].顧客ID;
+                row.氏名 = drs[i].氏名;
+                row.氏名カナ = drs[i].氏名カナ;
+                row.性別 = drs[i].性別;
+                row.生年月日 = drs[i].生年月日;
+                row.郵便番号 = drs[i].郵便番号;
+                row.住所 = drs[i].住所;
+                row.TEL = drs[i].TEL;
+                row.メールアドレス = drs[i].メールアドレス;
 
                 this.dt顧客検索結果.AddD10顧客検索Row(row);
             }
@@ -802,9 +802,9 @@ namespace 顧客分析君 {
                 if (this.mstr選択済み顧客No != "" && this.mstr選択済み顧客No != null)
                 {
                     D10顧客.D10顧客検索Row[] arr顧客Row = (D10顧客.D10顧客検索Row[])this.d10顧客.D10顧客検索.Select(顧客分析君.Properties.Resources.DGV列名_顧客No + " IN (" + this.mstr選択済み顧客No + ")");
-                    foreach (D10顧客.D10顧客検索Row var顧客Row in arr顧客Row)
+                    foreach (D10顧客.D10顧客検索Row dr顧客 in arr顧客Row)
                     {
-                        var顧客Row.選択 = true;
+                        dr顧客.選択 = true;
                     }
                 }
 
@@ -835,9 +835,9 @@ namespace 顧客分析君 {
             {
                 Cursor.Current = Cursors.WaitCursor;
 
-                foreach (DataGridViewRow var in this.dgv顧客一覧.SelectedRows)
+                foreach (DataGridViewRow row in this.dgv顧客一覧.SelectedRows)
                 {
-                    var.Cells[顧客一覧Cell.byt選択].Value = true;
+                    row.Cells[顧客一覧Cell.byt選択].Value = true;
                 }
             }
             catch (Exception ex)
@@ -859,9 +859,9 @@ namespace 顧客分析君 {
             {
                 Cursor.Current = Cursors.WaitCursor;
 
-                foreach (DataGridViewRow var in this.dgv顧客一覧.SelectedRows)
+                foreach (DataGridViewRow row in this.dgv顧客一覧.SelectedRows)
                 {
-                    var.Cells[顧客一覧Cell.byt選択].Value = false;
+                    row.Cells[顧客一覧Cell.byt選択].Value = false;
                 }
             }
             catch (Exception ex)

@@ -125,12 +125,12 @@ namespace 顧客分析君
         {
             // Counts the ticked rows for the limit check below. The cast expects every 選択 cell to
             // hold a bool, so a row with a DBNull value would throw here.
-            int iInt商品選択数 = 0;
+            int i商品選択数 = 0;
             for(int i = 0; i < dgv商品一覧.RowCount; i++)
             {
                 if((bool)dgv商品一覧.Rows[i].Cells[0].Value == true)
                 {
-                    iInt商品選択数++;
+                    i商品選択数++;
                 }
             }
 
@@ -142,7 +142,7 @@ namespace 顧客分析君
             }
 
             // At most three products may be returned. Exactly three is accepted.
-            if (iInt商品選択数 > 3)
+            if (i商品選択数 > 3)
             {
                 System.Windows.Forms.MessageBox.Show(顧客分析君.Properties.Resources.MSG_W_選択されている商品が_３商品を超えています, this.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
                 dgv商品一覧.Focus();
@@ -169,12 +169,12 @@ namespace 顧客分析君
             dt商品検索結果.Clear();
             for (int i = 0; i < selected_Rows.Length; i++)
             {
-                D06商品一覧.D06商品Row Row = dt商品検索結果.NewD06商品Row();
-                Row.商品No = selected_Rows[i].商品No;
-                Row.商品ID = selected_Rows[i].商品ID;
-                Row.商品名 = selected_Rows[i].商品名;
-                Row.商品単価 = selected_Rows[i].商品単価;
-                dt商品検索結果.AddD06商品Row(Row);
+                D06商品一覧.D06商品Row dr = dt商品検索結果.NewD06商品Row();
+                dr.商品No = selected_Rows[i].商品No;
+                dr.商品ID = selected_Rows[i].商品ID;
+                dr.商品名 = selected_Rows[i].商品名;
+                dr.商品単価 = selected_Rows[i].商品単価;
+                dt商品検索結果.AddD06商品Row(dr);
             }
         }
 
@@ -266,9 +266,9 @@ namespace 顧客分析君
                     // has to run after FillBy検索条件 has refilled the table, and it only affects rows
                     // that the new search returned.
                     D06商品一覧.D06商品Row[] selected_Rows = (D06商品一覧.D06商品Row[])d06商品一覧.D06商品.Select(顧客分析君.Properties.Resources.DGV列名_商品No + " IN (" + mstr選択済み商品No + ")");
-                    foreach (D06商品一覧.D06商品Row Row in selected_Rows)
+                    foreach (D06商品一覧.D06商品Row dr in selected_Rows)
                     {
-                        Row.選択 = true;
+                        dr.選択 = true;
                     }
                 }
 
