@@ -104,7 +104,7 @@ namespace CSV変換ツール
 
             strBody = strBody + "CurrentDirectory：" + Environment.CurrentDirectory + "\r\n";
             strBody = strBody + "HasShutdownStarted：" + Environment.HasShutdownStarted + "\r\n";
-            strBody = strBody + "NewLine：" + Environment.NewLine.ToString() + "\r\n";
+            strBody = strBody + "NewLine：" + Environment.NewLine + "\r\n";
             strBody = strBody + "OSVersion：" + Environment.OSVersion + "\r\n";
             strBody = strBody + "ProcessorCount：" + Environment.ProcessorCount + "\r\n";
             strBody = strBody + "StackTrace：\r\n" + Environment.StackTrace + "\r\n";

@@ -51,7 +51,7 @@ namespace SystemCommon
             strBody += "\r\n【Assembly】\r\n";
             strBody += "CurrentDirectory：" + Environment.CurrentDirectory + "\r\n";
             strBody += "HasShutdownStarted：" + Environment.HasShutdownStarted + "\r\n";
-            strBody += "NewLine：" + Environment.NewLine.ToString() + "\r\n";
+            strBody += "NewLine：" + Environment.NewLine + "\r\n";
             strBody += "OSVersion：" + Environment.OSVersion + "\r\n";
             strBody += "ProcessorCount：" + Environment.ProcessorCount + "\r\n";
             strBody += "StackTrace：\r\n" + Environment.StackTrace + "\r\n";

@@ -12,9 +12,7 @@ namespace SystemCommon
         /// </summary>
         public static string EscapeSql(string strデータ)
         {
-            string strEscape = strデータ.Replace("'", "''");
-
-            return strEscape;
+            return strデータ.Replace("'", "''");
 
         }
 

@@ -377,7 +377,7 @@ namespace 顧客分析君
             {
                 //指定されたF,Mでデータを抽出
                 //RFMと共用にするためdtRFM顧客抽出のスキーマを使う。指定された性年月のRFMの値がDataTableに設定されreturnされる。
-                ta.FillByFM分析からの抽出(wrk_dtRFM顧客抽出, (byte)bF[i], (byte)bM[i], (decimal)s年, (decimal)b月);
+                ta.FillByFM分析からの抽出(wrk_dtRFM顧客抽出, bF[i], bM[i], s年, b月);
                 //条件explanation
                 str抽出条件 += " " + bF[i] + "," + bM[i];
                 dtRFM顧客抽出.Merge(wrk_dtRFM顧客抽出);
@@ -429,7 +429,7 @@ namespace 顧客分析君
             顧客分析君.D12スタッフTableAdapters.D12スタッフta ta1 = new 顧客分析君.D12スタッフTableAdapters.D12スタッフta();
             //操作履歴登録
             顧客分析君.D14操作履歴TableAdapters.D14操作履歴ta ta2 = new 顧客分析君.D14操作履歴TableAdapters.D14操作履歴ta();
-            ta2.Insert(Dns.GetHostName(), (string)ta1.Scalar氏名(miログインスタッフNo), str操作画面名, str操作内容, 顧客分析君.C02業務共通処理.miログインスタッフNo);
+            ta2.Insert(Dns.GetHostName(), ta1.Scalar氏名(miログインスタッフNo), str操作画面名, str操作内容, 顧客分析君.C02業務共通処理.miログインスタッフNo);
         }
         #endregion
 
@@ -471,7 +471,7 @@ namespace 顧客分析君
         public static string 最後に計算した日時()
         {
             顧客分析君.D01業務共通TableAdapters.D01属性ta ta = new 顧客分析君.D01業務共通TableAdapters.D01属性ta();
-            return (string)ta.Scalar値(4);
+            return ta.Scalar値(4);
         }
         #endregion
 
@@ -486,7 +486,7 @@ namespace 顧客分析君
             if (mstr分析手法 == "")
             {
                 顧客分析君.D01業務共通TableAdapters.D01属性ta ta = new 顧客分析君.D01業務共通TableAdapters.D01属性ta();
-                mstr分析手法 = (string)ta.Scalar値(15);
+                mstr分析手法 = ta.Scalar値(15);
                 return mstr分析手法;
             }
             else

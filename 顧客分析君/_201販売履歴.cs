@@ -1266,8 +1266,7 @@ namespace 顧客分析君
                 dr.商品ID = values[CSV取込列.byt商品ID];
                 dr.商品名 = values[CSV取込列.byt商品名];
 
-                string twk = values[CSV取込列.byt商品単価].Replace(",", "");
-                dr.商品単価 = long.Parse(twk);
+                dr.商品単価 = long.Parse(values[CSV取込列.byt商品単価].Replace(",", ""));
                 dr.販売個数 = long.Parse(values[CSV取込列.byt販売個数].Replace(",", ""));
                 dr.顧客ID = values[CSV取込列.byt顧客ID];
 

@@ -489,22 +489,22 @@ namespace 顧客分析君
                 string[] sa = ((string)this.txt購入済み商品.Tag).Split(',');
                 if (sa.Length == 1)
                 {
-                    jk.購入済み商品No[0] = int.Parse((string)sa[0]);
+                    jk.購入済み商品No[0] = int.Parse(sa[0]);
                     jk.購入済み商品No[1] = null;
                     jk.購入済み商品No[2] = null;
                 }
                 else if (sa.Length == 2)
                 {
-                    jk.購入済み商品No[0] = int.Parse((string)sa[0]);
-                    jk.購入済み商品No[1] = int.Parse((string)sa[1]);
+                    jk.購入済み商品No[0] = int.Parse(sa[0]);
+                    jk.購入済み商品No[1] = int.Parse(sa[1]);
                     jk.購入済み商品No[2] = null;
                 }
                 else
                 {
-                    int.Parse((string)sa[0]);
-                    jk.購入済み商品No[0] = int.Parse((string)sa[0]);
-                    jk.購入済み商品No[1] = int.Parse((string)sa[1]);
-                    jk.購入済み商品No[2] = int.Parse((string)sa[2]);
+                    int.Parse(sa[0]);
+                    jk.購入済み商品No[0] = int.Parse(sa[0]);
+                    jk.購入済み商品No[1] = int.Parse(sa[1]);
+                    jk.購入済み商品No[2] = int.Parse(sa[2]);
                 }
             }
 
@@ -674,7 +674,7 @@ namespace 顧客分析君
                 r[i].備考 = C04システム共通.NULLを空文字に変換(r[i].備考);
                 // The logged-in staff number is passed with each insert. Each row is written as
                 // soon as it is reached, so a failure partway leaves the earlier rows inserted.
-                d10顧客2ta.Insert(r[i].顧客ID, r[i].氏名, r[i].氏名カナ, i性別No, (DateTime?)r[i].生年月日, r[i].郵便番号, r[i].住所, r[i].TEL, r[i].メールアドレス, iメルマガ許諾No, r[i].備考, (int?)C02業務共通処理.miログインスタッフNo);
+                d10顧客2ta.Insert(r[i].顧客ID, r[i].氏名, r[i].氏名カナ, i性別No, r[i].生年月日, r[i].郵便番号, r[i].住所, r[i].TEL, r[i].メールアドレス, iメルマガ許諾No, r[i].備考, C02業務共通処理.miログインスタッフNo);
                 r[i].新規 = false;
                 log = log + r[i].顧客ID + ", ";
             }
@@ -714,7 +714,7 @@ namespace 顧客分析君
                 // 一覧ではメルマガ許諾を名称で選ぶ為、番号は名称から引く
                 int? iメルマガ許諾No = C02業務共通処理.Getメルマガ許諾No(r[i].メルマガ許諾名);
                 // Rows are matched by 顧客No, so a changed 顧客ID is overwritten in place.
-                d10顧客2ta.Update(r[i].顧客ID, r[i].氏名, r[i].氏名カナ, i性別No, r[i].生年月日, r[i].郵便番号, r[i].住所, r[i].TEL, r[i].メールアドレス, iメルマガ許諾No, r[i].備考, (int?)C02業務共通処理.miログインスタッフNo, r[i].顧客No);
+                d10顧客2ta.Update(r[i].顧客ID, r[i].氏名, r[i].氏名カナ, i性別No, r[i].生年月日, r[i].郵便番号, r[i].住所, r[i].TEL, r[i].メールアドレス, iメルマガ許諾No, r[i].備考, C02業務共通処理.miログインスタッフNo, r[i].顧客No);
                 log = log + r[i].顧客ID + ", ";
             }
             if (r.Length > 0)

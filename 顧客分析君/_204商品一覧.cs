@@ -449,7 +449,7 @@ namespace 顧客分析君
         private void Insert商品一覧()
         {
             // 新規行を取得
-            D06商品一覧.D06商品マスタRow[] results = (D06商品一覧.D06商品マスタRow[])this.d06商品一覧.D06商品マスタ.Select(String.Format("新規 = true"));
+            D06商品一覧.D06商品マスタRow[] results = (D06商品一覧.D06商品マスタRow[])this.d06商品一覧.D06商品マスタ.Select("新規 = true");
 
             string opeLog = "";
             // 新規行を登録
@@ -478,7 +478,7 @@ namespace 顧客分析君
         private void Update商品一覧()
         {
             // 更新行を取得
-            D06商品一覧.D06商品マスタRow[] results = (D06商品一覧.D06商品マスタRow[])this.d06商品一覧.D06商品マスタ.Select(String.Format("変更 = true"));
+            D06商品一覧.D06商品マスタRow[] results = (D06商品一覧.D06商品マスタRow[])this.d06商品一覧.D06商品マスタ.Select("変更 = true");
 
             string opeLog = "";
             // 更新行を登録

@@ -514,9 +514,9 @@ namespace 顧客分析君
                 {
                     // The same PR履歴No is passed to all three deletes. This removes the parent row
                     // together with its plan rows and actual rows.
-                    d17PR履歴ta.DeletePR履歴((int.Parse)(dgvPR履歴.Rows[i].Cells[(int)PR履歴Cell.bytPR履歴No].Value.ToString()));
-                    d17PR履歴ta.Deleteプロモーション予定((int.Parse)(dgvPR履歴.Rows[i].Cells[(int)PR履歴Cell.bytPR履歴No].Value.ToString()));
-                    d17PR履歴ta.Deleteプロモーション実績((int.Parse)(dgvPR履歴.Rows[i].Cells[(int)PR履歴Cell.bytPR履歴No].Value.ToString()));
+                    d17PR履歴ta.DeletePR履歴(int.Parse(dgvPR履歴.Rows[i].Cells[(int)PR履歴Cell.bytPR履歴No].Value.ToString()));
+                    d17PR履歴ta.Deleteプロモーション予定(int.Parse(dgvPR履歴.Rows[i].Cells[(int)PR履歴Cell.bytPR履歴No].Value.ToString()));
+                    d17PR履歴ta.Deleteプロモーション実績(int.Parse(dgvPR履歴.Rows[i].Cells[(int)PR履歴Cell.bytPR履歴No].Value.ToString()));
 
                     _操作履歴 = _操作履歴 + dgvPR履歴.Rows[i].Cells[(int)PR履歴Cell.bytPR名].Value.ToString() + ", ";
 
@@ -951,10 +951,10 @@ namespace 顧客分析君
                 f = new _211PR詳細();
                 f.mbytMode = bytMode;
                 C01FormCommon.画面最小サイズに変更(f, true);
-                f.mintPR履歴No = (int.Parse)(dgvPR履歴.Rows[dgvPR履歴.SelectedCells[0].RowIndex].Cells[(int)PR履歴Cell.bytPR履歴No].Value.ToString());
-                f.mintPR区分No = (int.Parse)(dgvPR履歴.Rows[dgvPR履歴.SelectedCells[0].RowIndex].Cells[(int)PR履歴Cell.bytPR区分No].Value.ToString());
+                f.mintPR履歴No = int.Parse(dgvPR履歴.Rows[dgvPR履歴.SelectedCells[0].RowIndex].Cells[(int)PR履歴Cell.bytPR履歴No].Value.ToString());
+                f.mintPR区分No = int.Parse(dgvPR履歴.Rows[dgvPR履歴.SelectedCells[0].RowIndex].Cells[(int)PR履歴Cell.bytPR区分No].Value.ToString());
                 f.mstrPR名 = dgvPR履歴.Rows[dgvPR履歴.SelectedCells[0].RowIndex].Cells[(int)PR履歴Cell.bytPR名].Value.ToString();
-                f.mintプロモーション予定No =(int.Parse)( dgvPR履歴.Rows[dgvPR履歴.SelectedCells[0].RowIndex].Cells[(int)PR履歴Cell.bytプロモーション予定No].Value.ToString());
+                f.mintプロモーション予定No =int.Parse(dgvPR履歴.Rows[dgvPR履歴.SelectedCells[0].RowIndex].Cells[(int)PR履歴Cell.bytプロモーション予定No].Value.ToString());
                 f.mdt公開予定日 = DateTime.Parse(dgvPR履歴.Rows[dgvPR履歴.SelectedCells[0].RowIndex].Cells[(int)PR履歴Cell.byt公開予定日].Value.ToString());
 
                 // An empty プロモーション実績No means no actual record exists. Both the number and the date
@@ -966,7 +966,7 @@ namespace 顧客分析君
                 }
                 else
                 {
-                    f.mintプロモーション実績No = (int.Parse)( dgvPR履歴.Rows[dgvPR履歴.SelectedCells[0].RowIndex].Cells[(int)PR履歴Cell.bytプロモーション実績No].Value.ToString());
+                    f.mintプロモーション実績No = int.Parse(dgvPR履歴.Rows[dgvPR履歴.SelectedCells[0].RowIndex].Cells[(int)PR履歴Cell.bytプロモーション実績No].Value.ToString());
                     f.mdt公開実施日 = DateTime.Parse(dgvPR履歴.Rows[dgvPR履歴.SelectedCells[0].RowIndex].Cells[(int)PR履歴Cell.byt公開実施日].Value.ToString());
                 }
                 f.ShowDialog();

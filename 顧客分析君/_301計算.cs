@@ -534,8 +534,8 @@ namespace 顧客分析君 {
                         for (int ＬＯＯＰ_動向表_顧客リスト = 0; ＬＯＯＰ_動向表_顧客リスト < d05動向表_顧客リストDataTable.Count; ＬＯＯＰ_動向表_顧客リスト++) {
                             d05顧客動向表_顧客ta.Insert(ＬＯＯＰ_動向No, d05動向表_顧客リストDataTable[ＬＯＯＰ_動向表_顧客リスト].顧客No);
                         }
-                        intWK_Year = int.Parse(d05販売期間DataTable[0].販売日時MIN.AddMonths(ＬＯＯＰ_対象月).Year.ToString());
-                        intWK_Month = int.Parse(d05販売期間DataTable[0].販売日時MIN.AddMonths(ＬＯＯＰ_対象月).Month.ToString());
+                        intWK_Year = d05販売期間DataTable[0].販売日時MIN.AddMonths(ＬＯＯＰ_対象月).Year;
+                        intWK_Month = d05販売期間DataTable[0].販売日時MIN.AddMonths(ＬＯＯＰ_対象月).Month;
                         d05顧客動向表ta.Insert(ＬＯＯＰ_動向No, d05販売期間DataTable[0].販売日時MIN.AddMonths(ＬＯＯＰ_対象月).Year, d05販売期間DataTable[0].販売日時MIN.AddMonths(ＬＯＯＰ_対象月).Month, ＬＯＯＰ_最新購買日_販売, ＬＯＯＰ_RFM, d05動向表_顧客リストDataTable.Count, 0, 0, 0);
                         ＬＯＯＰ_動向No++;
                         pgs計算.PerformStep();

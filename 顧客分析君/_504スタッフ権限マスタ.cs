@@ -58,7 +58,7 @@ namespace 顧客分析君
             d01属性ta.Insert(11, str権限名, C02業務共通処理.miログインスタッフNo, C02業務共通処理.miログインスタッフNo);
             // 11 is the same attribute kind used for the duplicate check and the insert; reading
             // the number back by kind and name gives the new role its key for the screen rows.
-            i権限No = ((int?)d01属性ta.Scalar属性No((byte?)11, str権限名)).Value;
+            i権限No = d01属性ta.Scalar属性No(11, str権限名).Value;
             return true;
         }
 

@@ -762,7 +762,7 @@ namespace 顧客分析君
                 // limit is hit, the bound table is left untouched.
                 D16広告.D16広告DataTable dt = new D16広告.D16広告DataTable();
 
-                if (!analyze.CSV変換(openFileDialog.FileName, dt, (Byte)2))
+                if (!analyze.CSV変換(openFileDialog.FileName, dt, 2))
                 {
                     String sWarnning = analyze.LastErrorMessage;
                     MessageBox.Show(sWarnning, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

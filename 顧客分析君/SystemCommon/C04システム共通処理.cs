@@ -49,7 +49,7 @@ namespace SystemCommon
             strBody += "HasShutdownStarted：" + Environment.HasShutdownStarted + Environment.NewLine;
             // This entry writes the raw line break itself, so its value shows up as an empty line
             // in the report.
-            strBody += "NewLine：" + Environment.NewLine.ToString() + Environment.NewLine;
+            strBody += "NewLine：" + Environment.NewLine + Environment.NewLine;
             strBody += "OSVersion：" + Environment.OSVersion + Environment.NewLine;
             strBody += "ProcessorCount：" + Environment.ProcessorCount + Environment.NewLine;
             strBody += "StackTrace：" + Environment.NewLine + Environment.StackTrace + Environment.NewLine;
