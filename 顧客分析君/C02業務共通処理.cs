@@ -156,7 +156,7 @@ namespace 顧客分析君
                 str性別名 = "";
             }
             顧客分析君.D01業務共通TableAdapters.D01属性ta ta = new 顧客分析君.D01業務共通TableAdapters.D01属性ta();
-            return (int)ta.Scalar属性No(1, str性別名);
+            return (int)ta.Scalar属性No(SystemCommon.C_属性区分.性別, str性別名);
         }
         #endregion
         #region メルマガ許諾No取得
@@ -178,7 +178,7 @@ namespace 顧客分析君
                     strメルマガ許諾名 = "";
                 }
                 顧客分析君.D01業務共通TableAdapters.D01属性ta ta = new 顧客分析君.D01業務共通TableAdapters.D01属性ta();
-                return (int)ta.Scalar属性No(13, strメルマガ許諾名);
+                return (int)ta.Scalar属性No(SystemCommon.C_属性区分.メルマガ許諾, strメルマガ許諾名);
             }
         }
         public static int Getメルマガ許諾No(string strメルマガ許諾名)
@@ -188,7 +188,7 @@ namespace 顧客分析君
                 strメルマガ許諾名 = "";
             }
             顧客分析君.D01業務共通TableAdapters.D01属性ta ta = new 顧客分析君.D01業務共通TableAdapters.D01属性ta();
-            return (int)ta.Scalar属性No(13, strメルマガ許諾名);
+            return (int)ta.Scalar属性No(SystemCommon.C_属性区分.メルマガ許諾, strメルマガ許諾名);
         }
         #endregion
         #region バウンドNo取得
@@ -210,7 +210,7 @@ namespace 顧客分析君
                     strバウンド名 = "";
                 }
                 顧客分析君.D01業務共通TableAdapters.D01属性ta ta = new 顧客分析君.D01業務共通TableAdapters.D01属性ta();
-                return (int)ta.Scalar属性No(8, strバウンド名);
+                return (int)ta.Scalar属性No(SystemCommon.C_属性区分.バウンド, strバウンド名);
             }
         }
         #endregion
@@ -227,7 +227,7 @@ namespace 顧客分析君
                 str補足名 = "";
             }
             顧客分析君.D01業務共通TableAdapters.D01属性ta ta = new 顧客分析君.D01業務共通TableAdapters.D01属性ta();
-            return (int)ta.Scalar属性No(17, str補足名);
+            return (int)ta.Scalar属性No(SystemCommon.C_属性区分.顧客補足情報, str補足名);
         }
         #endregion
         #region PR区分No取得
@@ -243,7 +243,7 @@ namespace 顧客分析君
                 strPR区分名 = "";
             }
             顧客分析君.D01業務共通TableAdapters.D01属性ta ta = new 顧客分析君.D01業務共通TableAdapters.D01属性ta();
-            return (int)ta.Scalar属性No(16, strPR区分名);
+            return (int)ta.Scalar属性No(SystemCommon.C_属性区分.PR区分名, strPR区分名);
         }
         #endregion
 
@@ -266,7 +266,7 @@ namespace 顧客分析君
                     strツール名 = "";
                 }
                 顧客分析君.D01業務共通TableAdapters.D01属性ta ta = new 顧客分析君.D01業務共通TableAdapters.D01属性ta();
-                return (int)ta.Scalar属性No(9, strツール名);
+                return (int)ta.Scalar属性No(SystemCommon.C_属性区分.ツール, strツール名);
             }
         }
         #endregion

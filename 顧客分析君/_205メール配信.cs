@@ -273,7 +273,7 @@ namespace 顧客分析君
                     // The test mail uses the first grid row's customer to build the product list.
                     // Any failure, including an empty grid, is swallowed by the inner catch and is
                     // not logged.
-                    C02業務共通処理.メール送信(txtテストメール送信先.Text, txt作成_from.Text, txt作成_件名.Text, Create本文(int.Parse(Convert.ToString(dgv宛先.Rows[0].Cells[0].Value))));
+                    C02業務共通処理.メール送信(txtテストメール送信先.Text, txt作成_from.Text, txt作成_件名.Text, Create本文(int.Parse(Convert.ToString(dgv宛先.Rows[0].Cells[宛先Cell.byt顧客No].Value))));
                 }
                 catch
                 {
@@ -300,7 +300,7 @@ namespace 顧客分析君
                     {
                         // Each recipient is sent separately. A failure for one row is swallowed so
                         // the loop continues with the next row.
-                        C02業務共通処理.メール送信(Convert.ToString(dgv宛先.Rows[i].Cells[3].Value), txt作成_from.Text, txt作成_件名.Text, Create本文(int.Parse(Convert.ToString(dgv宛先.Rows[i].Cells[0].Value))));
+                        C02業務共通処理.メール送信(Convert.ToString(dgv宛先.Rows[i].Cells[宛先Cell.bytメールアドレス].Value), txt作成_from.Text, txt作成_件名.Text, Create本文(int.Parse(Convert.ToString(dgv宛先.Rows[i].Cells[宛先Cell.byt顧客No].Value))));
                     }
                     catch
                     {

@@ -112,18 +112,18 @@ namespace 顧客分析君
         private void Set列幅()
         {
             // Column indexes here must match the order in the designer's Columns.AddRange and the
-            // メールテンプレート一覧Cell constants; the hidden column 0 still holds the template No that
+            // メールテンプレート一覧Cell constants; the hidden template No column still holds the template No that
             // select and delete read.
-            dgvメールテンプレート一覧.Columns[0].Visible = false;
-            dgvメールテンプレート一覧.Columns[1].Width = 200;
-            dgvメールテンプレート一覧.Columns[2].Width = 100;
-            dgvメールテンプレート一覧.Columns[3].Width = 130;
-            dgvメールテンプレート一覧.Columns[4].Width = 200;
-            dgvメールテンプレート一覧.Columns[5].Width = 100;
-            dgvメールテンプレート一覧.Columns[6].Width = 100;
-            dgvメールテンプレート一覧.Columns[7].Width = 200;
-            dgvメールテンプレート一覧.Columns[8].Width = 200;
-            dgvメールテンプレート一覧.Columns[9].Width = 100;
+            dgvメールテンプレート一覧.Columns[メールテンプレート一覧Cell.bytメールテンプレートNo].Visible = false;
+            dgvメールテンプレート一覧.Columns[メールテンプレート一覧Cell.bytメールテンプレート名].Width = 200;
+            dgvメールテンプレート一覧.Columns[メールテンプレート一覧Cell.bytFromアドレス].Width = 100;
+            dgvメールテンプレート一覧.Columns[メールテンプレート一覧Cell.byt件名].Width = 130;
+            dgvメールテンプレート一覧.Columns[メールテンプレート一覧Cell.byt本文1].Width = 200;
+            dgvメールテンプレート一覧.Columns[メールテンプレート一覧Cell.bytお勧め商品掲載].Width = 100;
+            dgvメールテンプレート一覧.Columns[メールテンプレート一覧Cell.bytお勧め商品区分].Width = 100;
+            dgvメールテンプレート一覧.Columns[メールテンプレート一覧Cell.byt本文2].Width = 200;
+            dgvメールテンプレート一覧.Columns[メールテンプレート一覧Cell.byt署名].Width = 200;
+            dgvメールテンプレート一覧.Columns[メールテンプレート一覧Cell.bytテストメール配信先].Width = 100;
         }
         /// <summary>
         /// メールテンプレート一覧ロード時処理

@@ -983,7 +983,7 @@ namespace 顧客分析君
             {
                 // This button opens the detail screen in mode 1, and btnPR実績詳細 uses mode 2. The
                 // meaning of each mode is decided by _211PR詳細.
-                PR予定実績表示(1);
+                PR予定実績表示(C_予定実績Mode.予定);
             }
             catch (Exception ex)
             {
@@ -995,7 +995,7 @@ namespace 顧客分析君
         {
             try
             {
-                PR予定実績表示(2);
+                PR予定実績表示(C_予定実績Mode.実績);
             }
             catch (Exception ex)
             {

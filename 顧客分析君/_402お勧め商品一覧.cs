@@ -152,9 +152,9 @@ namespace 顧客分析君
                         + this.d06商品一覧._D06商品一覧.Count.ToString()
                         + " 件";
                     //お勧め商品ランクに変更
-                    this.dgv商品一覧.Columns[商品一覧Cell.byt商品No + 4].HeaderText = "お勧め商品ランク";
+                    this.dgv商品一覧.Columns[商品一覧Cell.bytランク].HeaderText = "お勧め商品ランク";
                     //販売数を削除
-                    this.dgv商品一覧.Columns.RemoveAt(8);
+                    this.dgv商品一覧.Columns.RemoveAt(商品一覧Cell.byt類似度);
                 }
                 else if (bitMode == 画面モード.byt売筋商品)
                 {
@@ -168,7 +168,7 @@ namespace 顧客分析君
                         + this.d06商品一覧._D06商品一覧.Count.ToString()
                         + " 件";
                     //売れ筋商品ランクに変更
-                    this.dgv商品一覧.Columns[商品一覧Cell.byt商品No + 4].HeaderText = "売れ筋商品ランク";
+                    this.dgv商品一覧.Columns[商品一覧Cell.bytランク].HeaderText = "売れ筋商品ランク";
                     //販売数に変更
                     this.dgv商品一覧.Columns[商品一覧Cell.byt類似度].HeaderText = "販売数";
                 }

@@ -37,7 +37,7 @@ namespace 顧客分析君
         private bool IsValidate未入力行(DataGridViewRow row)
         {
             //未入力か（値列のみチェックする）
-            if (row.Cells[5].FormattedValue.ToString() == string.Empty)
+            if (row.Cells[値一覧Cell.byt値].FormattedValue.ToString() == string.Empty)
             { return true; }
             return false;
         }
@@ -70,7 +70,7 @@ namespace 顧客分析君
                 switch (i)
                 {
                     // Only the 値 column is required. The other columns have no checks here.
-                    case 5: //値
+                    case 値一覧Cell.byt値: //値
                         if (!SystemCommon.C11ValidateOnForm.IsValidateCell必須入力(dgv値一覧, iRow, i, sCellValue))
                         { bReturn = false; }
                         break;

@@ -53,12 +53,12 @@ namespace 顧客分析君
         private bool 権限名新規登録(string str権限名, ref int i権限No)
         {
             // 名称取得【入力された属性名】
-            if ((d12権限画面一覧ta.Scalar同一権限名(11, str権限名) ?? 0) > 0) return false;
+            if ((d12権限画面一覧ta.Scalar同一権限名(C_属性区分.権限, str権限名) ?? 0) > 0) return false;
 
-            d01属性ta.Insert(11, str権限名, C02業務共通処理.miログインスタッフNo, C02業務共通処理.miログインスタッフNo);
-            // 11 is the same attribute kind used for the duplicate check and the insert; reading
+            d01属性ta.Insert(C_属性区分.権限, str権限名, C02業務共通処理.miログインスタッフNo, C02業務共通処理.miログインスタッフNo);
+            // 権限 is the same attribute kind used for the duplicate check and the insert; reading
             // the number back by kind and name gives the new role its key for the screen rows.
-            i権限No = d01属性ta.Scalar属性No(11, str権限名).Value;
+            i権限No = d01属性ta.Scalar属性No(C_属性区分.権限, str権限名).Value;
             return true;
         }
 

@@ -128,43 +128,43 @@ namespace 顧客分析君
                 {
                     //広告名
                     case CSV取込列.byt広告名:
-                        if (!this.IsValidate共通(value, true, 100, 0, Properties.Resources.DGV列名_広告名))
+                        if (!this.IsValidate共通(value, true, 100, C03CSV取込処理基底.isValidate4Mode.すべて, Properties.Resources.DGV列名_広告名))
                             return false;
                         break;
 
                     //担当者名
                     case CSV取込列.byt担当者名:
-                        if (!this.IsValidate共通(value, true, 50, 0, Properties.Resources.DGV列名_担当者名))
+                        if (!this.IsValidate共通(value, true, 50, C03CSV取込処理基底.isValidate4Mode.すべて, Properties.Resources.DGV列名_担当者名))
                             return false;
                         break;
 
                     //TEL
                     case CSV取込列.bytTEL:
-                        if (!this.IsValidate共通(value, true, 20, 0, Properties.Resources.DGV列名_TEL))
+                        if (!this.IsValidate共通(value, true, 20, C03CSV取込処理基底.isValidate4Mode.すべて, Properties.Resources.DGV列名_TEL))
                             return false;
                         break;
 
                     //FAX
                     case CSV取込列.bytFAX:
-                        if (!this.IsValidate共通(value, true, 20, 0, Properties.Resources.DGV列名_FAX))
+                        if (!this.IsValidate共通(value, true, 20, C03CSV取込処理基底.isValidate4Mode.すべて, Properties.Resources.DGV列名_FAX))
                             return false;
                         break;
 
                     //メールアドレス
                     case CSV取込列.bytメールアドレス:
-                        if (!this.IsValidate共通(value, true, 100, 0, Properties.Resources.DGV列名_メールアドレス))
+                        if (!this.IsValidate共通(value, true, 100, C03CSV取込処理基底.isValidate4Mode.すべて, Properties.Resources.DGV列名_メールアドレス))
                             return false;
                         break;
 
                     //URL
                     case CSV取込列.bytURL:
-                        if (!this.IsValidate共通(value, true, 500, 1, Properties.Resources.DGV列名_URL))
+                        if (!this.IsValidate共通(value, true, 500, C03CSV取込処理基底.isValidate4Mode.半角英数記号, Properties.Resources.DGV列名_URL))
                             return false;
                         break;
 
                     //備考
                     case CSV取込列.byt備考:
-                        if (!this.IsValidate共通(value, true, 1000, 0, Properties.Resources.DGV列名_備考))
+                        if (!this.IsValidate共通(value, true, 1000, C03CSV取込処理基底.isValidate4Mode.すべて, Properties.Resources.DGV列名_備考))
                             return false;
                         break;
                 }
@@ -660,8 +660,7 @@ namespace 顧客分析君
         {
             try
             {
-                // 3 is the same index as 広告一覧Cell.byt広告No.
-                SystemCommon.C11ValidateOnForm.新規変更削除列のチェック状態変更(e, 3, 広告一覧Cell.byt新規, 広告一覧Cell.byt変更, 広告一覧Cell.byt削除, ref this.dgv広告一覧);
+                SystemCommon.C11ValidateOnForm.新規変更削除列のチェック状態変更(e, 広告一覧Cell.byt広告No, 広告一覧Cell.byt新規, 広告一覧Cell.byt変更, 広告一覧Cell.byt削除, ref this.dgv広告一覧);
             }
             catch (Exception ex)
             {

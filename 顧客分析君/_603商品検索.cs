@@ -128,7 +128,7 @@ namespace 顧客分析君
             int i商品選択数 = 0;
             for(int i = 0; i < dgv商品一覧.RowCount; i++)
             {
-                if((bool)dgv商品一覧.Rows[i].Cells[0].Value == true)
+                if((bool)dgv商品一覧.Rows[i].Cells[商品一覧Cell.byt選択].Value == true)
                 {
                     i商品選択数++;
                 }
@@ -305,7 +305,7 @@ namespace 顧客分析君
                 // until OK.
                 foreach (DataGridViewRow row in dgv商品一覧.SelectedRows)
                 {
-                    row.Cells[0].Value = true;
+                    row.Cells[商品一覧Cell.byt選択].Value = true;
                 }
             }
             catch (Exception ex)
@@ -328,7 +328,7 @@ namespace 顧客分析君
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
                 foreach (DataGridViewRow row in dgv商品一覧.SelectedRows)
                 {
-                    row.Cells[0].Value = false;
+                    row.Cells[商品一覧Cell.byt選択].Value = false;
                 }
             }
             catch (Exception ex)
@@ -390,12 +390,11 @@ namespace 顧客分析君
 
                 for (int i = 0; i < dgv商品一覧.RowCount; i++)
                 {
-                    // The cell indices 0, 1 and 2 match byt選択, byt商品No and byt商品ID in 商品一覧Cell.
-                    // Reordering the columns in the designer breaks this lookup.
-                    if ((bool)dgv商品一覧.Rows[i].Cells[0].Value == true)
+                    // Reordering the columns in the designer breaks this lookup (商品一覧Cell).
+                    if ((bool)dgv商品一覧.Rows[i].Cells[商品一覧Cell.byt選択].Value == true)
                     {
-                        mstr購入済み商品ID = mstr購入済み商品ID + dgv商品一覧.Rows[i].Cells[2].Value.ToString() + ", ";
-                        mstr選択済み商品No = mstr選択済み商品No + dgv商品一覧.Rows[i].Cells[1].Value.ToString() + ",";
+                        mstr購入済み商品ID = mstr購入済み商品ID + dgv商品一覧.Rows[i].Cells[商品一覧Cell.byt商品ID].Value.ToString() + ", ";
+                        mstr選択済み商品No = mstr選択済み商品No + dgv商品一覧.Rows[i].Cells[商品一覧Cell.byt商品No].Value.ToString() + ",";
                     }
                 }
 
