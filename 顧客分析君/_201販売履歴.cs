@@ -27,12 +27,12 @@ namespace 顧客分析君
                 return false;
             }
 
-            if ((dgv.Rows[rowIndex].Cells[4].FormattedValue.ToString() == string.Empty) &&
-                (dgv.Rows[rowIndex].Cells[5].FormattedValue.ToString() == string.Empty) &&
-                (dgv.Rows[rowIndex].Cells[6].FormattedValue.ToString() == string.Empty) &&
-                (dgv.Rows[rowIndex].Cells[7].FormattedValue.ToString() == string.Empty) &&
-                (dgv.Rows[rowIndex].Cells[8].FormattedValue.ToString() == string.Empty) &&
-                (dgv.Rows[rowIndex].Cells[9].FormattedValue.ToString() == string.Empty))
+            if ((dgv.Rows[rowIndex].Cells[販売履歴Cell.byt販売日時].FormattedValue.ToString() == string.Empty) &&
+                (dgv.Rows[rowIndex].Cells[販売履歴Cell.byt商品ID].FormattedValue.ToString() == string.Empty) &&
+                (dgv.Rows[rowIndex].Cells[販売履歴Cell.byt商品名].FormattedValue.ToString() == string.Empty) &&
+                (dgv.Rows[rowIndex].Cells[販売履歴Cell.byt商品単価].FormattedValue.ToString() == string.Empty) &&
+                (dgv.Rows[rowIndex].Cells[販売履歴Cell.byt販売個数].FormattedValue.ToString() == string.Empty) &&
+                (dgv.Rows[rowIndex].Cells[販売履歴Cell.byt顧客ID].FormattedValue.ToString() == string.Empty))
             {
                 return true;
             }
@@ -61,7 +61,7 @@ namespace 顧客分析君
                 string cellValue = dgv.Rows[iRow].Cells[iCol].FormattedValue.ToString();
                 switch (iCol)
                 {
-                    case 4:     //販売日時
+                    case 販売履歴Cell.byt販売日時:     //販売日時
                         if (!SystemCommon.C11ValidateOnForm.IsValidateCell必須入力(dgv, iRow, iCol, cellValue))
                         {
                             bolResult = false;
@@ -75,7 +75,7 @@ namespace 顧客分析君
                         }
 
                         break;
-                    case 5:     //商品ID
+                    case 販売履歴Cell.byt商品ID:     //商品ID
                         if (!SystemCommon.C11ValidateOnForm.IsValidateCell必須入力(dgv, iRow, iCol, cellValue))
                         {
                             bolResult = false;
@@ -89,14 +89,14 @@ namespace 顧客分析君
                         }
 
                         break;
-                    case 6:     //商品名
+                    case 販売履歴Cell.byt商品名:     //商品名
                         if (!SystemCommon.C11ValidateOnForm.IsValidateCell必須入力(dgv, iRow, iCol, cellValue))
                         {
                             bolResult = false;
                         }
 
                         break;
-                    case 7:     //商品単価
+                    case 販売履歴Cell.byt商品単価:     //商品単価
                         if (!SystemCommon.C11ValidateOnForm.IsValidateCell必須入力(dgv, iRow, iCol, cellValue))
                         {
                             bolResult = false;
@@ -118,7 +118,7 @@ namespace 顧客分析君
                             }
                         }
                         break;
-                    case 8:     //販売個数
+                    case 販売履歴Cell.byt販売個数:     //販売個数
                         if (!SystemCommon.C11ValidateOnForm.IsValidateCell必須入力(dgv, iRow, iCol, cellValue))
                         {
                             bolResult = false;
@@ -138,7 +138,7 @@ namespace 顧客分析君
                             }
                         }
                         break;
-                    case 9:     //顧客ID
+                    case 販売履歴Cell.byt顧客ID:     //顧客ID
                         if (!SystemCommon.C11ValidateOnForm.IsValidateCell必須入力(dgv, iRow, iCol, cellValue))
                         {
                             bolResult = false;
@@ -173,12 +173,12 @@ namespace 顧客分析君
         {
             // Unlike 最終行or全項目未入力, this treats any row whose six data cells are all empty as blank,
             // whatever its position.
-            if ((row.Cells[4].FormattedValue.ToString() == string.Empty) &&
-                (row.Cells[5].FormattedValue.ToString() == string.Empty) &&
-                (row.Cells[6].FormattedValue.ToString() == string.Empty) &&
-                (row.Cells[7].FormattedValue.ToString() == string.Empty) &&
-                (row.Cells[8].FormattedValue.ToString() == string.Empty) &&
-                (row.Cells[9].FormattedValue.ToString() == string.Empty))
+            if ((row.Cells[販売履歴Cell.byt販売日時].FormattedValue.ToString() == string.Empty) &&
+                (row.Cells[販売履歴Cell.byt商品ID].FormattedValue.ToString() == string.Empty) &&
+                (row.Cells[販売履歴Cell.byt商品名].FormattedValue.ToString() == string.Empty) &&
+                (row.Cells[販売履歴Cell.byt商品単価].FormattedValue.ToString() == string.Empty) &&
+                (row.Cells[販売履歴Cell.byt販売個数].FormattedValue.ToString() == string.Empty) &&
+                (row.Cells[販売履歴Cell.byt顧客ID].FormattedValue.ToString() == string.Empty))
             {
                 return true;
             }
@@ -202,12 +202,12 @@ namespace 顧客分析君
 
                 // The check cells are cast straight to bool, so every row reaching this point must
                 // hold a bool in columns 0 to 2.
-                if (((bool)dgv.Rows[i].Cells[0].Value) || ((bool)dgv.Rows[i].Cells[1].Value) || ((bool)dgv.Rows[i].Cells[2].Value))
+                if (((bool)dgv.Rows[i].Cells[販売履歴Cell.byt新規].Value) || ((bool)dgv.Rows[i].Cells[販売履歴Cell.byt変更].Value) || ((bool)dgv.Rows[i].Cells[販売履歴Cell.byt削除].Value))
                 {
                     string strMsg = "";
                     // Column 3 is passed along with the three check columns, so the helper can
                     // judge the checks against 販売履歴No.
-                    if (!SystemCommon.C11ValidateOnForm.IsValidate新規変更削除チェック状態(dgv, i, 0, 1, 2, 3, ref strMsg))
+                    if (!SystemCommon.C11ValidateOnForm.IsValidate新規変更削除チェック状態(dgv, i, 販売履歴Cell.byt新規, 販売履歴Cell.byt変更, 販売履歴Cell.byt削除, 販売履歴Cell.byt販売履歴No, ref strMsg))
                     {
                         System.Windows.Forms.MessageBox.Show(strMsg, strFormTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return false;
@@ -224,31 +224,31 @@ namespace 顧客分析君
         {
             // An empty price or count is left for the required-input check to report; this method
             // only judges the product.
-            if ((dgv.Rows[iRow].Cells[7].Value.ToString() == "") ||
-                (dgv.Rows[iRow].Cells[8].Value.ToString() == ""))
+            if ((dgv.Rows[iRow].Cells[販売履歴Cell.byt商品単価].Value.ToString() == "") ||
+                (dgv.Rows[iRow].Cells[販売履歴Cell.byt販売個数].Value.ToString() == ""))
             {
                 return true;
             }
 
             // When either factor is 1, the product equals the other factor, which already fits on
             // its own, so the digit-length limit is not applied.
-            if ((dgv.Rows[iRow].Cells[7].Value.ToString() == "1") ||
-                (dgv.Rows[iRow].Cells[8].Value.ToString() == "1"))
+            if ((dgv.Rows[iRow].Cells[販売履歴Cell.byt商品単価].Value.ToString() == "1") ||
+                (dgv.Rows[iRow].Cells[販売履歴Cell.byt販売個数].Value.ToString() == "1"))
             {
                 return true;
             }
 
-            Int32 int桁数合計 = dgv.Rows[iRow].Cells[7].Value.ToString().Length + dgv.Rows[iRow].Cells[8].Value.ToString().Length;
+            Int32 int桁数合計 = dgv.Rows[iRow].Cells[販売履歴Cell.byt商品単価].Value.ToString().Length + dgv.Rows[iRow].Cells[販売履歴Cell.byt販売個数].Value.ToString().Length;
             // The digits of a product never exceed the digits of its two factors added together,
             // so keeping that sum at or below 18 (the length of 999999999999999999) keeps 商品単価 ×
             // 販売個数 within a long. For example, 9 digits × 9 digits passes, but 10 digits × 9
             // digits is rejected.
-            if (int桁数合計 > 999999999999999999L.ToString().Length)
+            if (int桁数合計 > SystemCommon.C_最大値.販売金額.ToString().Length)
             {
                 // The same message goes on both cells, because either one may be the one the user
                 // needs to shorten.
-                dgv.Rows[iRow].Cells[7].ErrorText = string.Format(Properties.Resources.MSG_W_商品単価と販売個数をかけた値が_Aを超えています, string.Format("{0:#,0}", 999999999999999999L));
-                dgv.Rows[iRow].Cells[8].ErrorText = string.Format(Properties.Resources.MSG_W_商品単価と販売個数をかけた値が_Aを超えています, string.Format("{0:#,0}", 999999999999999999L));
+                dgv.Rows[iRow].Cells[販売履歴Cell.byt商品単価].ErrorText = string.Format(Properties.Resources.MSG_W_商品単価と販売個数をかけた値が_Aを超えています, string.Format("{0:#,0}", SystemCommon.C_最大値.販売金額));
+                dgv.Rows[iRow].Cells[販売履歴Cell.byt販売個数].ErrorText = string.Format(Properties.Resources.MSG_W_商品単価と販売個数をかけた値が_Aを超えています, string.Format("{0:#,0}", SystemCommon.C_最大値.販売金額));
                 return false;
             }
             return true;
@@ -262,8 +262,8 @@ namespace 顧客分析君
             for (int iRow = 0; iRow < dgv.RowCount; ++iRow)
             {
                 //金額列カンマ付加
-                string strValue = string.Format("{0:#,0}", dgv.Rows[iRow].Cells[7].Value);
-                dgv.Rows[iRow].Cells[7].Value = strValue;
+                string strValue = string.Format("{0:#,0}", dgv.Rows[iRow].Cells[販売履歴Cell.byt商品単価].Value);
+                dgv.Rows[iRow].Cells[販売履歴Cell.byt商品単価].Value = strValue;
             }
         }
 
@@ -274,22 +274,22 @@ namespace 顧客分析君
         {
             // The new and change check columns and 販売履歴No are hidden; only the delete check is
             // shown.
-            dgv販売履歴.Columns[0].Visible = false;
-            dgv販売履歴.Columns[1].Visible = false;
+            dgv販売履歴.Columns[販売履歴Cell.byt新規].Visible = false;
+            dgv販売履歴.Columns[販売履歴Cell.byt変更].Visible = false;
 
-            dgv販売履歴.Columns[2].Width = 40;
+            dgv販売履歴.Columns[販売履歴Cell.byt削除].Width = 40;
 
-            dgv販売履歴.Columns[3].Visible = false;
-            dgv販売履歴.Columns[4].Width = 115;
+            dgv販売履歴.Columns[販売履歴Cell.byt販売履歴No].Visible = false;
+            dgv販売履歴.Columns[販売履歴Cell.byt販売日時].Width = 115;
 
-            dgv販売履歴.Columns[5].Width = 100;
-            dgv販売履歴.Columns[6].Width = 200;
+            dgv販売履歴.Columns[販売履歴Cell.byt商品ID].Width = 100;
+            dgv販売履歴.Columns[販売履歴Cell.byt商品名].Width = 200;
 
-            dgv販売履歴.Columns[7].Width = 90;
+            dgv販売履歴.Columns[販売履歴Cell.byt商品単価].Width = 90;
 
-            dgv販売履歴.Columns[8].Width = 90;
+            dgv販売履歴.Columns[販売履歴Cell.byt販売個数].Width = 90;
 
-            dgv販売履歴.Columns[9].Width = 75;
+            dgv販売履歴.Columns[販売履歴Cell.byt顧客ID].Width = 75;
 
         }
 
@@ -431,9 +431,9 @@ namespace 顧客分析君
             dr = (D03販売履歴.D03販売履歴Row[])(this.d03販売履歴._D03販売履歴).Select(Properties.Resources.DGV列名_新規 + " = true" +
                                                                                   " or " + Properties.Resources.DGV列名_変更 + " = true" +
                                                                                   " or " + Properties.Resources.DGV列名_削除 + " = true");
-            if (dr.Length > 100000L)
+            if (dr.Length > SystemCommon.C_最大値.確定件数)
             {
-                System.Windows.Forms.MessageBox.Show(string.Format(Properties.Resources.MSG_W_編集された行数が_最大数A件_を超えています, 100000L), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                System.Windows.Forms.MessageBox.Show(string.Format(Properties.Resources.MSG_W_編集された行数が_最大数A件_を超えています, SystemCommon.C_最大値.確定件数), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
 
             //新規、変更、削除の列のセル状態が正しいかどうか
@@ -447,7 +447,7 @@ namespace 顧客分析君
             {
                 if (最終行or全項目未入力(dgv販売履歴, i)) { continue; }
 
-                if (((bool)dgv販売履歴.Rows[i].Cells[0].Value) || ((bool)dgv販売履歴.Rows[i].Cells[1].Value) || ((bool)dgv販売履歴.Rows[i].Cells[2].Value))
+                if (((bool)dgv販売履歴.Rows[i].Cells[販売履歴Cell.byt新規].Value) || ((bool)dgv販売履歴.Rows[i].Cells[販売履歴Cell.byt変更].Value) || ((bool)dgv販売履歴.Rows[i].Cells[販売履歴Cell.byt削除].Value))
                 {
                     bolEdited = true;
                     break;
@@ -468,7 +468,7 @@ namespace 顧客分析君
             {
                 if (最終行or全項目未入力(dgv販売履歴, i)) { continue; }
 
-                if (((bool)dgv販売履歴.Rows[i].Cells[0].Value) || ((bool)dgv販売履歴.Rows[i].Cells[1].Value) || ((bool)dgv販売履歴.Rows[i].Cells[2].Value))
+                if (((bool)dgv販売履歴.Rows[i].Cells[販売履歴Cell.byt新規].Value) || ((bool)dgv販売履歴.Rows[i].Cells[販売履歴Cell.byt変更].Value) || ((bool)dgv販売履歴.Rows[i].Cells[販売履歴Cell.byt削除].Value))
                 {
                     if (!IsValidateDGV販売履歴(dgv販売履歴, i))
                     {
@@ -577,15 +577,15 @@ namespace 顧客分析君
 
             for (int i = 0; i < dgv販売履歴.RowCount; ++i)
             {
-                if ((dgv販売履歴.Rows[i].Cells[2].Value != null) && ((bool)dgv販売履歴.Rows[i].Cells[2].Value))
+                if ((dgv販売履歴.Rows[i].Cells[販売履歴Cell.byt削除].Value != null) && ((bool)dgv販売履歴.Rows[i].Cells[販売履歴Cell.byt削除].Value))
                 {
                     // Rows without a 販売履歴No have no stored record, so there is nothing to delete
                     // for them.
-                    if (dgv販売履歴.Rows[i].Cells[3].Value.ToString() != "")
+                    if (dgv販売履歴.Rows[i].Cells[販売履歴Cell.byt販売履歴No].Value.ToString() != "")
                     {
-                        this.d03販売履歴ta.Delete(int.Parse(dgv販売履歴.Rows[i].Cells[3].Value.ToString()));
+                        this.d03販売履歴ta.Delete(int.Parse(dgv販売履歴.Rows[i].Cells[販売履歴Cell.byt販売履歴No].Value.ToString()));
 
-                        strOpr += dgv販売履歴.Rows[i].Cells[4].Value.ToString() + " " + dgv販売履歴.Rows[i].Cells[5].Value.ToString() + ", ";
+                        strOpr += dgv販売履歴.Rows[i].Cells[販売履歴Cell.byt販売日時].Value.ToString() + " " + dgv販売履歴.Rows[i].Cells[販売履歴Cell.byt商品ID].Value.ToString() + ", ";
 
                         intCnt++;
                     }
@@ -613,7 +613,7 @@ namespace 顧客分析君
                 if (C02業務共通処理.分析手法を取得() == enm分析手法.バスケット分析.ToString())
                 {
                     lbl顧客ID.Text = Properties.Resources.DGV列名_バスケットNo + "：";
-                    dgv販売履歴.Columns[9].HeaderText = Properties.Resources.DGV列名_バスケットNo;
+                    dgv販売履歴.Columns[販売履歴Cell.byt顧客ID].HeaderText = Properties.Resources.DGV列名_バスケットNo;
                     // The label text changes length in basket mode, so the textbox is moved to sit
                     // just after it.
                     txt顧客ID.Left = lbl顧客ID.Left + lbl顧客ID.Width;
@@ -792,7 +792,7 @@ namespace 顧客分析君
             {
                 // The helper is given the number column and the three check columns, and it sets
                 // the check state from the edited cell.
-                SystemCommon.C11ValidateOnForm.新規変更削除列のチェック状態変更(e, 3, 0, 1, 2, ref dgv販売履歴);
+                SystemCommon.C11ValidateOnForm.新規変更削除列のチェック状態変更(e, 販売履歴Cell.byt販売履歴No, 販売履歴Cell.byt新規, 販売履歴Cell.byt変更, 販売履歴Cell.byt削除, ref dgv販売履歴);
             }
             catch (Exception ex)
             {
@@ -810,7 +810,7 @@ namespace 顧客分析君
                 string cellValue = e.FormattedValue.ToString();
                 switch (e.ColumnIndex)
                 {
-                    case 4:     //販売日時
+                    case 販売履歴Cell.byt販売日時:     //販売日時
                         // This only clears error text on success; it never sets it, and the cell
                         // edit is never cancelled.
                         if ((cellValue != string.Empty) &&
@@ -819,21 +819,21 @@ namespace 顧客分析君
                             dgv販売履歴.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = string.Empty;
                         }
                         break;
-                    case 5:     //商品ID
+                    case 販売履歴Cell.byt商品ID:     //商品ID
                         if ((cellValue != string.Empty) &&
                             SystemCommon.C11ValidateOnForm.IsValidateCell半角入力(dgv販売履歴, e.RowIndex, e.ColumnIndex, cellValue))
                         {
                             dgv販売履歴.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = string.Empty;
                         }
                         break;
-                    case 6:     //商品名
+                    case 販売履歴Cell.byt商品名:     //商品名
                         if ((cellValue != string.Empty) &&
                             SystemCommon.C11ValidateOnForm.IsValidateCell必須入力(dgv販売履歴, e.RowIndex, e.ColumnIndex, cellValue))
                         {
                             dgv販売履歴.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = string.Empty;
                         }
                         break;
-                    case 7:     //商品単価
+                    case 販売履歴Cell.byt商品単価:     //商品単価
                         if ((cellValue != string.Empty) &&
                             SystemCommon.C11ValidateOnForm.IsValidateCell通貨型(dgv販売履歴, e.RowIndex, e.ColumnIndex, cellValue) &&
                             IsValidate販売金額(dgv販売履歴, e.RowIndex))
@@ -841,7 +841,7 @@ namespace 顧客分析君
                             dgv販売履歴.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = string.Empty;
                         }
                         break;
-                    case 8:     //販売個数
+                    case 販売履歴Cell.byt販売個数:     //販売個数
                         if ((cellValue != string.Empty) &&
                             SystemCommon.C11ValidateOnForm.IsValidateCell符号無し数値型(dgv販売履歴, e.RowIndex, e.ColumnIndex, cellValue) &&
                             IsValidate販売金額(dgv販売履歴, e.RowIndex))
@@ -849,7 +849,7 @@ namespace 顧客分析君
                             dgv販売履歴.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = string.Empty;
                         }
                         break;
-                    case 9:     //顧客ID
+                    case 販売履歴Cell.byt顧客ID:     //顧客ID
                         if ((cellValue != string.Empty) &&
                             SystemCommon.C11ValidateOnForm.IsValidateCell禁止文字(dgv販売履歴, e.RowIndex, e.ColumnIndex, cellValue) &&
                             SystemCommon.C11ValidateOnForm.IsValidateCell半角入力(dgv販売履歴, e.RowIndex, e.ColumnIndex, cellValue))
@@ -919,9 +919,9 @@ namespace 顧客分析君
 
                     // Delete is made exclusive by clearing the new and change checks on the same
                     // row.
-                    row.Cells[0].Value = false;
-                    row.Cells[1].Value = false;
-                    row.Cells[2].Value = true;
+                    row.Cells[販売履歴Cell.byt新規].Value = false;
+                    row.Cells[販売履歴Cell.byt変更].Value = false;
+                    row.Cells[販売履歴Cell.byt削除].Value = true;
                 }
             }
             catch (Exception ex)
@@ -945,9 +945,9 @@ namespace 顧客分析君
 
                 foreach (DataGridViewRow row in dgv販売履歴.SelectedRows)
                 {
-                    row.Cells[0].Value = false;
-                    row.Cells[1].Value = false;
-                    row.Cells[2].Value = false;
+                    row.Cells[販売履歴Cell.byt新規].Value = false;
+                    row.Cells[販売履歴Cell.byt変更].Value = false;
+                    row.Cells[販売履歴Cell.byt削除].Value = false;
                 }
             }
             catch (Exception ex)
@@ -996,9 +996,9 @@ namespace 顧客分析君
                 }
 
                 //最大取込件数
-                if (dt.Count > 100000L)
+                if (dt.Count > SystemCommon.C_最大値.CSV取込件数)
                 {
-                    string strMsg = string.Format(Properties.Resources.MSG_W_最大取込件数A件を超えています, 100000L);
+                    string strMsg = string.Format(Properties.Resources.MSG_W_最大取込件数A件を超えています, SystemCommon.C_最大値.CSV取込件数);
                     System.Windows.Forms.MessageBox.Show(strMsg, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
@@ -1201,9 +1201,9 @@ namespace 顧客分析君
                             return false;
                         }
                         // Dates outside the years 1900 to 2100 are rejected even when they parse.
-                        if ((1900 > dt販売日時.Year) || (2100 < dt販売日時.Year))
+                        if ((SystemCommon.C_最小値.年 > dt販売日時.Year) || (SystemCommon.C_最大値.年 < dt販売日時.Year))
                         {
-                            mErrorDetail = string.Format(Properties.Resources.MSG_W_Aには_B_C年以外の値を_入力できません, Properties.Resources.DGV列名_販売日時, 1900, 2100);
+                            mErrorDetail = string.Format(Properties.Resources.MSG_W_Aには_B_C年以外の値を_入力できません, Properties.Resources.DGV列名_販売日時, SystemCommon.C_最小値.年, SystemCommon.C_最大値.年);
                             return false;
                         }
                         break;

@@ -586,10 +586,10 @@ namespace 顧客分析君
 
             // Going over 100000 edited rows only shows a warning. Validation and saving still
             // continue. The CSV import, by contrast, refuses more than 100000 rows.
-            if (r.Length > 100000)
+            if (r.Length > C_最大値.確定件数)
             {
                 //100000行を超えていれば警告する
-                MessageBox.Show(string.Format(Properties.Resources.MSG_W_編集された行数が_最大数A件_を超えています, 100000), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(string.Format(Properties.Resources.MSG_W_編集された行数が_最大数A件_を超えています, C_最大値.確定件数), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
 
             //行左端のチェック項目の組み合わせ確認
@@ -620,9 +620,9 @@ namespace 顧客分析君
                 // Cells 0, 1 and 2 are the 新規, 変更 and 削除 columns, in the order of 顧客リストCell. Only
                 // flagged rows are validated in full, but all of them are checked before one
                 // summary message is shown.
-                if ((bool)dgv顧客リスト.Rows[i].Cells[0].Value
-                    || (bool)dgv顧客リスト.Rows[i].Cells[1].Value
-                    || (bool)dgv顧客リスト.Rows[i].Cells[2].Value)
+                if ((bool)dgv顧客リスト.Rows[i].Cells[顧客リストCell.byt新規].Value
+                    || (bool)dgv顧客リスト.Rows[i].Cells[顧客リストCell.byt変更].Value
+                    || (bool)dgv顧客リスト.Rows[i].Cells[顧客リストCell.byt削除].Value)
                 {
                     if (!IsValidateDGV顧客リスト(dgv顧客リスト, i))
                     {
@@ -731,7 +731,7 @@ namespace 顧客分析君
             for (int i = 0; i < this.dgv顧客リスト.RowCount; i++)
             {
                 //「削除」チェック項目の行を削除する
-                object val = dgv顧客リスト.Rows[i].Cells[2].Value;
+                object val = dgv顧客リスト.Rows[i].Cells[顧客リストCell.byt削除].Value;
                 // This reads the grid, not the table, and guards against null so unflagged new
                 // rows do not throw.
                 if (val != null && (bool)val)
@@ -821,7 +821,7 @@ namespace 顧客分析君
             try
             {
                 //新規・変更・削除だけは X と Y チェック同時には立たないようにする
-                C11ValidateOnForm.新規変更削除列のチェック状態変更(e, 3, 0, 1, 2, ref dgv顧客リスト);
+                C11ValidateOnForm.新規変更削除列のチェック状態変更(e, 顧客リストCell.byt顧客No, 顧客リストCell.byt新規, 顧客リストCell.byt変更, 顧客リストCell.byt削除, ref dgv顧客リスト);
             }
             catch (Exception ex)
             {
@@ -1054,10 +1054,10 @@ namespace 顧客分析君
                     MessageBox.Show(strMsg, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                if (dt.Count > 100000)
+                if (dt.Count > C_最大値.CSV取込件数)
                 {
                     //100000行を越えていればエラー
-                    string strMsg = string.Format(Properties.Resources.MSG_W_最大取込件数A件を超えています, 100000);
+                    string strMsg = string.Format(Properties.Resources.MSG_W_最大取込件数A件を超えています, C_最大値.CSV取込件数);
                     MessageBox.Show(strMsg, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
@@ -1171,9 +1171,9 @@ namespace 顧客分析君
                         }
                         // Only years 1900 to 2100 are accepted. For example, 1899/12/31 and
                         // 2101/01/01 are rejected.
-                        if (d.Year < 1900 || 2100 < d.Year)
+                        if (d.Year < C_最小値.年 || C_最大値.年 < d.Year)
                         {
-                            this.mErrorDetail = string.Format(Properties.Resources.MSG_W_Aには_B_C年以外の値を_入力できません, Properties.Resources.DGV列名_生年月日, 1900, 2100);
+                            this.mErrorDetail = string.Format(Properties.Resources.MSG_W_Aには_B_C年以外の値を_入力できません, Properties.Resources.DGV列名_生年月日, C_最小値.年, C_最大値.年);
                             return false;
                         }
                         break;
@@ -1263,9 +1263,9 @@ namespace 顧客分析君
 
                     // The other two flags are cleared first so only 削除 stays set, which satisfies
                     // the one-flag rule.
-                    dgvr.Cells[0].Value = false;
-                    dgvr.Cells[1].Value = false;
-                    dgvr.Cells[2].Value = true;
+                    dgvr.Cells[顧客リストCell.byt新規].Value = false;
+                    dgvr.Cells[顧客リストCell.byt変更].Value = false;
+                    dgvr.Cells[顧客リストCell.byt削除].Value = true;
                 }
             }
             catch (System.Exception ex)
@@ -1286,9 +1286,9 @@ namespace 顧客分析君
                 foreach (DataGridViewRow dgvr in this.dgv顧客リスト.SelectedRows)
                 {
                     //三つのチェックとも外しておく(誤操作防止のため)
-                    dgvr.Cells[0].Value = false;
-                    dgvr.Cells[1].Value = false;
-                    dgvr.Cells[2].Value = false;
+                    dgvr.Cells[顧客リストCell.byt新規].Value = false;
+                    dgvr.Cells[顧客リストCell.byt変更].Value = false;
+                    dgvr.Cells[顧客リストCell.byt削除].Value = false;
 
                 }
             }

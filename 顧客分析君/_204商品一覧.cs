@@ -841,9 +841,9 @@ namespace 顧客分析君
                 }
 
                 //10万件を超えたら、取り込まずにメッセージを出して終了
-                if (convertData.Count > 100000)
+                if (convertData.Count > C_最大値.CSV取込件数)
                 {
-                    string strMsg = string.Format(Resources.MSG_W_最大取込件数A件を超えています, 100000);
+                    string strMsg = string.Format(Resources.MSG_W_最大取込件数A件を超えています, C_最大値.CSV取込件数);
                     MessageBox.Show(strMsg, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }

@@ -768,12 +768,12 @@ namespace 顧客分析君
                 }
 
                 //CSVファイルの行数が、"最大取込件数"を超過したら終了
-                if (dt.Count > 100000)
+                if (dt.Count > C_最大値.CSV取込件数)
                 {
                     // The limit is checked only after the whole file has been converted into dt. A
                     // file over 100000 rows is fully parsed before it is rejected, and nothing
                     // from it is merged.
-                    String strMsg = String.Format(Resources.MSG_W_最大取込件数A件を超えています, 100000);
+                    String strMsg = String.Format(Resources.MSG_W_最大取込件数A件を超えています, C_最大値.CSV取込件数);
                     MessageBox.Show(strMsg, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
@@ -1111,9 +1111,9 @@ namespace 顧客分析君
                         }
                         // Years 1900 through 2100 inclusive are accepted, so 1899 and 2101 are
                         // both rejected.
-                        if (_dt公開予定日.Year < 1900 || 2100 < _dt公開予定日.Year)
+                        if (_dt公開予定日.Year < C_最小値.年 || C_最大値.年 < _dt公開予定日.Year)
                         {
-                            mErrorDetail = string.Format(Resources.MSG_W_Aには_B_C年以外の値を_入力できません, "公開予定日", 1900, 2100);
+                            mErrorDetail = string.Format(Resources.MSG_W_Aには_B_C年以外の値を_入力できません, "公開予定日", C_最小値.年, C_最大値.年);
                             return false;
                         }
                         break;
@@ -1124,9 +1124,9 @@ namespace 顧客分析君
                             mErrorDetail = string.Format(Resources.MSG_W_Aが日付として正しくありません, "公開実施日");
                             return false;
                         }
-                        if (_dt公開実施日.Year < 1900 || 2100 < _dt公開実施日.Year)
+                        if (_dt公開実施日.Year < C_最小値.年 || C_最大値.年 < _dt公開実施日.Year)
                         {
-                            mErrorDetail = string.Format(Resources.MSG_W_Aには_B_C年以外の値を_入力できません, "公開実施日", 1900, 2100);
+                            mErrorDetail = string.Format(Resources.MSG_W_Aには_B_C年以外の値を_入力できません, "公開実施日", C_最小値.年, C_最大値.年);
                             return false;
                         }
                         break;
