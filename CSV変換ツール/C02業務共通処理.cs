@@ -400,19 +400,19 @@ namespace CSV変換ツール
         {
             // The initial value is the same fallback as the else branch, so every path returns 1,
             // 2 or 3.
-            byte bytTmp = 1;
+            byte bytTmp = (byte)enm性別.未選択;
 
             if (str性別 == "男")
             {
-                bytTmp = 2;
+                bytTmp = (byte)enm性別.男性;
             }
             else if (str性別 == "女")
             {
-                bytTmp = 3;
+                bytTmp = (byte)enm性別.女性;
             }
             else
             {
-                bytTmp = 1;
+                bytTmp = (byte)enm性別.未選択;
             }
 
             return bytTmp;
@@ -458,9 +458,9 @@ namespace CSV変換ツール
                                 // For 半角数字 fields only these three headers get a message. Any
                                 // other header leaves strErrorDetail as it was, yet the method
                                 // still returns false.
-                                if     (header == "商品単価")      strErrorDetail = string.Format(CSV変換ツール.Properties.Resources.MSG_INF_100, header, 999999999999999999);
-                                else if(header == "販売個数")      strErrorDetail = string.Format(CSV変換ツール.Properties.Resources.MSG_INF_100, header, 9999999999999);
-                                else if(header == "年齢")          strErrorDetail = string.Format(CSV変換ツール.Properties.Resources.MSG_INF_100, header, 150L);
+                                if     (header == "商品単価")      strErrorDetail = string.Format(CSV変換ツール.Properties.Resources.MSG_INF_100, header, (long)enm最大値.商品単価);
+                                else if(header == "販売個数")      strErrorDetail = string.Format(CSV変換ツール.Properties.Resources.MSG_INF_100, header, (long)enm最大値.販売個数);
+                                else if(header == "年齢")          strErrorDetail = string.Format(CSV変換ツール.Properties.Resources.MSG_INF_100, header, (long)enm最大値.年齢);
                             }
                             else
                             {

@@ -43,8 +43,8 @@ namespace SystemCommon
             if (IsMatch(value, 正規表現idx) == false)
             {
                 //商品単価の場合はブランクを許容。
-                if (正規表現idx == 2 ||
-                    正規表現idx == 5)
+                if (正規表現idx == C_正規表現.半角数字 ||
+                    正規表現idx == C_正規表現.メールアドレス)
                 {
                     if (value == string.Empty)
                     {
@@ -54,19 +54,19 @@ namespace SystemCommon
 
                 // For index 2 with any other header, false is returned without setting
                 // strErrorDetail.
-                if (正規表現idx == 2)
+                if (正規表現idx == C_正規表現.半角数字)
                 {
                     if (header == "商品単価")
                     {
-                        strErrorDetail = string.Format("「{0}」には、0～{1}までの値以外を入力できません。", header, 999999999999999999L);
+                        strErrorDetail = string.Format("「{0}」には、0～{1}までの値以外を入力できません。", header, C_最大値.商品単価);
                     }
                     else if (header == "販売個数")
                     {
-                        strErrorDetail = string.Format("「{0}」には、0～{1}までの値以外を入力できません。", header, 999999999999L);
+                        strErrorDetail = string.Format("「{0}」には、0～{1}までの値以外を入力できません。", header, C_最大値.販売個数);
                     }
                     else if (header == "シリアルキー購入数")
                     {
-                        strErrorDetail = string.Format("「{0}」には、0～{1}までの値以外を入力できません。", header, 999L);
+                        strErrorDetail = string.Format("「{0}」には、0～{1}までの値以外を入力できません。", header, C_最大値.シリアルキー購入数);
                     }
                 }
                 else
@@ -136,9 +136,9 @@ namespace SystemCommon
 
             //日時変換済み
             //１９００年～２１００年の範囲内かチェック
-            if (dtResult.Year < 1900 || dtResult.Year > 2100)
+            if (dtResult.Year < C_最小値.年 || dtResult.Year > C_最大値.年)
             {
-                strエラー = string.Format("「{0}」には、{1}～{2}年以外の値を、入力できません。", strClmName, 1900, 2100);
+                strエラー = string.Format("「{0}」には、{1}～{2}年以外の値を、入力できません。", strClmName, C_最小値.年, C_最大値.年);
                 return false;
             }
 
@@ -157,9 +157,9 @@ namespace SystemCommon
             }
 
             //１～９億のチェック
-            if (iResult < 1 || iResult > 999999999)
+            if (iResult < C_最小値.INT整数 || iResult > C_最大値.INT整数)
             {
-                strエラー = string.Format("「{0}」には、{1}～{2}以外の値を、入力できません。", strClmName, 1, 999999999);
+                strエラー = string.Format("「{0}」には、{1}～{2}以外の値を、入力できません。", strClmName, C_最小値.INT整数, C_最大値.INT整数);
                 return false;
             }
 
@@ -173,9 +173,9 @@ namespace SystemCommon
         {
             strResult = strValue;
 
-            if (strResult.Length < 1 || strResult.Length > 50)
+            if (strResult.Length < C_最小値.ID桁数 || strResult.Length > C_最大値.ID桁数)
             {
-                strエラー = string.Format("「{0}」には、{1}～{2}以外の値を、入力できません。", strClmName, 1, 50);
+                strエラー = string.Format("「{0}」には、{1}～{2}以外の値を、入力できません。", strClmName, C_最小値.ID桁数, C_最大値.ID桁数);
                 return false;
             }
 

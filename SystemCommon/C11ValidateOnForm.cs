@@ -108,7 +108,7 @@ namespace SystemCommon
         {
             // Both checks use the shared table of regular expressions by index, so changing an
             // entry in that table changes these checks too.
-            if (!C10Validate.IsMatch(stValue, 1))
+            if (!C10Validate.IsMatch(stValue, C_正規表現.半角英数))
             {
                 string ErrorMessage = string.Format(
                     "{0}には半角英数のみ入力することができます。", strName);
@@ -128,7 +128,7 @@ namespace SystemCommon
         /// <returns>バリデート結果</returns>
         public static bool IsValidate全角カナ型(string stValue, string strName)
         {
-            if (!C10Validate.IsMatch(stValue, 4))
+            if (!C10Validate.IsMatch(stValue, C_正規表現.全角カタカナ))
             {
                 string ErrorMessage = string.Format(
                     "{0} は全角カタカナで入力してください。", strName);
@@ -246,10 +246,10 @@ namespace SystemCommon
             }
 
             // Both bounds are inclusive: years 1900 and 2100 are accepted.
-            if ((date.Year < 1900) || (2100 < date.Year))
+            if ((date.Year < C_最小値.年) || (C_最大値.年 < date.Year))
             {
                 grid.Rows[rowIndex].Cells[colIndex].ErrorText =
-                    string.Format("「{0}」には、{1}～{2}年以外の値を、入力できません。", "販売日時", 1900, 2100);
+                    string.Format("「{0}」には、{1}～{2}年以外の値を、入力できません。", "販売日時", C_最小値.年, C_最大値.年);
                 return false;
             }
 
@@ -448,7 +448,7 @@ namespace SystemCommon
 
             // Pattern index 4 of the shared regular expression table is used, the same one as the
             // form-level katakana check.
-            if (!C10Validate.IsMatch(value, 4))
+            if (!C10Validate.IsMatch(value, C_正規表現.全角カタカナ))
             {
                 grid.Rows[rowIndex].Cells[colIndex].ErrorText =
                     string.Format("{0} は全角カタカナで入力してください。",
@@ -471,8 +471,8 @@ namespace SystemCommon
         {
             grid.Rows[rowIndex].Cells[colIndex].ErrorText = string.Empty;
 
-            // Pattern index 5 is the same one used by the mail checks below.
-            if (!C10Validate.IsMatch(value, 5))
+            // The same pattern as the mail checks below.
+            if (!C10Validate.IsMatch(value, C_正規表現.メールアドレス))
             {
                 grid.Rows[rowIndex].Cells[colIndex].ErrorText =
                     string.Format(
@@ -574,7 +574,7 @@ namespace SystemCommon
             {
                 // Blank lines are skipped, so trailing newlines pass, and a field left completely
                 // empty passes as well.
-                if (!Regex.IsMatch(strBox[i], C01固定値.m正規表現配列[5]) && strBox[i] != "")
+                if (!Regex.IsMatch(strBox[i], C01固定値.m正規表現配列[C_正規表現.メールアドレス]) && strBox[i] != "")
                 {
                     MessageBox.Show("「To」欄に入力された以下の文字列は、メールアドレスとして認識できません。\r\n\r\n" + strBox[i],
                         TextResources.Resources.入力エラー, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -584,7 +584,7 @@ namespace SystemCommon
 
 
             //Fromの正規表現チェック
-            if (!Regex.IsMatch(strFrom, C01固定値.m正規表現配列[5]) && strFrom != "")
+            if (!Regex.IsMatch(strFrom, C01固定値.m正規表現配列[C_正規表現.メールアドレス]) && strFrom != "")
             {
                 MessageBox.Show("「From」欄に入力された以下の文字列は、メールアドレスとして認識できません。\r\n\r\n" + strFrom
                     , TextResources.Resources.入力エラー, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -598,7 +598,7 @@ namespace SystemCommon
 
             for (int i = 0; i < strBox.Length; i++)
             {
-                if (!Regex.IsMatch(strBox[i], C01固定値.m正規表現配列[5]) && strBox[i] != "")
+                if (!Regex.IsMatch(strBox[i], C01固定値.m正規表現配列[C_正規表現.メールアドレス]) && strBox[i] != "")
                 {
                     MessageBox.Show("「控えメール送付先」欄に入力された以下の文字列は、メールアドレスとして認識できません。\r\n\r\n" + strBox[i],
                         TextResources.Resources.入力エラー, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -661,7 +661,7 @@ namespace SystemCommon
 
             for(int i=0;i<strBox.Length;i++)
             {
-                if(!Regex.IsMatch(strBox[i], C01固定値.m正規表現配列[5]) && strBox[i] != "" )
+                if(!Regex.IsMatch(strBox[i], C01固定値.m正規表現配列[C_正規表現.メールアドレス]) && strBox[i] != "" )
                 {
                     MessageBox.Show("「To」欄に入力された以下の文字列は、メールアドレスとして認識できません。\r\n\r\n" + strBox[i],
                         TextResources.Resources.入力エラー, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -671,7 +671,7 @@ namespace SystemCommon
 
 
             //Fromの正規表現チェック
-            if(!Regex.IsMatch(strFrom,C01固定値.m正規表現配列[5]))
+            if(!Regex.IsMatch(strFrom,C01固定値.m正規表現配列[C_正規表現.メールアドレス]))
             {
                 MessageBox.Show("「From」欄に入力された以下の文字列は、メールアドレスとして認識できません。\r\n\r\n" + strFrom
                     , TextResources.Resources.入力エラー, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -687,7 +687,7 @@ namespace SystemCommon
 
             for (int i = 0; i < strBox.Length; i++)
             {
-                if (!Regex.IsMatch(strBox[i], C01固定値.m正規表現配列[5]) && strBox[i] != "")
+                if (!Regex.IsMatch(strBox[i], C01固定値.m正規表現配列[C_正規表現.メールアドレス]) && strBox[i] != "")
                 {
                     MessageBox.Show("「控えメール送付先」欄に入力された以下の文字列は、メールアドレスとして認識できません。\r\n\r\n" + strBox[i],
                         TextResources.Resources.入力エラー, MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -326,12 +326,12 @@ namespace ClientCommon
             if (bメイン画面 == true)
             {
                 // The main list screen uses 1024x768, given here as height and then width.
-                画面最小サイズに変更(pClass, 768, 1024);
+                画面最小サイズに変更(pClass, SystemCommon.C_画面最小サイズ.メイン_縦, SystemCommon.C_画面最小サイズ.メイン_幅);
             }
             else
             {
                 // Other screens use 800x600.
-                画面最小サイズに変更(pClass, 600, 800);
+                画面最小サイズに変更(pClass, SystemCommon.C_画面最小サイズ.その他_縦, SystemCommon.C_画面最小サイズ.その他_幅);
             }
         }
 
@@ -569,9 +569,9 @@ namespace ClientCommon
             }
             // The year has to be between 1900 and 2100, both ends included. The message names 販売日時
             // whatever the column header is.
-            if (1900 > dt.Year || dt.Year > 2100)
+            if (SystemCommon.C_最小値.年 > dt.Year || dt.Year > SystemCommon.C_最大値.年)
             {
-                grid.Rows[rowIndex].Cells[colIndex].ErrorText = string.Format(TextResources.Properties.Resources.MSG_WAR_047, "販売日時", 1900, 2100);
+                grid.Rows[rowIndex].Cells[colIndex].ErrorText = string.Format(TextResources.Properties.Resources.MSG_WAR_047, "販売日時", SystemCommon.C_最小値.年, SystemCommon.C_最大値.年);
                 return false;
             }
 
@@ -1140,15 +1140,15 @@ namespace ClientCommon
                     //バインド時にエラー出力のためエラー文だけを出力
                     if (header == "商品単価")
                     {
-                        strErrorDetail = string.Format(TextResources.Properties.Resources.MSG_WAR_053, header, 999999999999999999);
+                        strErrorDetail = string.Format(TextResources.Properties.Resources.MSG_WAR_053, header, SystemCommon.C_最大値.商品単価);
                     }
                     else if (header == "販売個数")
                     {
-                        strErrorDetail = string.Format(TextResources.Properties.Resources.MSG_WAR_053, header, 999999999999);
+                        strErrorDetail = string.Format(TextResources.Properties.Resources.MSG_WAR_053, header, SystemCommon.C_最大値.販売個数);
                     }
                     else if (header == "シリアルキー購入数")
                     {
-                        strErrorDetail = string.Format(TextResources.Properties.Resources.MSG_WAR_053, header, 999);
+                        strErrorDetail = string.Format(TextResources.Properties.Resources.MSG_WAR_053, header, SystemCommon.C_最大値.シリアルキー購入数);
                     }
                 }
                 else
