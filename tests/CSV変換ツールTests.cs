@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-	/// <summary>CSV変換ツール(007): 楽天市場の受注CSVを検証し、KB2010 の販売履歴・商品・顧客に登録する</summary>
+	/// <summary>CSV変換ツール: 楽天市場の受注CSVを検証し、KB2010 の販売履歴・商品・顧客に登録する</summary>
 	[Collection( "SQL Server stand-in" )]
 	public class CSV変換ツールTests
 	{

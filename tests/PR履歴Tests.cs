@@ -14,9 +14,9 @@ namespace Tests
     [Collection("SQL Server stand-in")]
     public class PR履歴Tests : IDisposable
     {
-        const int プロモーション = 71, アンケート = 72, キャンペーン = 73;
+        const int プロモーション = C_プロモーション区分.プロモーション, アンケート = C_プロモーション区分.アンケート, キャンペーン = C_プロモーション区分.キャンペーン;
         static readonly Encoding SJIS = Encoding.GetEncoding("Shift_JIS");
-        readonly string フォルダ = Path.Combine(Path.GetTempPath(), "i10-" + Guid.NewGuid().ToString("N"));
+        readonly string フォルダ = Path.Combine(Path.GetTempPath(), "pr-" + Guid.NewGuid().ToString("N"));
         readonly 顧客分析君.D17PR履歴TableAdapters.D17PR履歴ta PR = new 顧客分析君.D17PR履歴TableAdapters.D17PR履歴ta();
         readonly 顧客分析君.D17PR履歴TableAdapters.D17PR詳細ta 詳細 = new 顧客分析君.D17PR履歴TableAdapters.D17PR詳細ta();
         readonly D17PR履歴 ds = new D17PR履歴();

@@ -82,16 +82,16 @@ namespace Tests
         [Fact]
         public void スタッフ一覧から新規登録し_変更すると一覧と操作履歴に反映される()
         {
-            ログイン("k11adm");
+            ログイン("tstadm");
             using (var 一覧 = new _501スタッフ一覧())
             {
                 一覧.Show();
                 var 表 = 画面操作.部品<DataGridView>(一覧, "dgvスタッフ一覧");
-                var 表示 = 画面応答<_502スタッフ詳細>(() => 押す(一覧, "btn新規"), f => { 詳細入力(f, "k11new", "k11新人", "一般"); 押す(f, "btn確定"); });
+                var 表示 = 画面応答<_502スタッフ詳細>(() => 押す(一覧, "btn新規"), f => { 詳細入力(f, "tstnew", "tst新人", "一般"); 押す(f, "btn確定"); });
                 Assert.Contains(Resources.MSG_INF_スタッフの登録が完了しました, 表示);
-                Assert.Equal(Resources.OPRT_020 + "=k11new", 最新の操作内容());
+                Assert.Equal(Resources.OPRT_020 + "=tstnew", 最新の操作内容());
 
-                行を選ぶ(表, r => (string)r.Cells[1].Value == "k11new");
+                行を選ぶ(表, r => (string)r.Cells[1].Value == "tstnew");
                 string 開いたID = null;
                 表示 = 画面応答<_502スタッフ詳細>(() => 押す(一覧, "btn変更"), f =>
                 {
@@ -100,36 +100,36 @@ namespace Tests
                     画面操作.部品<ComboBox>(f, "cmb役職").Text = "社員";
                     押す(f, "btn確定");
                 });
-                Assert.Equal("k11new", 開いたID);
+                Assert.Equal("tstnew", 開いたID);
                 Assert.Contains(Resources.MSG_I_スタッフの更新が完了しました, 表示);
-                DataGridViewRow 行 = 表.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[1].Value == "k11new");
-                Assert.Equal(new object[] { "社員", "k11新人", "一般", "異動" }, new[] { 4, 5, 7, 8 }.Select(i => 行.Cells[i].Value));
-                Assert.Equal(Resources.OPRT_021 + "=k11new", 最新の操作内容());
+                DataGridViewRow 行 = 表.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[1].Value == "tstnew");
+                Assert.Equal(new object[] { "社員", "tst新人", "一般", "異動" }, new[] { 4, 5, 7, 8 }.Select(i => 行.Cells[i].Value));
+                Assert.Equal(Resources.OPRT_021 + "=tstnew", 最新の操作内容());
             }
         }
 
         [Fact]
         public void スタッフ詳細は重複したIDと氏名を新規でも変更でも拒否し_画面を閉じない()
         {
-            ログイン("k11adm");
-            ログイン("k11dup", 21);
-            int 自分 = (int)スタッフ.ScalarスタッフNo("k11dup氏名");
+            ログイン("tstadm");
+            ログイン("tstdup", 21);
+            int 自分 = (int)スタッフ.ScalarスタッフNo("tstdup氏名");
             var 場合 = new[]
             {
                 // (スタッフNo, ID, 氏名, 期待するメッセージ)
-                Tuple.Create(0, "k11dup", "k11別名", Resources.MSG_W_スタッフIDが重複しています),
-                Tuple.Create(0, "k11別ID", "k11dup氏名", Resources.MSG_W_氏名が重複しています),
-                Tuple.Create(自分, "k11adm", "k11dup氏名", Resources.MSG_W_スタッフIDが重複しています),
-                Tuple.Create(自分, "k11dup", "k11adm氏名", Resources.MSG_W_氏名が重複しています),
+                Tuple.Create(0, "tstdup", "tst別名", Resources.MSG_W_スタッフIDが重複しています),
+                Tuple.Create(0, "tst別ID", "tstdup氏名", Resources.MSG_W_氏名が重複しています),
+                Tuple.Create(自分, "tstadm", "tstdup氏名", Resources.MSG_W_スタッフIDが重複しています),
+                Tuple.Create(自分, "tstdup", "tstadm氏名", Resources.MSG_W_氏名が重複しています),
             };
             foreach (var c in 場合)
             {
                 Assert.Equal(new[] { c.Item4 }, 詳細を確定(c.Item1, 0, c.Item2, c.Item3, "一般"));
             }
             // 自分自身の ID と氏名のままなら変更できる。初回登録(miMode 1)は管理者以外を拒否する
-            Assert.Equal(new[] { Resources.MSG_Q_入力した内容を登録しますか, "閉じた" }, 詳細を確定(自分, 0, "k11dup", "k11dup氏名", "一般"));
-            Assert.Equal(new[] { Resources.MSG_W_最初に登録するスタッフは_権限を管理者にしなければなりません }, 詳細を確定(0, 1, "k11first", "k11初回", "一般"));
-            Assert.Equal(0, スタッフ.ScalarスタッフID重複チェック("k11first"));
+            Assert.Equal(new[] { Resources.MSG_Q_入力した内容を登録しますか, "閉じた" }, 詳細を確定(自分, 0, "tstdup", "tstdup氏名", "一般"));
+            Assert.Equal(new[] { Resources.MSG_W_最初に登録するスタッフは_権限を管理者にしなければなりません }, 詳細を確定(0, 1, "tstfirst", "tst初回", "一般"));
+            Assert.Equal(0, スタッフ.ScalarスタッフID重複チェック("tstfirst"));
         }
 
         /// <summary>スタッフ詳細をダイアログで開いて確定を押す。表示されたメッセージと、確定でダイアログが閉じるなら "閉じた" を返す</summary>
@@ -153,30 +153,30 @@ namespace Tests
         [Fact]
         public void スタッフ削除はログイン中のスタッフと最後の管理者を拒否し_それ以外を削除する()
         {
-            // 管理者を k11last の一人だけにする
+            // 管理者を tstlast の一人だけにする
             Assert.True(C05DBCommon.ExecuteNonQuery("DELETE FROM M07スタッフ WHERE 権限No = 20", Settings.Default.KB));
-            ログイン("k11last");
-            ログイン("k11del", 21);
-            ログイン("k11gen", 21);
+            ログイン("tstlast");
+            ログイン("tstdel", 21);
+            ログイン("tstgen", 21);
             using (var 一覧 = new _501スタッフ一覧())
             {
                 一覧.Show();
                 var 表 = 画面操作.部品<DataGridView>(一覧, "dgvスタッフ一覧");
                 var 期待 = new[]
                 {
-                    Tuple.Create("k11gen", Resources.MSG_W_削除対象のスタッフは_ログイン中の為_削除できません),
-                    Tuple.Create("k11last", Resources.MSG_W_管理者を0人にする事はできません),
-                    Tuple.Create("k11del", Resources.MSG_I_スタッフの削除が完了しました),
+                    Tuple.Create("tstgen", Resources.MSG_W_削除対象のスタッフは_ログイン中の為_削除できません),
+                    Tuple.Create("tstlast", Resources.MSG_W_管理者を0人にする事はできません),
+                    Tuple.Create("tstdel", Resources.MSG_I_スタッフの削除が完了しました),
                 };
                 foreach (var c in 期待)
                 {
                     行を選ぶ(表, r => (string)r.Cells[1].Value == c.Item1);
                     Assert.Equal(c.Item2, 画面操作.自動応答(() => 押す(一覧, "btn削除")).Last());
                 }
-                Assert.Equal(1, スタッフ.ScalarスタッフID重複チェック("k11last"));
-                Assert.Equal(0, スタッフ.ScalarスタッフID重複チェック("k11del"));
-                Assert.DoesNotContain(表.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells[1].Value == "k11del");
-                Assert.Equal(Resources.OPRT_022 + "=k11del", 最新の操作内容());
+                Assert.Equal(1, スタッフ.ScalarスタッフID重複チェック("tstlast"));
+                Assert.Equal(0, スタッフ.ScalarスタッフID重複チェック("tstdel"));
+                Assert.DoesNotContain(表.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells[1].Value == "tstdel");
+                Assert.Equal(Resources.OPRT_022 + "=tstdel", 最新の操作内容());
             }
         }
 
@@ -185,7 +185,7 @@ namespace Tests
         [Fact]
         public void マスタ設定とシステム設定のメニューは閲覧権限を確かめて各画面を開く()
         {
-            ログイン("k11adm");
+            ログイン("tstadm");
             var 開く = new[]
             {
                 Tuple.Create<Form, string, Type>(new _113マスタ設定メニュー(), "btn属性マスタ", typeof(_503属性マスタ)),
@@ -206,7 +206,7 @@ namespace Tests
                 }
             }
             // 一般権限は 属性マスタ を開けない(M08 に 不可 として登録されている)
-            ログイン("k11gen", 21);
+            ログイン("tstgen", 21);
             using (var メニュー = new _113マスタ設定メニュー())
             {
                 メニュー.Show();
@@ -220,7 +220,7 @@ namespace Tests
         [Fact]
         public void 属性マスタで登録した役職はスタッフ詳細で選べ_変更と削除も反映される()
         {
-            ログイン("k11adm");
+            ログイン("tstadm");
             using (var 画面 = new _503属性マスタ())
             {
                 画面.Show();
@@ -228,26 +228,26 @@ namespace Tests
                 var 表 = 画面操作.部品<DataGridView>(画面, "dgv値一覧");
                 // 編集できる区分だけを選べる(試用版などシステムの区分は出さない。後にバックアップTestsの見本区分が続くことがある)
                 Assert.Equal("バウンド ツール 役職 家族続柄 PR区分 顧客補足情報", string.Join(" ", 区分.Items.Cast<System.Data.DataRowView>().Select(v => v["区分名"]).Take(6)));
-                区分.SelectedValue = (byte)10;
-                値を入力(表, 表.RowCount - 1, "k11係長");
+                区分.SelectedValue = C_属性区分.役職;
+                値を入力(表, 表.RowCount - 1, "tst係長");
                 画面操作.自動応答(() => 押す(画面, "btn確定"));
-                Assert.NotNull(属性.Scalar属性No(10, "k11係長"));
+                Assert.NotNull(属性.Scalar属性No(C_属性区分.役職, "tst係長"));
                 using (var 詳細 = new _502スタッフ詳細())
                 {
                     詳細.Show();
-                    Assert.Contains("k11係長", 画面操作.部品<ComboBox>(詳細, "cmb役職").Items.Cast<System.Data.DataRowView>().Select(v => (string)v["値"]));
+                    Assert.Contains("tst係長", 画面操作.部品<ComboBox>(詳細, "cmb役職").Items.Cast<System.Data.DataRowView>().Select(v => (string)v["値"]));
                 }
 
-                値を入力(表, 行(表, "k11係長"), "k11課長");
+                値を入力(表, 行(表, "tst係長"), "tst課長");
                 画面操作.自動応答(() => 押す(画面, "btn確定"));
-                Assert.Null(属性.Scalar属性No(10, "k11係長"));
-                Assert.NotNull(属性.Scalar属性No(10, "k11課長"));
+                Assert.Null(属性.Scalar属性No(C_属性区分.役職, "tst係長"));
+                Assert.NotNull(属性.Scalar属性No(C_属性区分.役職, "tst課長"));
 
-                表.Rows[行(表, "k11課長")].Cells[2].Value = true;
+                表.Rows[行(表, "tst課長")].Cells[2].Value = true;
                 画面操作.自動応答(() => 押す(画面, "btn確定"));
-                Assert.Null(属性.Scalar属性No(10, "k11課長"));
-                Assert.Equal(Resources.OPRT_023 + "=k11課長", 最新の操作内容());
-                Assert.Equal(-1, 行(表, "k11課長"));
+                Assert.Null(属性.Scalar属性No(C_属性区分.役職, "tst課長"));
+                Assert.Equal(Resources.OPRT_023 + "=tst課長", 最新の操作内容());
+                Assert.Equal(-1, 行(表, "tst課長"));
             }
         }
 
@@ -272,8 +272,8 @@ namespace Tests
         [Fact]
         public void 追加した権限は全画面の行を持ち_保存した可不可がチェック閲覧権限に効く()
         {
-            ログイン("k11adm");
-            string 権限名 = "k11役" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            ログイン("tstadm");
+            string 権限名 = "tst役" + Guid.NewGuid().ToString("N").Substring(0, 6);
             using (var 画面 = new _504スタッフ権限マスタ())
             {
                 画面.Show();
@@ -290,12 +290,12 @@ namespace Tests
                 画面操作.部品<TextBox>(画面, "txt権限名").Text = " ";
                 Assert.Equal("権限は必須入力です。", 画面操作.自動応答(() => 押す(画面, "btn確定")).Last());
             }
-            int 権限No = (int)属性.Scalar属性No(11, 権限名);
+            int 権限No = (int)属性.Scalar属性No(C_属性区分.権限, 権限名);
             var 全画面 = new D12スタッフ.D12権限画面一覧DataTable();
             new 顧客分析君.D12スタッフTableAdapters.D12権限画面一覧ta().Fill(全画面, 権限No);
             Assert.Equal(Resources.OPRT_026 + "=" + 権限名, 最新の操作内容());
 
-            string id = "k11r" + 権限No;
+            string id = "tstr" + 権限No;
             スタッフ.Insert(id, "pw", id + "氏名", 17, 権限No, "", 0);
             Assert.True(C02業務共通処理.スタッフ認証(id, "pw"));
             Assert.True(C02業務共通処理.チェック閲覧権限("t", "操作履歴"));
@@ -332,7 +332,7 @@ namespace Tests
         [Fact]
         public void 分析手法をバスケット分析に変えると販売履歴の顧客IDがバスケットNoになる()
         {
-            ログイン("k11adm");
+            ログイン("tstadm");
             try
             {
                 分析手法を設定("バスケット分析");
@@ -366,8 +366,8 @@ namespace Tests
         [Fact]
         public void 操作履歴を内容で検索し_選択行を全列CSVに出力する()
         {
-            ログイン("k11adm");
-            string 印 = "k11検索" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            ログイン("tstadm");
+            string 印 = "tst検索" + Guid.NewGuid().ToString("N").Substring(0, 6);
             C02業務共通処理.Insert操作履歴("画面A", 印 + "1");
             C02業務共通処理.Insert操作履歴("画面B", 印 + "2");
             string ファイル = Path.Combine(Path.GetTempPath(), 印 + ".csv");
@@ -385,8 +385,8 @@ namespace Tests
             File.Delete(ファイル);
             Assert.Equal("\"操作日時\",\"操作端末名\",\"操作スタッフ氏名\",\"操作画面\",\"操作内容\"", 行[0]);
             Assert.Equal(3, 行.Length);
-            Assert.Contains(行, l => l.EndsWith(",\"k11adm氏名\",\"画面A\",\"" + 印 + "1\""));
-            Assert.Contains(行, l => l.EndsWith(",\"k11adm氏名\",\"画面B\",\"" + 印 + "2\""));
+            Assert.Contains(行, l => l.EndsWith(",\"tstadm氏名\",\"画面A\",\"" + 印 + "1\""));
+            Assert.Contains(行, l => l.EndsWith(",\"tstadm氏名\",\"画面B\",\"" + 印 + "2\""));
         }
     }
 }

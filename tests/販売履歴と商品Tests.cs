@@ -15,7 +15,7 @@ namespace Tests
     public class 販売履歴と商品Tests : IDisposable
     {
         static readonly Encoding SJIS = Encoding.GetEncoding("Shift_JIS");
-        readonly string フォルダ = Path.Combine(Path.GetTempPath(), "i5-" + Guid.NewGuid().ToString("N"));
+        readonly string フォルダ = Path.Combine(Path.GetTempPath(), "sales-" + Guid.NewGuid().ToString("N"));
         readonly D03販売履歴.D03販売履歴DataTable 履歴 = new D03販売履歴.D03販売履歴DataTable();
         readonly D06商品一覧.D06商品マスタDataTable 商品 = new D06商品一覧.D06商品マスタDataTable();
 

@@ -46,7 +46,7 @@ namespace Tests
             var 属性 = new 顧客分析君.D01業務共通TableAdapters.D01属性ta();
             Assert.Equal("1", 属性.Scalar値(16));
             Assert.Equal(enm分析手法.顧客分析.ToString(), C02業務共通処理.分析手法を取得());
-            Assert.Equal(1, 属性.Scalar属性No(1, ""));
+            Assert.Equal(1, 属性.Scalar属性No(C_属性区分.性別, ""));
         }
 
         [Fact]
