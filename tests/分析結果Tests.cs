@@ -154,8 +154,8 @@ namespace Tests
                 string[] 条件 = { "元商品ID ZP1", "元商品名 分析商品", "元商品単価From 100", "元商品単価To 100", "先商品ID ZP", "先商品名 商品", "先商品単価From 1000", "先商品単価To 5000" };
                 foreach (string s in 条件) 入力(画面, "txt" + s.Split(' ')[0], s.Split(' ')[1]);
                 Assert.Empty(押す(画面, "btn検索"));
-                // 購買回数ベクトル(K1..K5) P1=(2,0,1,1,1) P2=(1,0,1,1,0) P3=(0,1,0,0,1): P1→P2 4/7, P1→P3 1/7
-                Assert.Equal("P1>P2:0.571 P1>P3:0.143", string.Join(" ", 表(画面, "dgv商品一覧").Rows.Cast<DataGridViewRow>()
+                // 購買回数ベクトル(K1..K5) P1=(2,0,1,1,1) P2=(1,0,1,1,0) P3=(0,1,0,0,1): P1→P2 4/√(7×3), P1→P3 1/√(7×2)
+                Assert.Equal("P1>P2:0.873 P1>P3:0.267", string.Join(" ", 表(画面, "dgv商品一覧").Rows.Cast<DataGridViewRow>()
                     .Select(r => ((string)r.Cells[0].Value).Substring(1) + ">" + ((string)r.Cells[3].Value).Substring(1) + ":" + Math.Round((double)r.Cells[6].Value, 3))));
                 Assert.Equal("検索結果：2 件", 件数(画面));
                 入力(画面, "txt先商品単価To", "999");

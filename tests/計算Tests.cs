@@ -138,16 +138,16 @@ namespace Tests
                 .Select(r => r.RFM種別 + "-" + r.RFMランク + ":" + r.顧客数 + "(" + r.Color_R + "," + r.Color_G + "," + r.Color_B + ")")));
             Assert.All(動向.Where(r => r.顧客数 == 0), r => Assert.Equal(255 * 3, r.Color_R + r.Color_G + r.Color_B));
 
-            // 商品間の類似度 = 内積 / 計算元の二乗和。購買回数ベクトル(K1..K4) P1=(2,1,0,0) P2=(1,0,1,0) P3=(0,1,1,0) P4=(0,0,0,2)
+            // 商品間の類似度 = 内積 / √(計算元の二乗和 × 計算先の二乗和)。購買回数ベクトル(K1..K4) P1=(2,1,0,0) P2=(1,0,1,0) P3=(0,1,1,0) P4=(0,0,0,2)
             var 類似度 = new D05計算.D05商品間の類似度DataTable();
             new 顧客分析君.D05計算TableAdapters.D05商品間の類似度ta().Fill(類似度);
-            Assert.Equal("P1P1:1 P1P2:0.4 P1P3:0.2 P2P1:1 P2P2:1 P2P3:0.5 P3P1:0.5 P3P2:0.5 P3P3:1 P4P4:1",
+            Assert.Equal("P1P1:1 P1P2:0.632 P1P3:0.316 P2P1:0.632 P2P2:1 P2P3:0.5 P3P1:0.316 P3P2:0.5 P3P3:1 P4P4:1",
                 string.Join(" ", 類似度.Select(r => P(r.計算元商品No) + P(r.計算先商品No) + ":" + Math.Round(r.類似度, 3)).OrderBy(s => s)));
 
             // お勧め商品: 未購入の商品を、購入済み商品からの類似度の高い順に(顧客毎、そのRFMランク毎)
             var 顧客毎 = new D05計算.D05お勧め商品_顧客毎DataTable();
             new 顧客分析君.D05計算TableAdapters.D05お勧め商品_顧客毎ta().Fill(顧客毎);
-            Assert.Equal("K1:P3:0.5 K2:P2:0.5 K3:P1:1", string.Join(" ", 顧客毎.Select(r => K(r.顧客No) + ":" + P(r.商品No) + ":" + r.類似度).OrderBy(s => s)));
+            Assert.Equal("K1:P3:0.5 K2:P2:0.632 K3:P1:0.632", string.Join(" ", 顧客毎.Select(r => K(r.顧客No) + ":" + P(r.商品No) + ":" + Math.Round(r.類似度, 3)).OrderBy(s => s)));
             var RFM毎 = new D05計算.D05お勧め商品_RFMDataTable();
             new 顧客分析君.D05計算TableAdapters.D05お勧め商品_RFMta().Fill(RFM毎);
             Assert.Equal("114-1:P1 212-1:P2 523-1:P3", string.Join(" ", RFM毎.Select(r => "" + r.R + r.F + r.M + "-" + r.ランク + ":" + P(r.商品No)).OrderBy(s => s)));

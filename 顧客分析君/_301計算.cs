@@ -633,6 +633,11 @@ namespace 顧客分析君 {
             //4. }
             //
             d05購買回数の内積ta.Fill(d05購買回数の内積DataTable);
+            //商品毎の基準値(計算先商品の内積の絶対値を引く為)
+            System.Collections.Generic.Dictionary<int, int> dic内積基準値 = new System.Collections.Generic.Dictionary<int, int>();
+            foreach (D05計算.D05購買回数の内積Row row in d05購買回数の内積DataTable) {
+                dic内積基準値[row.計算元商品No] = row.内積の絶対値;
+            }
             pgs計算.Minimum = 1;
             pgs計算.Step = 1;
             pgs計算.Maximum = d05購買回数の内積DataTable.Count;
@@ -647,7 +652,7 @@ namespace 顧客分析君 {
                     d05購買回数の内積DataTable[ＬＯＯＰ].計算先商品No,
                     (float)(1.00 * d05購買回数の内積DataTable[ＬＯＯＰ].購買回数の内積
                                       / Math.Sqrt(1.00 * d05購買回数の内積DataTable[ＬＯＯＰ].内積の絶対値
-                                                       * d05購買回数の内積DataTable[ＬＯＯＰ].内積の絶対値)));
+                                                       * dic内積基準値[d05購買回数の内積DataTable[ＬＯＯＰ].計算先商品No])));
                 //プログレスバーを更新
                 pgs計算.PerformStep();
             }
