@@ -134,6 +134,9 @@ namespace Tests
                 画面操作.部品<CheckBox>(画面, "chkお勧め商品を掲載").Checked = false;
                 入力(画面, "txtテストメール送信先", "none@example.jp");
                 画面操作.部品<Button>(画面, "btnテストメール送信").PerformClick();
+                画面操作.部品<RadioButton>(画面, "rdo顧客別").Checked = true;
+                Assert.True(画面操作.部品<TextBox>(画面, "txt顧客別ヘッダー").Enabled);
+                Assert.False(画面操作.部品<TextBox>(画面, "txtRFMランク別ヘッダー").Enabled);
             }
             var メール = 届いたメール().ToDictionary(m => m.Item1, m => m.Item2);
             Assert.Equal("いつもありがとうございます。\r\nランク別のお勧め\r\nまたのお越しを。\r\n-- 顧客分析ショップ", メール["rank@example.jp"]);
@@ -141,12 +144,13 @@ namespace Tests
         }
 
         [Fact]
-        public void 送れない宛先は飛ばして次の宛先へ送り_完了を知らせる()
+        public void 送れない宛先は飛ばして次の宛先へ送り_失敗の件数を知らせる()
         {
             using (var 画面 = メール配信画面("", "hanako@example.jp"))
             {
                 var 表示 = 画面操作.自動応答(() => 画面操作.部品<Button>(画面, "btnメール配信開始").PerformClick());
-                Assert.Equal(new[] { "メールの送信が完了しました。" }, 表示);
+                Assert.Equal(2, 表示.Count);
+                Assert.Equal(string.Format(Resources.MSG_W_Aが失敗しました, "メールの送信（1件）"), 表示[1]);
             }
             Assert.Equal("hanako@example.jp", 届いたメール().Single().Item1);
         }

@@ -143,8 +143,8 @@ namespace 顧客分析君
                 if (rdo顧客別.Checked == false)
                 {
                     txt顧客別ヘッダー.Text = "";
-                    txt顧客別ヘッダー.Enabled = false;
                 }
+                txt顧客別ヘッダー.Enabled = rdo顧客別.Checked;
 
             }
             catch (Exception ex)
@@ -165,8 +165,8 @@ namespace 顧客分析君
                 if (rdoRFMランク別.Checked == false)
                 {
                     txtRFMランク別ヘッダー.Text = "";
-                    txtRFMランク別ヘッダー.Enabled = false;
                 }
+                txtRFMランク別ヘッダー.Enabled = rdoRFMランク別.Checked;
             }
             catch (Exception ex)
             {
@@ -271,12 +271,12 @@ namespace 顧客分析君
                 try
                 {
                     // The test mail uses the first grid row's customer to build the product list.
-                    // Any failure, including an empty grid, is swallowed by the inner catch and is
-                    // not logged.
+                    // Any failure, including an empty grid, is logged and shown by the inner catch.
                     C02業務共通処理.メール送信(txtテストメール送信先.Text, txt作成_from.Text, txt作成_件名.Text, Create本文(int.Parse(Convert.ToString(dgv宛先.Rows[0].Cells[宛先Cell.byt顧客No].Value))));
                 }
-                catch
+                catch (Exception ex)
                 {
+                    C04システム共通.ErrorLog(this.Name, System.Reflection.MethodBase.GetCurrentMethod().Name, ex);
                 }
 
             }
@@ -294,20 +294,31 @@ namespace 顧客分析君
         {
             try
             {
+                int int送信失敗件数 = 0;
+                Exception ex送信エラー = null;
                 for (int i = 0; i < dgv宛先.Rows.Count; i++)
                 {
                     try
                     {
-                        // Each recipient is sent separately. A failure for one row is swallowed so
+                        // Each recipient is sent separately. A failure for one row is counted so
                         // the loop continues with the next row.
                         C02業務共通処理.メール送信(Convert.ToString(dgv宛先.Rows[i].Cells[宛先Cell.bytメールアドレス].Value), txt作成_from.Text, txt作成_件名.Text, Create本文(int.Parse(Convert.ToString(dgv宛先.Rows[i].Cells[宛先Cell.byt顧客No].Value))));
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        int送信失敗件数++;
+                        ex送信エラー = ex;
                     }
 
                 }
-                // This message appears after the loop whether or not any sends failed.
+                // After the loop, any failed sends are logged (the last error) and counted in a
+                // warning instead of the completion message.
+                if (int送信失敗件数 > 0)
+                {
+                    C04システム共通.ErrorLog(this.Name, System.Reflection.MethodBase.GetCurrentMethod().Name, ex送信エラー);
+                    MessageBox.Show(string.Format(Properties.Resources.MSG_W_Aが失敗しました, "メールの送信（" + int送信失敗件数 + "件）"), "メール送信", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
                 MessageBox.Show("メールの送信が完了しました。", "メール送信", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
