@@ -17,12 +17,13 @@ namespace SystemCommon
         }
 
         /// <summary>
-        /// Retries forever until the append succeeds, so a failure that never clears blocks the
-        /// caller indefinitely.
+        /// Retries a failed append up to 10 times, 100 ms apart, then throws the last error to the
+        /// caller.
         /// </summary>
         public static void ファイル書き込み(string strファイルパス, string strデータ)
         {
             bool blnEndSub;
+            int intRetry = 0;
             do
             {
                 try
@@ -32,6 +33,11 @@ namespace SystemCommon
                 }
                 catch
                 {
+                    if (++intRetry >= 10)
+                    {
+                        throw;
+                    }
+                    System.Threading.Thread.Sleep(100);
                     blnEndSub = false;
                 }
             } while (blnEndSub == false);

@@ -96,6 +96,21 @@ namespace Tests
             Assert.Equal(元, 内容());
         }
 
+        [Fact]
+        public void 書き込めない場所へのバックアップはエラーを表示し_完了を知らせない()
+        {
+            using (var 画面 = new _103処理状況 { mbtMode = 1 })
+            {
+                画面.Show();
+                画面操作.部品<TextBox>(画面, "txt選択ファイル").Text = Path.Combine(fx.Folder, "無いフォルダー", "kb.2010");
+                var 表示 = 画面操作.自動応答(() => 画面操作.部品<Button>(画面, "btn開始").PerformClick());
+                // 確認の後は書き込みの例外のシステムエラー表示だけ(止まらずに戻る)、画面は閉じずに残る
+                Assert.Equal(2, 表示.Count);
+                Assert.Contains("FileCommon.ファイル書き込み", 表示[1]);
+                Assert.Equal(DialogResult.None, 画面.DialogResult);
+            }
+        }
+
         /// <summary>メインメニューと同じく _103処理状況 を開き、ファイルを選んだ状態で開始を押す</summary>
         static List<string> 実行(byte mode, string ファイル)
         {

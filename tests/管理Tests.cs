@@ -335,6 +335,14 @@ namespace Tests
             ログイン("tstadm");
             try
             {
+                using (var 画面 = new _108分析手法設定())
+                {
+                    画面.Show();
+                    画面操作.部品<ComboBox>(画面, "cmb手法").Text = "バスケット分析";
+                    画面操作.自動応答(() => 押す(画面, "btn確定"), DialogResult.No);
+                    Assert.Equal(DialogResult.None, 画面.DialogResult);
+                }
+                Assert.Equal("顧客分析", 属性.Scalar値(15));
                 分析手法を設定("バスケット分析");
                 Assert.Equal("バスケット分析", 属性.Scalar値(15));
                 Assert.Equal(Resources.OPRT_008, 最新の操作内容());

@@ -82,7 +82,7 @@ namespace 顧客分析君
             // 
             resources.ApplyResources(this.btn開始, "btn開始");
             this.btn開始.BackColor = System.Drawing.SystemColors.Control;
-            this.btn開始.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btn開始.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btn開始.Name = "btn開始";
             this.btn開始.UseVisualStyleBackColor = false;
             this.btn開始.Click += new System.EventHandler(this.btn開始_Click);

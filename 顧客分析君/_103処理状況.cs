@@ -183,6 +183,7 @@ namespace 顧客分析君
                 }
 
                 lbl処理詳細.Text = Properties.Resources.MSG_TTL_完了;
+                this.DialogResult = DialogResult.OK;
 
             }
             catch (Exception ex)

@@ -74,7 +74,7 @@ namespace 顧客分析君 {
             resources.ApplyResources(this.btn確定, "btn確定");
             this.btn確定.BackColor = System.Drawing.SystemColors.Control;
             this.btn確定.BackgroundImage = null;
-            this.btn確定.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btn確定.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btn確定.Font = null;
             this.btn確定.Name = "btn確定";
             this.btn確定.UseVisualStyleBackColor = false;

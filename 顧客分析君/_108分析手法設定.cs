@@ -25,6 +25,7 @@ namespace 顧客分析君 {
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
                 C02業務共通処理.分析手法を変更(cmb手法.Text);
                 C02業務共通処理.Insert操作履歴(this.Text, Properties.Resources.OPRT_008);
+                this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 this.Close();
             } catch (Exception ex) {
                 C04システム共通.ErrorLog("_104各種設定", "btn確定_Click", ex);
