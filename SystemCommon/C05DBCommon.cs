@@ -298,6 +298,7 @@ namespace SystemCommon
 		/// </summary>
 		public static Boolean ゴミDBファイルが残っていたら削除( string strMachineName, string strServiceName, string strDataPath )
 		{
+			bool bln停止中 = false;
 			try
 			{
 				//KB2010.ldf, KB2010.mdf が残っているかをチェック
@@ -306,6 +307,7 @@ namespace SystemCommon
 					// The files cannot be deleted while the service holds them open, so it is
 					// stopped first.
 					C05DBCommon.SQLServer停止( strMachineName, strServiceName );
+					bln停止中 = true;
 				}
 				else
 				{
@@ -331,14 +333,19 @@ namespace SystemCommon
 
 				//SQLSERVER開始
 				C05DBCommon.SQLServer起動( strMachineName, strServiceName );
+				bln停止中 = false;
 
 				return true;
 				
 			}
 			catch(Exception ex)
 			{
-				// A failure after the stop skips the restart, so the service can be left stopped.
+				// A failure after the stop still restarts the service before returning false.
 				C04システム共通.ErrorLog( "C02業務共通処理", "IsExistDB", ex );
+				if ( bln停止中 )
+				{
+					C05DBCommon.SQLServer起動( strMachineName, strServiceName );
+				}
 				return false;
 			}
 		}
