@@ -343,7 +343,7 @@ namespace DBCommon
 
         }
 
-        public void 顧客抽出RFM(byte[] bR, byte[] bF, byte[] bM, DsCustomer.D10顧客.D10RFM顧客抽出DataTable dtRFM顧客抽出, string str抽出条件)
+        public void 顧客抽出RFM(byte[] bR, byte[] bF, byte[] bM, DsCustomer.D10顧客.D10RFM顧客抽出DataTable dtRFM顧客抽出, ref string str抽出条件)
         {
             str抽出条件 = "RFM：";
 
@@ -361,7 +361,7 @@ namespace DBCommon
 
         }
 
-        public void 顧客抽出FM(byte[] bF, byte[] bM, short s年, byte b月, DsCustomer.D10顧客.D10RFM顧客抽出DataTable dtRFM顧客抽出, string str抽出条件)
+        public void 顧客抽出FM(byte[] bF, byte[] bM, short s年, byte b月, DsCustomer.D10顧客.D10RFM顧客抽出DataTable dtRFM顧客抽出, ref string str抽出条件)
         {
             str抽出条件 = "FM：";
 
