@@ -228,7 +228,7 @@ namespace CSV変換ツール
 
             System.Net.Mail.MailMessage objMsg = new System.Net.Mail.MailMessage(strFrom, strTo, strSubject, strBody);
             System.Net.Mail.SmtpClient objClient = new System.Net.Mail.SmtpClient("smtp.mail.example", 587);
-            objClient.Credentials = new System.Net.NetworkCredential("SMTP_USER", "SMTP_PASSWORD");
+            objClient.Credentials = new System.Net.NetworkCredential(Settings.Default.ユーザーID, Settings.Default.パスワード);
             objClient.EnableSsl = true;
 
             objClient.Send(objMsg);

@@ -41,5 +41,23 @@ namespace CSV変換ツール.Properties {
                 return ((string)(this["DataPath"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string ユーザーID {
+            get {
+                return ((string)(this["ユーザーID"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string パスワード {
+            get {
+                return ((string)(this["パスワード"]));
+            }
+        }
     }
 }
